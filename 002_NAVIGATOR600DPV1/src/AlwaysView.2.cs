@@ -1,8 +1,6 @@
 using System;
-using Telerik.WinControls.Themes;
 using System.Windows.Forms;
 using System.Collections;
-using Telerik.WinControls.Data;
 using Telerik.WinControls;
 using DRAVEVIO.DTM500.Library;
 using System.Globalization;
@@ -80,7 +78,7 @@ namespace NAVIGATOR600DPV1
                         // The first upload sequence starts only when connected and the data source
                         // has not just changed. A pending source change consumes the flag instead,
                         // so that connect is skipped once and the next one uploads normally.
-                        if (GetConnectState() == ConnectState.CON_CONNECTED)
+                        if ((ConnectState)GetConnectState() == ConnectState.CON_CONNECTED)
                         {
                             if (!blnDataSetChanged)
                             {

@@ -6,25 +6,10 @@ using System.Resources;
 using System.Windows.Forms;
 using System.Media;
 
-using CommonUIUtilities;
 using DRAVEVIO.DTM500.Library;
-using DRAVEVIO.DTM500.Library.DatasetEditorByEnum;
-using DRAVEVIO.DTM500.Library.DeviceUtilities;
-using DRAVEVIO.DTM500.Library.Communication;
 using DebugTrace = DRAVEVIO.DTM500.Library.DebugTrace;
 
-using NAVIGATOR600DPV1.Sequence;
-using NAVIGATOR600DPV1.Sequence.Helpers;
-using NAVIGATOR600DPV1.Sequence.FDSequences;
-using NAVIGATOR600DPV1.Communication.Records.ReadWriteRecords.Helpers;
-using NAVIGATOR600DPV1.Common;
-using NAVIGATOR600DPV1.Common.Helpers;
-using NAVIGATOR600DPV1.Communication.Records;
-using NAVIGATOR600DPV1.Forms.CommFormUtils;
-using NAVIGATOR600DPV1.Communication.Records.ReadOnlyRecords;
-using NAVIGATOR600DPV1.DRAVEVIOResources;
 
-using IDlg = DRAVEVIO.DTM500.Library.DTGDlg.IDlg;
 
 namespace NAVIGATOR600DPV1
 {

@@ -6,10 +6,6 @@ using System.Windows.Forms;
 
 using Telerik.WinControls.UI;
 using DRAVEVIO.DTM500.Library;
-using DRAVEVIO.DTM500.Library.DataType;
-using DRAVEVIO.DTM500.Library.VisualDefaults;
-using DRAVEVIO.DTM500.Library.Graphics.ChartView.Controls;
-using DRAVEVIO.DTM500.Library.Graphics.Control;
 #endregion
 
 namespace NAVIGATOR600DPV1

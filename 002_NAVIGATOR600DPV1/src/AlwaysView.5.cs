@@ -6,9 +6,6 @@ using System.Windows.Forms;
 using DTG = System.Collections.Generic;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.Themes;
-using Telerik.WinControls.Layouts;
-using Telerik.WinControls.Primitives;
 
 //DTM500 Framework imports
 using DRAVEVIO.DTM500.Library;

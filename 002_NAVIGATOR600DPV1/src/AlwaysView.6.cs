@@ -1,9 +1,6 @@
 using System;
 using System.Collections;
 using DRAVEVIO.DTM500.Library;
-using DRAVEVIO500.HART.TM.Types;
-using ABBDTGDisplayTool;
-using ZALNEVEL.Properties;
 
 namespace NAVIGATOR600DPV1
 {

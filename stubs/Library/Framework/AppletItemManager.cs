@@ -1,0 +1,320 @@
+// Stand-in for the DTM framework library: the item manager. It keeps the items by name and
+// handle, each with a current and a shadow (device) value, and the views registered at each
+// item, which it notifies of changes. Its device side is the analyser's parameter memory that
+// the frame hands in: sequences read it into the items and write the items into it.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+
+namespace DRAVEVIO.DTM500.Library
+{
+    public class AppletItemManager : IAppletItemManager
+    {
+        internal class Item
+        {
+            public string Name;
+            public int Handle;
+            public object Value;
+            public object Shadow;
+            public object OldValue;
+            public DataTypeId Type;
+            public bool Cyclic;
+            public readonly List<int> Views = new List<int>();
+        }
+
+        private readonly Dictionary<string, Item> dictItems = new Dictionary<string, Item>();
+        private readonly List<Item> lstItems = new List<Item>();
+        private readonly Dictionary<int, IView> dictViews = new Dictionary<int, IView>();
+        private int intNextView = 1;
+
+        /// <summary>The analyser's parameter memory, by parameter name.</summary>
+        public IDictionary<string, object> Device { get; private set; }
+
+        /// <summary>The function menus that the views add, in their order.</summary>
+        public List<DTGMenu> Menus { get; private set; }
+
+        /// <summary>Raised when a menu is added or enabled or disabled.</summary>
+        public event EventHandler MenusChanged;
+
+        public AppletItemManager(IDictionary<string, object> device)
+        {
+            Device = device;
+            Menus = new List<DTGMenu>();
+        }
+
+        /// <summary>True while &amp;&amp;private&amp;&amp;Connect holds a connected state.</summary>
+        public bool Connected
+        {
+            get { return Convert.ToInt32(GetValue("&&private&&Connect", false), CultureInfo.InvariantCulture) != 0; }
+        }
+
+        #region Views
+
+        /// <summary>Hands the view a handle and this manager.</summary>
+        public int fncRegisterView(IView objView)
+        {
+            int intHandle = intNextView++;
+            dictViews[intHandle] = objView;
+            objView.SetAppletItemManagRef(intHandle, this);
+            return intHandle;
+        }
+
+        /// <summary>Starts a view by reference, as fncRegisterView does.</summary>
+        public int fncStartFormbyRef(ref IView objView, string strName)
+        {
+            return fncRegisterView(objView);
+        }
+
+        public GeneralCodes fncUnRegisterView(IView objView)
+        {
+            foreach (int intHandle in dictViews.Where(kv => kv.Value == objView).Select(kv => kv.Key).ToList())
+            {
+                dictViews.Remove(intHandle);
+                foreach (Item objItem in lstItems)
+                {
+                    objItem.Views.Remove(intHandle);
+                }
+            }
+            return GeneralCodes.OK;
+        }
+
+        #endregion
+
+        #region Items
+
+        internal Item Find(string strName)
+        {
+            Item objItem;
+            if (!dictItems.TryGetValue(strName, out objItem))
+            {
+                objItem = new Item { Name = strName, Handle = lstItems.Count + 1 };
+                dictItems[strName] = objItem;
+                lstItems.Add(objItem);
+            }
+            return objItem;
+        }
+
+        internal Item Find(int intHandle)
+        {
+            return (intHandle > 0 && intHandle <= lstItems.Count) ? lstItems[intHandle - 1] : null;
+        }
+
+        internal Item Register(int intView, string strName, DataTypeId enmType, bool blnCyclic)
+        {
+            Item objItem = Find(strName);
+            objItem.Type = enmType;
+            objItem.Cyclic |= blnCyclic;
+            if (!objItem.Views.Contains(intView))
+            {
+                objItem.Views.Add(intView);
+            }
+            if (blnCyclic && Connected && Device.ContainsKey(strName))
+            {
+                PutFromDevice(strName, Device[strName]);
+            }
+            return objItem;
+        }
+
+        internal void UnRegister(int intView, string strName)
+        {
+            Item objItem;
+            if (dictItems.TryGetValue(strName, out objItem))
+            {
+                objItem.Views.Remove(intView);
+            }
+        }
+
+        /// <summary>The current value of an item, or its shadow (device) value.</summary>
+        public object GetValue(string strName, bool blnShadow)
+        {
+            Item objItem;
+            if (!dictItems.TryGetValue(strName, out objItem))
+            {
+                return null;
+            }
+            return blnShadow ? objItem.Shadow : objItem.Value;
+        }
+
+        internal object GetOldValue(string strName)
+        {
+            return Find(strName).OldValue;
+        }
+
+        /// <summary>Stores a value and notifies the views registered at the item, but the writer.</summary>
+        public void Put(string strName, object objValue, int intWriterView)
+        {
+            Item objItem = Find(strName);
+            objItem.OldValue = objItem.Value;
+            objItem.Value = objValue;
+            Notify(objItem, intWriterView);
+        }
+
+        /// <summary>Stores a value read from the device as current and shadow value and notifies every view.</summary>
+        public void PutFromDevice(string strName, object objValue)
+        {
+            Item objItem = Find(strName);
+            objItem.OldValue = objItem.Value;
+            objItem.Value = objValue;
+            objItem.Shadow = objValue;
+            Notify(objItem, 0);
+        }
+
+        private void Notify(Item objItem, int intWriterView)
+        {
+            foreach (int intView in objItem.Views.ToList())
+            {
+                IView objView;
+                if (intView != intWriterView && dictViews.TryGetValue(intView, out objView))
+                {
+                    objView.NotifyChanged(objItem.Handle, false, 0, 0);
+                }
+            }
+        }
+
+        #endregion
+
+        #region Sequences
+
+        /// <summary>
+        /// Runs a sequence: one whose name ends in _DOWNLOAD writes the items into the device
+        /// memory, any other reads the device memory into the items. Its states reach the views
+        /// registered at the sequence's item.
+        /// </summary>
+        public GeneralCodes RunSequence(string strIdentifier, Func<bool> fncAborted)
+        {
+            if (!Connected)
+            {
+                return GeneralCodes.GeneralCodeErrorGeneral;
+            }
+            bool blnWrite = strIdentifier.EndsWith("_DOWNLOAD", StringComparison.Ordinal);
+            PutFromDevice(strIdentifier, (int)(blnWrite ? Sequence.SEQUENCE_WRITING : Sequence.SEQUENCE_REPORTING));
+            if (fncAborted())
+            {
+                return GeneralCodes.GeneralCodeErrorGeneral;
+            }
+            foreach (string strName in Device.Keys.ToList())
+            {
+                if (!blnWrite)
+                {
+                    PutFromDevice(strName, Device[strName]);
+                }
+                else if (dictItems.ContainsKey(strName) && dictItems[strName].Value != null)
+                {
+                    Device[strName] = dictItems[strName].Value;
+                    dictItems[strName].Shadow = dictItems[strName].Value;
+                }
+            }
+            PutFromDevice(strIdentifier, (int)Sequence.SEQUENCE_COMPLETE);
+            return GeneralCodes.OK;
+        }
+
+        /// <summary>Reads the cyclically registered items from the device again.</summary>
+        public void PollCyclic()
+        {
+            if (!Connected)
+            {
+                return;
+            }
+            foreach (Item objItem in lstItems.Where(i => i.Cyclic && Device.ContainsKey(i.Name)).ToList())
+            {
+                if (!object.Equals(objItem.Value, Device[objItem.Name]))
+                {
+                    PutFromDevice(objItem.Name, Device[objItem.Name]);
+                }
+            }
+        }
+
+        #endregion
+
+        #region Menus
+
+        internal void OnMenusChanged()
+        {
+            if (MenusChanged != null)
+            {
+                MenusChanged(this, EventArgs.Empty);
+            }
+        }
+
+        #endregion
+
+        #region IAppletItemManager
+
+        public GeneralCodes GetItemHandle(string strName, out int lHandle)
+        {
+            lHandle = Find(strName).Handle;
+            return GeneralCodes.OK;
+        }
+
+        public GeneralCodes fncGetBooleanValue(int lHandle, ref bool bValue)
+        {
+            Item objItem = Find(lHandle);
+            if (objItem == null)
+            {
+                return GeneralCodes.GeneralCodeErrorGeneral;
+            }
+            bValue = Convert.ToBoolean(objItem.Value ?? false, CultureInfo.InvariantCulture);
+            return GeneralCodes.OK;
+        }
+
+        public GeneralCodes fncPutBooleanValue(int lHandle, bool bValue)
+        {
+            return PutByHandle(lHandle, bValue);
+        }
+
+        public GeneralCodes fncGetUIntValue(int lHandle, ref double dblValue)
+        {
+            Item objItem = Find(lHandle);
+            if (objItem == null)
+            {
+                return GeneralCodes.GeneralCodeErrorGeneral;
+            }
+            dblValue = Convert.ToDouble(objItem.Value ?? 0, CultureInfo.InvariantCulture);
+            return GeneralCodes.OK;
+        }
+
+        public GeneralCodes fncPutUIntValue(int lHandle, double dblValue)
+        {
+            return PutByHandle(lHandle, dblValue);
+        }
+
+        public GeneralCodes fncGetAsString(int lHandle, ref string strValue, bool bShadowValue)
+        {
+            Item objItem = Find(lHandle);
+            if (objItem == null)
+            {
+                return GeneralCodes.GeneralCodeErrorGeneral;
+            }
+            object objValue = bShadowValue ? objItem.Shadow : objItem.Value;
+            if (objValue != null)
+            {
+                strValue = Convert.ToString(objValue, CultureInfo.InvariantCulture);
+            }
+            return GeneralCodes.OK;
+        }
+
+        public GeneralCodes fncPutStringValue(int lHandle, string strValue)
+        {
+            return PutByHandle(lHandle, strValue);
+        }
+
+        public GeneralCodes fncPutValueAsString(int lHandle, string strValue)
+        {
+            return PutByHandle(lHandle, strValue);
+        }
+
+        private GeneralCodes PutByHandle(int lHandle, object objValue)
+        {
+            Item objItem = Find(lHandle);
+            if (objItem == null)
+            {
+                return GeneralCodes.GeneralCodeErrorGeneral;
+            }
+            Put(objItem.Name, objValue, 0);
+            return GeneralCodes.OK;
+        }
+
+        #endregion
+    }
+}

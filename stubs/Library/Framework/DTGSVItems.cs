@@ -1,0 +1,195 @@
+// Stand-in for the DTM framework library: one view's wrapper over the item manager. It keeps the
+// items that the view registered and reads and writes them for it.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+
+namespace DRAVEVIO.DTM500.Library
+{
+    /// <summary>An item as one view registered it.</summary>
+    public class DTGSVItem
+    {
+        public string ItemName { get; internal set; }
+        public int ItemHandle { get; internal set; }
+        public DTGSVItemType ItemType { get; internal set; }
+        public bool Shadow { get; internal set; }
+        internal DataTypeId DataType;
+    }
+
+    public class DTGSVItems : IDisposable
+    {
+        private readonly AppletItemManager objManager;
+        private readonly int intViewHandle;
+        private readonly Dictionary<string, DTGSVItem> dictRegistered = new Dictionary<string, DTGSVItem>();
+
+        public DTGSVItems(IAppletItemManager clsAppletItemManager, int lViewHandle)
+        {
+            objManager = (AppletItemManager)clsAppletItemManager;
+            intViewHandle = lViewHandle;
+            Dialog = new Dlg();
+        }
+
+        public IAppletItemManager AppletItemManager { get { return objManager; } }
+
+        public IDlg Dialog { get; private set; }
+
+        internal AppletItemManager Manager { get { return objManager; } }
+
+        #region Registration
+
+        public DTGSVItem Register(int dataType, string strName, bool bShadow, DTGSVItemType type)
+        {
+            return Register((DataTypeId)dataType, strName, bShadow, 0, 0, type);
+        }
+
+        public DTGSVItem Register(DataTypeId dataType, string strName, bool bShadow, DTGSVItemType type)
+        {
+            return Register(dataType, strName, bShadow, 0, 0, type);
+        }
+
+        public DTGSVItem Register(DataTypeId dataType, string strName, bool bShadow, int intGroup, DTGSVItemType type)
+        {
+            return Register(dataType, strName, bShadow, intGroup, 0, type);
+        }
+
+        /// <summary>Registers the view at an item; a rate or a dynamic type makes the device read it cyclically.</summary>
+        public DTGSVItem Register(DataTypeId dataType, string strName, bool bShadow, int intGroup, int intRate, DTGSVItemType type)
+        {
+            if (string.IsNullOrEmpty(strName))
+            {
+                return null;
+            }
+            AppletItemManager.Item objItem = objManager.Register(intViewHandle, strName, dataType,
+                intRate > 0 || type == DTGSVItemType.DTG_ITEM_DYNAMIC);
+            DTGSVItem objSVItem = new DTGSVItem { ItemName = strName, ItemHandle = objItem.Handle, ItemType = type, Shadow = bShadow, DataType = dataType };
+            dictRegistered[strName] = objSVItem;
+            return objSVItem;
+        }
+
+        public GeneralCodes UnRegister(DTGSVItem objItem)
+        {
+            if (objItem == null || !dictRegistered.Remove(objItem.ItemName))
+            {
+                return GeneralCodes.GeneralCodeErrorGeneral;
+            }
+            objManager.UnRegister(intViewHandle, objItem.ItemName);
+            return GeneralCodes.OK;
+        }
+
+        public DTGSVItem GetItemByName(string strName)
+        {
+            DTGSVItem objItem;
+            return (strName != null && dictRegistered.TryGetValue(strName, out objItem)) ? objItem : null;
+        }
+
+        public DTGSVItem GetItemByHandle(int intHandle)
+        {
+            return dictRegistered.Values.FirstOrDefault(i => i.ItemHandle == intHandle);
+        }
+
+        #endregion
+
+        #region Values
+
+        public object GetItemCurrentValue(string strName)
+        {
+            return objManager.GetValue(strName, false);
+        }
+
+        public object GetItemCurrentValue(DTGSVItem objItem)
+        {
+            return objManager.GetValue(objItem.ItemName, objItem.Shadow);
+        }
+
+        /// <summary>
+        /// The current or shadow value; a boolean or string item comes as the array of its
+        /// values (0 or 1, or the character codes).
+        /// </summary>
+        public object GetItemCurrentValue(string strName, bool bShadow)
+        {
+            object objValue = objManager.GetValue(strName, bShadow);
+            DTGSVItem objItem = GetItemByName(strName);
+            if (objItem != null && objItem.DataType == DataTypeId.dtgSVItemDataTypeBoolean)
+            {
+                return new[] { Convert.ToBoolean(objValue ?? 0, CultureInfo.InvariantCulture) ? 1 : 0 };
+            }
+            if (objItem != null && objItem.DataType == DataTypeId.dtgSVItemDataTypeString)
+            {
+                return Convert.ToString(objValue, CultureInfo.InvariantCulture).Select(c => (int)c).ToArray();
+            }
+            return objValue;
+        }
+
+        public object GetItemOldValue(string strName)
+        {
+            return objManager.GetOldValue(strName);
+        }
+
+        public GeneralCodes PutItemValue(string strName, object objValue)
+        {
+            objManager.Put(strName, objValue, intViewHandle);
+            return GeneralCodes.OK;
+        }
+
+        #endregion
+
+        #region Sequences
+
+        public GeneralCodes StartSequence(string strIdentifier)
+        {
+            return objManager.RunSequence(strIdentifier, () => false);
+        }
+
+        /// <summary>The framework's adjustment after a sequence; the stand-in has nothing to adjust.</summary>
+        public void StartAdjust(string strIdentifier)
+        {
+        }
+
+        #endregion
+
+        #region Menu data
+
+        /// <summary>The project's menu data (Menu.xml beside the plug-in): its Sections and FunctionName.</summary>
+        public Hashtable GetNormalMenuData(string strKey)
+        {
+            XElement objMenu = FindMenu(strKey);
+            if (objMenu == null)
+            {
+                return new Hashtable();
+            }
+            Hashtable objData = new Hashtable();
+            objData["Sections"] = (string)objMenu.Attribute("Sections") ?? string.Empty;
+            objData["FunctionName"] = (string)objMenu.Attribute("FunctionName") ?? string.Empty;
+            return objData;
+        }
+
+        public bool CheckForMenuItem(string strKey)
+        {
+            return FindMenu(strKey) != null;
+        }
+
+        private static XElement FindMenu(string strKey)
+        {
+            string strFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Menu.xml");
+            if (!File.Exists(strFile))
+            {
+                return null;
+            }
+            return XDocument.Load(strFile).Root.Elements("Menu").FirstOrDefault(m => (string)m.Attribute("Key") == strKey);
+        }
+
+        #endregion
+
+        public void Dispose()
+        {
+            foreach (DTGSVItem objItem in dictRegistered.Values.ToList())
+            {
+                UnRegister(objItem);
+            }
+        }
+    }
+}

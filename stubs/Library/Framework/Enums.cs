@@ -1,0 +1,81 @@
+// Stand-in for the DTM framework library: its enumerations. The plug-in spells some members
+// several ways; each spelling is here, one value per meaning, and success codes are 0.
+namespace DRAVEVIO.DTM500.Library
+{
+    public enum GeneralCodes
+    {
+        OK = 0, GC_OK = 0,
+        GeneralCodeErrorGeneral = 1
+    }
+
+    public enum ViewResult
+    {
+        OK = 0, S_OK = 0,
+        E_FAIL = 1,
+        Err_Initialization = 2
+    }
+
+    /// <summary>Data types of items. The families spelled by the plug-in share their values.</summary>
+    public enum DataTypeId
+    {
+        dtgSVItemDataTypeEnumerated = 1,
+        dtgSVItemDataTypeReal = 2, DataTypeDouble = 2,
+        dtgSVItemDataTypeFloat = 3, nFloat = 3, DTG_Float = 3, Float = 3, FLOAT = 3, dtFLOAT32 = 3,
+        dtgSVItemDataTypeInteger = 4, INT = 4, DataTypeInt32 = 4,
+        dtgSVItemDataTypeUnsigned = 5, nUnsigned16 = 5, DTG_Unsigned16 = 5, Ascii = 5,
+        UNSIGNED_INTEGER_2 = 5, UNSIGNED_INTEGER_4 = 5, dtUINT32 = 5,
+        dtgSVItemDataTypeBoolean = 6, ON_OFF = 6, eBOOL = 6, DataTypeBool = 6,
+        dtgSVItemDataTypeString = 7, nStringData = 7, DTG_Packed_ASCII = 7, String = 7,
+        nAsciiString = 7, DTG_Visible_String = 7, Byte = 7, ASCII = 7, ASCIIOpt = 7,
+        dtTIMEOFDAY = 8
+    }
+
+    public enum DTGSVItemType
+    {
+        DTM_ITEM = 0, ParameterItem = 0, dtgSVItemTypeParameter = 0, svSTATIC = 0,
+        eapLocalVariable = 1,
+        eapSequence = 2,
+        DTG_ITEM_DYNAMIC = 3
+    }
+
+    /// <summary>Connection states as the frame writes them into &amp;&amp;private&amp;&amp;Connect (0 is disconnected).</summary>
+    public enum ConnectState
+    {
+        CON_CONNECTED = 1, CONNECTION_COMPLETE = 1,
+        CONNECTION_FAILED = 2
+    }
+
+    public enum ConnectionStates
+    {
+        CONNECT_DISCONNECT = 0,
+        CONNECT_PC2DEVICE_DUMMY = 1
+    }
+
+    /// <summary>ALWAYS and SOMETIMES menus are offered offline too; NEVER menus only when connected.</summary>
+    public enum MenuType { ALWAYS, NEVER, SOMETIMES }
+
+    /// <summary>Sequence states and the actions a view sends back.</summary>
+    public enum Sequence
+    {
+        SEQUENCE_WRITING = 1, SEQUENCE_REPORTING, SEQUENCE_ADJUST_ACTIVE, SEQUENCE_COMPLETE,
+        RESET_SEQUENCE, ABORT
+    }
+
+    public enum RecordState { READ, WRITTEN, READ_FAILED, WRITE_FAILED, READ_DEVICEERR, IGNORE, ABORT }
+
+    public enum ItemListtype { Online, Always, Dynamic, DetailsList, OnlineViewEnumItemList }
+
+    public enum SingleDataAccessType
+    {
+        GotoAlways, ExitAlways, FetchServiceViewDynamics, FetchDiagViewDynamics,
+        OfflineSingleDataAccess, OfflineSingleDataAccessInspect, OnlineSingleDataAccess, OnlineSingleDataAccessInspect
+    }
+
+    public enum DeviceStatusFlag { DEVICE_OK, DEVICE_STATUS_SET }
+
+    public enum DatasetComparisonStatusFlag { Matched, Mismatched }
+
+    public enum SeverityLevel { DTG_SEVERITY_ERROR }
+
+    public enum DataState { }
+}
