@@ -109,11 +109,16 @@ namespace DRAVEVIO.DTM500.Library
             {
                 objItem.Views.Add(intView);
             }
-            if (blnCyclic && Connected && Device.ContainsKey(strName))
+            return objItem;
+        }
+
+        /// <summary>Reads an item from the device at once, as the first of its cyclic reads.</summary>
+        internal void ReadFromDevice(string strName)
+        {
+            if (Connected && Device.ContainsKey(strName))
             {
                 PutFromDevice(strName, Device[strName]);
             }
-            return objItem;
         }
 
         internal void UnRegister(int intView, string strName)
@@ -193,18 +198,24 @@ namespace DRAVEVIO.DTM500.Library
             {
                 return GeneralCodes.GeneralCodeErrorGeneral;
             }
+            // The device memory is transferred as one block; the views hear of the items read
+            // once all of them hold their new values.
+            List<Item> lstRead = new List<Item>();
             foreach (string strName in Device.Keys.ToList())
             {
+                Item objItem = Find(strName);
                 if (!blnWrite)
                 {
-                    PutFromDevice(strName, Device[strName]);
+                    objItem.OldValue = objItem.Value;
+                    objItem.Value = objItem.Shadow = Device[strName];
+                    lstRead.Add(objItem);
                 }
-                else if (dictItems.ContainsKey(strName) && dictItems[strName].Value != null)
+                else if (objItem.Value != null)
                 {
-                    Device[strName] = dictItems[strName].Value;
-                    dictItems[strName].Shadow = dictItems[strName].Value;
+                    Device[strName] = objItem.Shadow = objItem.Value;
                 }
             }
+            lstRead.ForEach(i => Notify(i, 0));
             PutFromDevice(strIdentifier, (int)Sequence.SEQUENCE_COMPLETE);
             return GeneralCodes.OK;
         }

@@ -63,10 +63,14 @@ namespace DRAVEVIO.DTM500.Library
             {
                 return null;
             }
-            AppletItemManager.Item objItem = objManager.Register(intViewHandle, strName, dataType,
-                intRate > 0 || type == DTGSVItemType.DTG_ITEM_DYNAMIC);
+            bool blnCyclic = intRate > 0 || type == DTGSVItemType.DTG_ITEM_DYNAMIC;
+            AppletItemManager.Item objItem = objManager.Register(intViewHandle, strName, dataType, blnCyclic);
             DTGSVItem objSVItem = new DTGSVItem { ItemName = strName, ItemHandle = objItem.Handle, ItemType = type, Shadow = bShadow, DataType = dataType };
             dictRegistered[strName] = objSVItem;
+            if (blnCyclic)
+            {
+                objManager.ReadFromDevice(strName);
+            }
             return objSVItem;
         }
 

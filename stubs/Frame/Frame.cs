@@ -1,0 +1,177 @@
+// The frame stand-in: a short Windows Forms program that plays the FDT frame application and the
+// analyser on the bus. It holds the analyser's parameter memory (seeded from device.txt), creates
+// the plug-in's start-always view as the framework does, connects and disconnects, and shows the
+// function menus that the view registers, enabled as the view sets them. It sets the items that a
+// frame owns (user level, lock, country code) from its options.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DRAVEVIO.DTM500.Library;
+using NAVIGATOR600DPV1;
+
+namespace Frame
+{
+    public class FrameForm : Form, IFDTManagerCallback
+    {
+        private readonly MenuStrip objMenuStrip = new MenuStrip();
+        private readonly ToolStripMenuItem objFunctions = new ToolStripMenuItem("Functions");
+        private readonly StatusStrip objStatusStrip = new StatusStrip();
+        private readonly ToolStripStatusLabel objStatus = new ToolStripStatusLabel();
+        private readonly TextBox txtLog = new TextBox { Multiline = true, ReadOnly = true, Dock = DockStyle.Fill, ScrollBars = ScrollBars.Vertical };
+        private readonly Timer objCyclicTimer = new Timer { Interval = 1000 };
+
+        /// <summary>The analyser's parameter memory.</summary>
+        public Dictionary<string, object> Device { get; private set; }
+
+        public AppletItemManager Manager { get; private set; }
+
+        /// <summary>The plug-in's start-always view.</summary>
+        public AlwaysView Hub { get; private set; }
+
+        public FrameForm(string strDeviceFile)
+        {
+            Text = "FDT frame stand-in";
+            Width = 640;
+            Height = 420;
+            objMenuStrip.Items.Add(objFunctions);
+            objStatusStrip.Items.Add(objStatus);
+            Controls.Add(txtLog);
+            Controls.Add(objMenuStrip);
+            Controls.Add(objStatusStrip);
+            MainMenuStrip = objMenuStrip;
+            Device = ReadDevice(strDeviceFile);
+            Manager = new AppletItemManager(Device);
+            Manager.MenusChanged += (s, e) => ShowMenus();
+            objCyclicTimer.Tick += (s, e) => Manager.PollCyclic();
+        }
+
+        /// <summary>Reads NAME=value lines; numbers in the invariant culture, else text.</summary>
+        public static Dictionary<string, object> ReadDevice(string strFile)
+        {
+            Dictionary<string, object> dictDevice = new Dictionary<string, object>();
+            foreach (string strLine in File.ReadAllLines(strFile).Where(l => l.Contains("=") && !l.StartsWith("#")))
+            {
+                string strName = strLine.Substring(0, strLine.IndexOf('='));
+                string strValue = strLine.Substring(strLine.IndexOf('=') + 1);
+                int intValue;
+                double dblValue;
+                if (int.TryParse(strValue, NumberStyles.Integer, CultureInfo.InvariantCulture, out intValue))
+                    dictDevice[strName] = intValue;
+                else if (double.TryParse(strValue, NumberStyles.Float, CultureInfo.InvariantCulture, out dblValue))
+                    dictDevice[strName] = dblValue;
+                else
+                    dictDevice[strName] = strValue;
+            }
+            return dictDevice;
+        }
+
+        /// <summary>Creates the start-always view and sets the items the frame owns.</summary>
+        public void Start(int intCountryCode, int intUserLevel, bool blnLocked)
+        {
+            Manager.Put("&&private&&Connect", 0, 0);
+            Manager.Put("&&private&&CurrentSource", 0, 0);
+            Manager.Put("&&private&&UserLevel", intUserLevel, 0);
+            Manager.Put("&&private_Fdt&&Locked", blnLocked, 0);
+            Hub = new AlwaysView();
+            ((IDTMStartAlwaysCallback)Hub).Initialize(this);
+            Manager.fncRegisterView(Hub);
+            Manager.Put("&&private&&CountryCode", intCountryCode, 0);
+            objCyclicTimer.Start();
+            ShowState();
+        }
+
+        public void Connect()
+        {
+            Manager.Put("&&Menu_State&&Connect", 2, 0);
+            Manager.Put("&&private&&Connect", (int)ConnectionStates.CONNECT_PC2DEVICE_DUMMY, 0);
+            ShowState();
+        }
+
+        public void Disconnect()
+        {
+            Manager.Put("&&private&&Connect", (int)ConnectionStates.CONNECT_DISCONNECT, 0);
+            Manager.Put("&&Menu_State&&Connect", 0, 0);
+            ShowState();
+        }
+
+        private void ShowState()
+        {
+            objStatus.Text = (Manager.Connected ? "Connected" : "Disconnected") + " - " + Manager.GetValue("TAG", false);
+        }
+
+        public void Log(string strText)
+        {
+            txtLog.AppendText(strText + Environment.NewLine);
+        }
+
+        private void ShowMenus()
+        {
+            objFunctions.DropDownItems.Clear();
+            foreach (DTGMenu objMenu in Manager.Menus)
+            {
+                string strId = objMenu.Identifier;
+                ToolStripMenuItem objItem = new ToolStripMenuItem(((IResource)Hub).GetTextFromResource(strId)) { Enabled = objMenu.Enabled, Name = strId };
+                objItem.Click += (s, e) => RunFunction(strId);
+                objFunctions.DropDownItems.Add(objItem);
+            }
+        }
+
+        private void RunFunction(string strId)
+        {
+            if (strId == "Connect")
+                Connect();
+            else if (strId == "Disconnect")
+                Disconnect();
+            else
+                Log("No screen for " + strId + " in this build.");
+        }
+
+        #region IFDTManagerCallback
+
+        public void ReleaseStartAlwaysViewRef()
+        {
+            Log("ReleaseStartAlwaysViewRef");
+        }
+
+        public void OnItemListChanged(ItemListtype type)
+        {
+            Log("OnItemListChanged " + type);
+        }
+
+        public IDTMStartAlwaysCallback FetchStartAlwaysView()
+        {
+            return Hub;
+        }
+
+        #endregion
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            objCyclicTimer.Stop();
+            Hub.Dispose();
+            base.OnFormClosed(e);
+        }
+
+        /// <summary>
+        /// Frame.exe [--country=N] [--userlevel=N] [--locked] [--offline]: starts the view and,
+        /// unless offline, connects.
+        /// </summary>
+        [STAThread]
+        public static void Main(string[] args)
+        {
+            Func<string, string, string> option = (name, def) =>
+                args.Where(a => a.StartsWith("--" + name + "=")).Select(a => a.Substring(name.Length + 3)).DefaultIfEmpty(def).First();
+            Application.EnableVisualStyles();
+            FrameForm objFrame = new FrameForm(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "device.txt"));
+            objFrame.Start(int.Parse(option("country", "1033")), int.Parse(option("userlevel", "3")), args.Contains("--locked"));
+            if (!args.Contains("--offline"))
+            {
+                objFrame.Connect();
+            }
+            Application.Run(objFrame);
+        }
+    }
+}
