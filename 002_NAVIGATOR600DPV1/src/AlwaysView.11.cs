@@ -31,9 +31,8 @@ namespace NAVIGATOR600DPV1
             //Register a sequence in case sequence is not registered in sequence.config 
             if (objSeq == null)
             {
-                // Registering does not reassign objSeq, so on this path it stays null and a forced
-                // start reaches Force on a null reference.
                 objSequenceManager.RegisterSequence(sequenceName, 0);   
+                objSeq = objSequenceManager.GetSequenceByIdentifier(sequenceName);
             }
             if (blnSquenceForce)
             {
@@ -118,7 +117,7 @@ namespace NAVIGATOR600DPV1
         #endregion
 
         /// <summary>
-        /// Registers all sequences and hooks up their events only when a sequence manager exists,
+        /// Registers all sequences and hooks up the sequence and record events only when a sequence manager exists,
         /// yet always marks registration as done.
         /// </summary>
         private void SequenceandRecordRegister()
@@ -127,6 +126,7 @@ namespace NAVIGATOR600DPV1
             {
                 objSequenceManager.RegisterAllSequence();
                 RegisterSequenceEvents();
+                RegisterRecordEvents();
             }
             blnCheckRegistered = true;
         }
@@ -546,13 +546,17 @@ namespace NAVIGATOR600DPV1
         {
             add
             {
-                // The caller's handler is ignored, and the class's own CultureChanged is added or
-                // removed instead.
-                CultureChangedEventHandler += new EventHandler<CultureArgs>(CultureChanged);
+                // The screens' handlers are kept apart; the class's own CultureChanged, added once,
+                // hands each change on to them.
+                if (customCultureChangedHandler == null)
+                    CultureChangedEventHandler += new EventHandler<CultureArgs>(CultureChanged);
+                customCultureChangedHandler += value;
             }
             remove
             {
-                CultureChangedEventHandler -= new EventHandler<CultureArgs>(CultureChanged);
+                customCultureChangedHandler -= value;
+                if (customCultureChangedHandler == null)
+                    CultureChangedEventHandler -= new EventHandler<CultureArgs>(CultureChanged);
             }
         }
       

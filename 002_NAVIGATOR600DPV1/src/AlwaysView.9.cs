@@ -334,9 +334,9 @@ namespace NAVIGATOR600DPV1
         /// <param name="sender">&lt;K&gt;sender&lt;/K&gt;, as &lt;see cref="object">object&lt;/see>, specifies the event source.</param>		
         private void CultureChanged(System.Object sender, CultureArgs e)
         {
-            //  Notify listeners with the same event using your own event arguments.
-            if (cultureChangedHandler != null)
-                this.cultureChangedHandler(this, new CultureArgs());
+            //  Notify the screens' listeners with their own event arguments.
+            if (customCultureChangedHandler != null)
+                this.customCultureChangedHandler(this, new CustomEventArgs(e.CountryCode()));
 
         }
 

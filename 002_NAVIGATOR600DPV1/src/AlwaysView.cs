@@ -142,6 +142,7 @@ namespace NAVIGATOR600DPV1
         private StatusInformation[] arrs_statusInfo;
         private DatasetItem[] arrs_DatasetItem;
         private EventHandler<CultureArgs> cultureChangedHandler;
+        private EventHandler<CustomEventArgs> customCultureChangedHandler;
         private EventHandler<EventArgs> doReloadHandler;
         private bool blnFirstRead;
         private int intIndexold;

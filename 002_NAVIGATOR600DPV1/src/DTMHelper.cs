@@ -181,8 +181,7 @@ namespace NAVIGATOR600DPV1
                             int iMonth = int.Parse(strValue.Split(splitChar)[1], CultureInfo.CurrentCulture);
                             int iDate = int.Parse(strValue.Split(splitChar)[0], CultureInfo.CurrentCulture);
                             // An impossible day such as 31.02 makes DateTime throw
-                            // ArgumentOutOfRangeException, which the NullReferenceException catch
-                            // does not handle.
+                            // ArgumentOutOfRangeException, which the catch below handles.
                             DateTime objDateTime = new DateTime(iYear, iMonth, iDate);
                             //fix for JIRA 881
                             strValue = objDateTime.ToString("MM/dd/yyyy", CultureInfo.CurrentCulture);
@@ -194,7 +193,7 @@ namespace NAVIGATOR600DPV1
                         }
                     }
                 }
-                catch (NullReferenceException ex)
+                catch (Exception ex)
                 {                   
                     objDlg.DTGErrorMsg(strComponentName, SeverityLevel.DTG_SEVERITY_ERROR, ex.Message + ex.StackTrace);
                     return false;

@@ -2,12 +2,14 @@
 // analyser on the bus. It holds the analyser's parameter memory (seeded from device.txt), creates
 // the plug-in's start-always view as the framework does, connects and disconnects, and shows the
 // function menus that the view registers, enabled as the view sets them. It sets the items that a
-// frame owns (user level, lock, country code) from its options.
+// frame owns (user level, lock, country code) from its options, and makes the frame's dataset
+// calls to the view and prints what they return.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
 using NAVIGATOR600DPV1;
@@ -18,6 +20,11 @@ namespace Frame
     {
         private readonly MenuStrip objMenuStrip = new MenuStrip();
         private readonly ToolStripMenuItem objFunctions = new ToolStripMenuItem("Functions");
+        private readonly ToolStripMenuItem objDataset = new ToolStripMenuItem("Dataset");
+
+        /// <summary>The frame's calls to the start-always view's dataset members.</summary>
+        public static readonly string[] DatasetCalls = { "CompareOnlineDiagnosisDataset", "FetchDatasetforDiagnosisComparison",
+            "FetchDatasetforSingleDataAccess", "GetOnlineDeviceStatus", "VerifyDataset", "VerifyDatasetandUpdateforSingleDataAccess" };
         private readonly StatusStrip objStatusStrip = new StatusStrip();
         private readonly ToolStripStatusLabel objStatus = new ToolStripStatusLabel();
         private readonly TextBox txtLog = new TextBox { Multiline = true, ReadOnly = true, Dock = DockStyle.Fill, ScrollBars = ScrollBars.Vertical };
@@ -37,6 +44,12 @@ namespace Frame
             Width = 640;
             Height = 420;
             objMenuStrip.Items.Add(objFunctions);
+            objMenuStrip.Items.Add(objDataset);
+            foreach (string strCall in DatasetCalls)
+            {
+                string strName = strCall;
+                objDataset.DropDownItems.Add(strName, null, (s, e) => Log(CallDataset(strName)));
+            }
             objStatusStrip.Items.Add(objStatus);
             Controls.Add(txtLog);
             Controls.Add(objMenuStrip);
@@ -44,6 +57,12 @@ namespace Frame
             MainMenuStrip = objMenuStrip;
             Device = ReadDevice(strDeviceFile);
             Manager = new AppletItemManager(Device);
+            // NAME/read=code and NAME/write=code lines are the analyser's error answers.
+            foreach (string strAnswer in Device.Keys.Where(k => k.Contains("/")).ToList())
+            {
+                Manager.Answers[strAnswer] = Convert.ToInt32(Device[strAnswer], CultureInfo.InvariantCulture);
+                Device.Remove(strAnswer);
+            }
             Manager.MenusChanged += (s, e) => ShowMenus();
             objCyclicTimer.Tick += (s, e) => Manager.PollCyclic();
         }
@@ -102,6 +121,9 @@ namespace Frame
             objStatus.Text = (Manager.Connected ? "Connected" : "Disconnected") + " - " + Manager.GetValue("TAG", false);
         }
 
+        /// <summary>What the frame has logged so far.</summary>
+        public string LogText { get { return txtLog.Text; } }
+
         public void Log(string strText)
         {
             txtLog.AppendText(strText + Environment.NewLine);
@@ -127,6 +149,50 @@ namespace Frame
                 Disconnect();
             else
                 Log("No screen for " + strId + " in this build.");
+        }
+
+        /// <summary>Makes one of the frame's dataset calls and gives back what it returned, a row a line.</summary>
+        public string CallDataset(string strCall)
+        {
+            IDTMStartAlwaysCallback objHub = Hub;
+            DatasetItem[] arrDataset = null;
+            StatusInformation[] arrStatus = null;
+            DatasetComparisonStatusFlag enmCompared = DatasetComparisonStatusFlag.Matched;
+            DeviceStatusFlag enmStatus = DeviceStatusFlag.DEVICE_OK;
+            bool blnResult;
+            switch (strCall)
+            {
+                case "CompareOnlineDiagnosisDataset":
+                    blnResult = objHub.CompareOnlineDiagnosisDataset(ref enmCompared, ref arrStatus);
+                    break;
+                case "FetchDatasetforDiagnosisComparison":
+                    blnResult = objHub.FetchDatasetforDiagnosisComparison(ref arrDataset);
+                    break;
+                case "FetchDatasetforSingleDataAccess":
+                    blnResult = objHub.FetchDatasetforSingleDataAccess(ref arrDataset, SingleDataAccessType.OnlineSingleDataAccess);
+                    break;
+                case "GetOnlineDeviceStatus":
+                    blnResult = objHub.GetOnlineDeviceStatus(ref enmStatus, ref arrStatus);
+                    break;
+                case "VerifyDataset":
+                    blnResult = objHub.VerifyDataset();
+                    break;
+                default:
+                    objHub.FetchDatasetforSingleDataAccess(ref arrDataset, SingleDataAccessType.OnlineSingleDataAccess);
+                    blnResult = objHub.VerifyDatasetandUpdateforSingleDataAccess(ref arrDataset, ref arrStatus, SingleDataAccessType.OnlineSingleDataAccess);
+                    arrDataset = null;
+                    break;
+            }
+            StringBuilder sbText = new StringBuilder(strCall + " returned " + blnResult);
+            if (strCall == "CompareOnlineDiagnosisDataset")
+                sbText.Append(", " + enmCompared);
+            if (strCall == "GetOnlineDeviceStatus")
+                sbText.Append(", " + enmStatus);
+            foreach (StatusInformation objRow in (arrStatus ?? new StatusInformation[0]).Where(r => r.description != null))
+                sbText.Append(Environment.NewLine + "  " + objRow.index + ": " + objRow.name + ": " + objRow.description);
+            foreach (DatasetItem objRow in (arrDataset ?? new DatasetItem[0]).Where(r => r.Parameter != null))
+                sbText.Append(Environment.NewLine + "  " + objRow.Parameter + " = " + objRow.Value);
+            return sbText.ToString();
         }
 
         #region IFDTManagerCallback
@@ -156,8 +222,9 @@ namespace Frame
         }
 
         /// <summary>
-        /// Frame.exe [--country=N] [--userlevel=N] [--locked] [--offline]: starts the view and,
-        /// unless offline, connects.
+        /// Frame.exe [--device=FILE] [--country=N] [--userlevel=N] [--locked] [--offline]
+        /// [--call=DATASETCALL]: starts the view and, unless offline, connects; a dataset call
+        /// is made then and what it returns printed.
         /// </summary>
         [STAThread]
         public static void Main(string[] args)
@@ -165,11 +232,17 @@ namespace Frame
             Func<string, string, string> option = (name, def) =>
                 args.Where(a => a.StartsWith("--" + name + "=")).Select(a => a.Substring(name.Length + 3)).DefaultIfEmpty(def).First();
             Application.EnableVisualStyles();
-            FrameForm objFrame = new FrameForm(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "device.txt"));
+            FrameForm objFrame = new FrameForm(option("device", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "device.txt")));
             objFrame.Start(int.Parse(option("country", "1033")), int.Parse(option("userlevel", "3")), args.Contains("--locked"));
             if (!args.Contains("--offline"))
             {
                 objFrame.Connect();
+            }
+            if (option("call", null) != null)
+            {
+                string strResult = objFrame.CallDataset(option("call", null));
+                Console.WriteLine(strResult);
+                objFrame.Log(strResult);
             }
             Application.Run(objFrame);
         }

@@ -1,7 +1,8 @@
 // Stand-in for the DTM framework library: the item manager. It keeps the items by name and
 // handle, each with a current and a shadow (device) value, and the views registered at each
 // item, which it notifies of changes. Its device side is the analyser's parameter memory that
-// the frame hands in: sequences read it into the items and write the items into it.
+// the frame hands in: sequences read it into the items and write the items into it, one record
+// an item, and the analyser's answers can make a record fail.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -20,13 +21,15 @@ namespace DRAVEVIO.DTM500.Library
             public object OldValue;
             public DataTypeId Type;
             public bool Cyclic;
-            public readonly List<int> Views = new List<int>();
+            /// <summary>The views registered at the item, each with the user long it registered it under.</summary>
+            public readonly Dictionary<int, int> Views = new Dictionary<int, int>();
         }
 
         private readonly Dictionary<string, Item> dictItems = new Dictionary<string, Item>();
         private readonly List<Item> lstItems = new List<Item>();
         private readonly Dictionary<int, IView> dictViews = new Dictionary<int, IView>();
         private int intNextView = 1;
+        private readonly HashSet<string> setAborted = new HashSet<string>();
 
         /// <summary>The analyser's parameter memory, by parameter name.</summary>
         public IDictionary<string, object> Device { get; private set; }
@@ -37,10 +40,20 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>Raised when a menu is added or enabled or disabled.</summary>
         public event EventHandler MenusChanged;
 
+        /// <summary>
+        /// The analyser's error answers: "NAME/read" or "NAME/write" with the response code that
+        /// a read or write of that item's record gets.
+        /// </summary>
+        public Dictionary<string, int> Answers { get; private set; }
+
+        /// <summary>Raised when the analyser answers a record with an error: item, state, response code.</summary>
+        internal event Action<string, RecordState, int> RecordAnswered;
+
         public AppletItemManager(IDictionary<string, object> device)
         {
             Device = device;
             Menus = new List<DTGMenu>();
+            Answers = new Dictionary<string, int>();
         }
 
         /// <summary>True while &amp;&amp;private&amp;&amp;Connect holds a connected state.</summary>
@@ -71,10 +84,7 @@ namespace DRAVEVIO.DTM500.Library
             foreach (int intHandle in dictViews.Where(kv => kv.Value == objView).Select(kv => kv.Key).ToList())
             {
                 dictViews.Remove(intHandle);
-                foreach (Item objItem in lstItems)
-                {
-                    objItem.Views.Remove(intHandle);
-                }
+                lstItems.ForEach(i => i.Views.Remove(intHandle));
             }
             return GeneralCodes.OK;
         }
@@ -100,15 +110,12 @@ namespace DRAVEVIO.DTM500.Library
             return (intHandle > 0 && intHandle <= lstItems.Count) ? lstItems[intHandle - 1] : null;
         }
 
-        internal Item Register(int intView, string strName, DataTypeId enmType, bool blnCyclic)
+        internal Item Register(int intView, string strName, DataTypeId enmType, int intUserLong, bool blnCyclic)
         {
             Item objItem = Find(strName);
             objItem.Type = enmType;
             objItem.Cyclic |= blnCyclic;
-            if (!objItem.Views.Contains(intView))
-            {
-                objItem.Views.Add(intView);
-            }
+            objItem.Views[intView] = intUserLong;
             return objItem;
         }
 
@@ -165,14 +172,18 @@ namespace DRAVEVIO.DTM500.Library
             Notify(objItem, 0);
         }
 
-        private void Notify(Item objItem, int intWriterView)
+        /// <summary>
+        /// Tells the views registered at the item, but the writer, of a change; a change of the
+        /// shadow value alone comes with bShadowValue set and state bit 16.
+        /// </summary>
+        private void Notify(Item objItem, int intWriterView, bool blnShadowOnly = false)
         {
-            foreach (int intView in objItem.Views.ToList())
+            foreach (KeyValuePair<int, int> kvView in objItem.Views.ToList())
             {
                 IView objView;
-                if (intView != intWriterView && dictViews.TryGetValue(intView, out objView))
+                if (kvView.Key != intWriterView && dictViews.TryGetValue(kvView.Key, out objView))
                 {
-                    objView.NotifyChanged(objItem.Handle, false, 0, 0);
+                    objView.NotifyChanged(objItem.Handle, blnShadowOnly, blnShadowOnly ? 16 : 0, kvView.Value);
                 }
             }
         }
@@ -183,41 +194,58 @@ namespace DRAVEVIO.DTM500.Library
 
         /// <summary>
         /// Runs a sequence: one whose name ends in _DOWNLOAD writes the items into the device
-        /// memory, any other reads the device memory into the items. Its states reach the views
-        /// registered at the sequence's item.
+        /// memory, any other reads the device memory into the items, a record an item. Its
+        /// states (reporting or writing, adjust active, complete) reach the views registered at
+        /// the sequence's item; an abort stops it before its next record.
         /// </summary>
-        public GeneralCodes RunSequence(string strIdentifier, Func<bool> fncAborted)
+        public GeneralCodes RunSequence(string strIdentifier)
         {
             if (!Connected)
             {
                 return GeneralCodes.GeneralCodeErrorGeneral;
             }
+            setAborted.Remove(strIdentifier);
             bool blnWrite = strIdentifier.EndsWith("_DOWNLOAD", StringComparison.Ordinal);
             PutFromDevice(strIdentifier, (int)(blnWrite ? Sequence.SEQUENCE_WRITING : Sequence.SEQUENCE_REPORTING));
-            if (fncAborted())
-            {
-                return GeneralCodes.GeneralCodeErrorGeneral;
-            }
-            // The device memory is transferred as one block; the views hear of the items read
-            // once all of them hold their new values.
-            List<Item> lstRead = new List<Item>();
+            // The device memory is transferred as one block; the views hear of the items
+            // transferred once all of them hold their new values.
+            List<Item> lstDone = new List<Item>();
             foreach (string strName in Device.Keys.ToList())
             {
+                if (setAborted.Contains(strIdentifier))
+                {
+                    return GeneralCodes.GeneralCodeErrorGeneral;
+                }
                 Item objItem = Find(strName);
-                if (!blnWrite)
+                int intCode;
+                if (Answers.TryGetValue(strName + (blnWrite ? "/write" : "/read"), out intCode))
+                {
+                    if (RecordAnswered != null)
+                    {
+                        RecordAnswered(strName, blnWrite ? RecordState.WRITTEN : RecordState.READ_DEVICEERR, intCode);
+                    }
+                }
+                else if (!blnWrite)
                 {
                     objItem.OldValue = objItem.Value;
                     objItem.Value = objItem.Shadow = Device[strName];
-                    lstRead.Add(objItem);
+                    lstDone.Add(objItem);
                 }
-                else if (objItem.Value != null)
+                else if (objItem.Value != null && !object.Equals(objItem.Value, objItem.Shadow))
                 {
                     Device[strName] = objItem.Shadow = objItem.Value;
+                    lstDone.Add(objItem);
                 }
             }
-            lstRead.ForEach(i => Notify(i, 0));
+            lstDone.ForEach(i => Notify(i, 0, blnWrite));
+            PutFromDevice(strIdentifier, (int)Sequence.SEQUENCE_ADJUST_ACTIVE);
             PutFromDevice(strIdentifier, (int)Sequence.SEQUENCE_COMPLETE);
             return GeneralCodes.OK;
+        }
+
+        internal void AbortSequence(string strIdentifier)
+        {
+            setAborted.Add(strIdentifier);
         }
 
         /// <summary>Reads the cyclically registered items from the device again.</summary>

@@ -10,9 +10,10 @@ using System.Xml.Linq;
 
 namespace DRAVEVIO.DTM500.Library
 {
-    /// <summary>An item as one view registered it.</summary>
+    /// <summary>An item as one view registered it; each registration counts until unregistered.</summary>
     public class DTGSVItem
     {
+        internal int Count;
         public string ItemName { get; internal set; }
         public int ItemHandle { get; internal set; }
         public DTGSVItemType ItemType { get; internal set; }
@@ -64,9 +65,16 @@ namespace DRAVEVIO.DTM500.Library
                 return null;
             }
             bool blnCyclic = intRate > 0 || type == DTGSVItemType.DTG_ITEM_DYNAMIC;
-            AppletItemManager.Item objItem = objManager.Register(intViewHandle, strName, dataType, blnCyclic);
-            DTGSVItem objSVItem = new DTGSVItem { ItemName = strName, ItemHandle = objItem.Handle, ItemType = type, Shadow = bShadow, DataType = dataType };
-            dictRegistered[strName] = objSVItem;
+            AppletItemManager.Item objItem = objManager.Register(intViewHandle, strName, dataType, intGroup, blnCyclic);
+            DTGSVItem objSVItem = GetItemByName(strName);
+            if (objSVItem == null)
+            {
+                objSVItem = new DTGSVItem { ItemName = strName, ItemHandle = objItem.Handle, ItemType = type };
+                dictRegistered[strName] = objSVItem;
+            }
+            objSVItem.Shadow = bShadow;
+            objSVItem.DataType = dataType;
+            objSVItem.Count++;
             if (blnCyclic)
             {
                 objManager.ReadFromDevice(strName);
@@ -76,11 +84,15 @@ namespace DRAVEVIO.DTM500.Library
 
         public GeneralCodes UnRegister(DTGSVItem objItem)
         {
-            if (objItem == null || !dictRegistered.Remove(objItem.ItemName))
+            if (objItem == null || !dictRegistered.ContainsKey(objItem.ItemName))
             {
                 return GeneralCodes.GeneralCodeErrorGeneral;
             }
-            objManager.UnRegister(intViewHandle, objItem.ItemName);
+            if (--objItem.Count == 0)
+            {
+                dictRegistered.Remove(objItem.ItemName);
+                objManager.UnRegister(intViewHandle, objItem.ItemName);
+            }
             return GeneralCodes.OK;
         }
 
@@ -145,7 +157,7 @@ namespace DRAVEVIO.DTM500.Library
 
         public GeneralCodes StartSequence(string strIdentifier)
         {
-            return objManager.RunSequence(strIdentifier, () => false);
+            return objManager.RunSequence(strIdentifier);
         }
 
         /// <summary>The framework's adjustment after a sequence; the stand-in has nothing to adjust.</summary>
@@ -192,6 +204,7 @@ namespace DRAVEVIO.DTM500.Library
         {
             foreach (DTGSVItem objItem in dictRegistered.Values.ToList())
             {
+                objItem.Count = 1;
                 UnRegister(objItem);
             }
         }

@@ -21,7 +21,6 @@ namespace DRAVEVIO.DTM500.Library
     public class DTGSequence
     {
         private readonly DTGSVItems objSVItems;
-        private bool blnAborted;
 
         internal DTGSequence(DTGSVItems objItems, string strIdentifier)
         {
@@ -36,8 +35,7 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>Starts the sequence at once.</summary>
         public GeneralCodes Force()
         {
-            blnAborted = false;
-            return objSVItems.Manager.RunSequence(Identifier, () => blnAborted);
+            return objSVItems.Manager.RunSequence(Identifier);
         }
 
         /// <summary>A view's answer to a state: ABORT stops the run; RESET_SEQUENCE acknowledges.</summary>
@@ -45,7 +43,7 @@ namespace DRAVEVIO.DTM500.Library
         {
             if (action == Sequence.ABORT)
             {
-                blnAborted = true;
+                objSVItems.Manager.AbortSequence(Identifier);
             }
         }
 
