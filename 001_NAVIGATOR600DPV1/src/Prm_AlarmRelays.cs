@@ -11,7 +11,7 @@ namespace NAVIGATOR600DPV1
         /// </summary>
         private const string COMPONENT_NAME = "TELROTIX PA Alarm Relays";
         private DRAVEVIO.DTM500.Library.DTGSVItems objDtgItems = null;
-        private DRAVEVIO.DTM500.Library.GeneralCodes rc = null;
+        private DRAVEVIO.DTM500.Library.GeneralCodes rc = DRAVEVIO.DTM500.Library.GeneralCodes.OK;
         private IAlwaysView objAlwaysView = null;
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.GroupBox grpAlarmRelayA;

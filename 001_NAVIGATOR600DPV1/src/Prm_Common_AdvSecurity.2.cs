@@ -1,5 +1,4 @@
 using System.Drawing;
-using Jigfdt.fdt100;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;

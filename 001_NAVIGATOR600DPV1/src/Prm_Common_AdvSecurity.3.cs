@@ -5,9 +5,6 @@ namespace NAVIGATOR600DPV1
     using System.Drawing;
     using System.Windows.Forms;
     using DRAVEVIO.DTM500.Library;
-    using Navigator600DPSAV;
-    using DRAVEVIO.DTM500.Library.ItemHandler;
-    using Navigator600DParmCmn;
     #endregion
 
     /// <summary>

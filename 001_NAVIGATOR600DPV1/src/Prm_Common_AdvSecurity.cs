@@ -5,17 +5,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
 
-using DRAVEVIO_DTM500_DTGs;
 
 using Telerik.WinControls.UI;
 using Telerik.WinControls;
-using Telerik.WinControls.Primitives;
-using Telerik.WinControls.Enumerations;
-using Telerik.WinControls.Data;
-using Telerik.WinControls.Layouts;
-using Telerik.WinControls.Themes;
-using Telerik.WinControls.UI.Localization;
-using Telerik.WinControls.UI.Data;
 
 
 

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
-using ABBDTMAW640DPSAV;
-using FENBETRA;
-using Jigfdt.fdt100;
 using System.Reflection;
 
 namespace NAVIGATOR600DPV1

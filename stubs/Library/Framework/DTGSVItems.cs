@@ -47,6 +47,11 @@ namespace DRAVEVIO.DTM500.Library
             return Register((DataTypeId)dataType, strName, bShadow, 0, 0, type);
         }
 
+        public DTGSVItem Register(DataTypeId dataType, string strName, bool bShadow)
+        {
+            return Register(dataType, strName, bShadow, 0, 0, DTGSVItemType.DTM_ITEM);
+        }
+
         public DTGSVItem Register(DataTypeId dataType, string strName, bool bShadow, DTGSVItemType type)
         {
             return Register(dataType, strName, bShadow, 0, 0, type);
@@ -138,6 +143,12 @@ namespace DRAVEVIO.DTM500.Library
                 return Convert.ToString(objValue, CultureInfo.InvariantCulture).Select(c => (int)c).ToArray();
             }
             return objValue;
+        }
+
+        public GeneralCodes GetItemOldUIntValue(string strName, ref int intValue)
+        {
+            intValue = Convert.ToInt32(objManager.GetOldValue(strName) ?? 0, CultureInfo.InvariantCulture);
+            return GeneralCodes.OK;
         }
 
         public object GetItemOldValue(string strName)

@@ -5,12 +5,12 @@ namespace DRAVEVIO.DTM500.Library
     public enum GeneralCodes
     {
         OK = 0, GC_OK = 0,
-        GeneralCodeErrorGeneral = 1
+        GeneralCodeErrorGeneral = 1, DtgFail = 1, Fail = 1
     }
 
     public enum ViewResult
     {
-        OK = 0, S_OK = 0,
+        OK = 0, S_OK = 0, DtgOk = 0, DTGS_OK = 0,
         E_FAIL = 1,
         Err_Initialization = 2
     }
@@ -24,15 +24,18 @@ namespace DRAVEVIO.DTM500.Library
         dtgSVItemDataTypeInteger = 4, INT = 4, DataTypeInt32 = 4,
         dtgSVItemDataTypeUnsigned = 5, nUnsigned16 = 5, DTG_Unsigned16 = 5, Ascii = 5,
         UNSIGNED_INTEGER_2 = 5, UNSIGNED_INTEGER_4 = 5, dtUINT32 = 5,
-        dtgSVItemDataTypeBoolean = 6, ON_OFF = 6, eBOOL = 6, DataTypeBool = 6,
+        dsUByte = 5, DTG_U_INT8 = 5, DtgUint = 5, DtgUnsigned8 = 5, DtgUnsigned32 = 5, RtUnsignedChar = 5,
+        dtgSVItemDataTypeBoolean = 6, ON_OFF = 6, eBOOL = 6, DataTypeBool = 6, dsBoolean = 6, Boolean = 6,
         dtgSVItemDataTypeString = 7, nStringData = 7, DTG_Packed_ASCII = 7, String = 7,
-        nAsciiString = 7, DTG_Visible_String = 7, Byte = 7, ASCII = 7, ASCIIOpt = 7,
-        dtTIMEOFDAY = 8
+        nAsciiString = 7, DTG_Visible_String = 7, Byte = 7, ASCII = 7, ASCIIOpt = 7, RtString = 7,
+        dtTIMEOFDAY = 8,
+        dsObjectAccess = 9, dt_CUSTOM = 9
     }
 
     public enum DTGSVItemType
     {
         DTM_ITEM = 0, ParameterItem = 0, dtgSVItemTypeParameter = 0, svSTATIC = 0,
+        Direct = 0, IndexItem = 0, ReadWrite = 0, DTGR_STATIC_PARAM = 0,
         eapLocalVariable = 1,
         eapSequence = 2,
         DTG_ITEM_DYNAMIC = 3
@@ -77,5 +80,19 @@ namespace DRAVEVIO.DTM500.Library
 
     public enum SeverityLevel { DTG_SEVERITY_ERROR }
 
-    public enum DataState { }
+    public enum DataState
+    {
+        Original = 0, LOADED = 0,
+        Modified = 1, MODIFIED = 1, ApplyAvailable = 1,
+        Invalid = 2, INVALID = 2,
+        /// <summary>As a state bit of a notification: a change of the shadow value alone.</summary>
+        PAUserChanged = 16
+    }
+
+    /// <summary>The framework's own type codes, as data types.</summary>
+    public enum DTGDataTypes
+    {
+        TYPE_UCHAR = DataTypeId.dtgSVItemDataTypeUnsigned,
+        TYPE_VARIANT_BOOL = DataTypeId.dtgSVItemDataTypeBoolean
+    }
 }

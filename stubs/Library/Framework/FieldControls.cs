@@ -1,0 +1,573 @@
+// Stand-in for the DTM framework library: the field controls (a label, an editor and a unit in
+// one control) and the item handler that binds them. A field control is a view of its own: once
+// registered it shows the value of the item its ObjectName* property names, marks itself modified
+// when the user edits it, and writes the edited value into the item on commit. A combo lists the
+// entries of its item's enumeration (texts under ENUM_<ITEM>_<n>), limited by the item's
+// &&ObjectLimit&&<ITEM> array (255 offered, 0 hidden) where one is written.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace DRAVEVIO.DTM500.Library
+{
+    public enum ParameterIcon { None, Base, ToMaster, NotSelected, Grey }
+
+    public enum ComboParameterIcon { None, Base, ToMaster, NotSelected }
+
+    public enum ChkParameterIcon { None, Base, ToMaster, NotSelected, Grey }
+
+    /// <summary>A control that the item handler registers, commits and discards.</summary>
+    public interface IRegUnregister
+    {
+        GeneralCodes Register(IAppletItemManager clsAppletItemManager, IResource Parent);
+        GeneralCodes UnRegister();
+        bool CommitParameterChange();
+        bool DiscardParameterChange();
+        DataState ControlDataChanged();
+        bool RefreshResourceString();
+    }
+
+    /// <summary>What the three field controls share: the label and unit, the item and its edit state.</summary>
+    public abstract class DTGFieldControl : UserControl, IView, IRegUnregister
+    {
+        private readonly Label lblCaption = new Label();
+        private readonly Label lblUnit = new Label();
+        private readonly ToolTip objToolTip = new ToolTip();
+        private AppletItemManager objManager;
+        private IResource objResource;
+        private int intLeftLabel, intWidthLabel = 100, intLeftEditor = 100, intWidthEditor = 100, intLeftUnit = 200, intWidthUnit = 30;
+        private string strToolTipText;
+        protected DTGSVItems objItems;
+        protected bool blnModified;
+        protected bool blnShowing;
+
+        protected DTGFieldControl()
+        {
+            Controls.Add(lblCaption);
+            Controls.Add(lblUnit);
+        }
+
+        /// <summary>The editor between label and unit.</summary>
+        protected abstract Control Editor { get; }
+
+        /// <summary>The item the field edits.</summary>
+        protected abstract string ItemName { get; }
+
+        /// <summary>Shows the item's value in the editor.</summary>
+        protected abstract void ShowValue(object objValue);
+
+        /// <summary>The edited value, of the type of the item's value.</summary>
+        protected abstract object EditedValue(object objOldValue);
+
+        protected void AddEditor()
+        {
+            Controls.Add(Editor);
+            Editor.TextChanged += (s, e) => { if (!blnShowing) MarkModified(); };
+        }
+
+        protected void MarkModified()
+        {
+            blnModified = objItems != null;
+        }
+
+        protected string ResourceText(string strId)
+        {
+            return (objResource == null || string.IsNullOrEmpty(strId)) ? strId : objResource.GetTextFromResource(strId);
+        }
+
+        protected object ItemValue(string strName)
+        {
+            return objItems == null ? null : objItems.GetItemCurrentValue(strName);
+        }
+
+        #region Layout
+
+        public string CaptionLabel { get { return lblCaption.Text; } set { lblCaption.Text = value; } }
+        public string CaptionUnit { get { return lblUnit.Text; } set { lblUnit.Text = value; } }
+        public string LabelTextId { get; set; }
+        public string UnitTextId { get; set; }
+        public string ObjectNameUnit { get; set; }
+        public ContentAlignment AlignmentLabel { get { return lblCaption.TextAlign; } set { lblCaption.TextAlign = value; } }
+        public ContentAlignment AlignmentUnit { get { return lblUnit.TextAlign; } set { lblUnit.TextAlign = value; } }
+        public bool VisibleLabel { get { return lblCaption.Visible; } set { lblCaption.Visible = value; } }
+        public bool VisibleUnit { get { return lblUnit.Visible; } set { lblUnit.Visible = value; } }
+        public int LeftLabel { get { return intLeftLabel; } set { intLeftLabel = value; PerformLayout(); } }
+        public int WidthLabel { get { return intWidthLabel; } set { intWidthLabel = value; PerformLayout(); } }
+        public int LeftUnit { get { return intLeftUnit; } set { intLeftUnit = value; PerformLayout(); } }
+        public int WidthUnit { get { return intWidthUnit; } set { intWidthUnit = value; PerformLayout(); } }
+        protected int LeftEditor { get { return intLeftEditor; } set { intLeftEditor = value; PerformLayout(); } }
+        protected int WidthEditor { get { return intWidthEditor; } set { intWidthEditor = value; PerformLayout(); } }
+        public Color BackColorControl { get { return Editor.BackColor; } set { Editor.BackColor = value; } }
+        public bool ShowIcon { get; set; }
+        public bool SuppressResize { get; set; }
+        public string ToolTipIcon { get; set; }
+
+        public string ToolTipText
+        {
+            get { return strToolTipText; }
+            set { strToolTipText = value; objToolTip.SetToolTip(Editor, value); }
+        }
+
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            int intHeight = Math.Max(Height, 20);
+            lblCaption.SetBounds(intLeftLabel, 0, intWidthLabel, intHeight);
+            Editor.SetBounds(intLeftEditor, 0, intWidthEditor, Math.Min(intHeight, Editor.PreferredSize.Height));
+            lblUnit.SetBounds(intLeftUnit, 0, intWidthUnit, intHeight);
+        }
+
+        #endregion
+
+        #region IRegUnregister
+
+        public GeneralCodes Register(IAppletItemManager clsAppletItemManager, IResource Parent)
+        {
+            objResource = Parent;
+            RefreshResourceString();
+            if (string.IsNullOrEmpty(ItemName))
+            {
+                return GeneralCodes.OK;
+            }
+            objManager = (AppletItemManager)clsAppletItemManager;
+            objManager.fncRegisterView(this);
+            return GeneralCodes.OK;
+        }
+
+        public GeneralCodes UnRegister()
+        {
+            if (objManager != null)
+            {
+                objManager.fncUnRegisterView(this);
+                objItems.Dispose();
+                objManager = null;
+                objItems = null;
+            }
+            return GeneralCodes.OK;
+        }
+
+        public bool CommitParameterChange()
+        {
+            if (blnModified)
+            {
+                objItems.PutItemValue(ItemName, EditedValue(ItemValue(ItemName)));
+                blnModified = false;
+            }
+            return true;
+        }
+
+        public bool DiscardParameterChange()
+        {
+            RefreshItem(ItemName);
+            return true;
+        }
+
+        public virtual DataState ControlDataChanged()
+        {
+            return blnModified ? DataState.Modified : DataState.Original;
+        }
+
+        public bool RefreshResourceString()
+        {
+            if (!string.IsNullOrEmpty(LabelTextId))
+                lblCaption.Text = ResourceText(LabelTextId);
+            if (!string.IsNullOrEmpty(UnitTextId))
+                lblUnit.Text = ResourceText(UnitTextId);
+            if (objItems != null && !string.IsNullOrEmpty(ObjectNameUnit))
+                lblUnit.Text = ResourceText("ENUM_" + ObjectNameUnit + "_" + Convert.ToString(ItemValue(ObjectNameUnit), CultureInfo.InvariantCulture));
+            return true;
+        }
+
+        #endregion
+
+        #region IView
+
+        /// <summary>Registers the items the field shows; a combo adds its limit item.</summary>
+        protected virtual void RegisterItems()
+        {
+            objItems.Register(DataTypeId.dtgSVItemDataTypeEnumerated, ItemName, false, DTGSVItemType.DTM_ITEM);
+            if (!string.IsNullOrEmpty(ObjectNameUnit))
+                objItems.Register(DataTypeId.dtgSVItemDataTypeEnumerated, ObjectNameUnit, false, DTGSVItemType.DTM_ITEM);
+        }
+
+        /// <summary>Shows a changed item again; a value written by another view replaces an edit.</summary>
+        protected virtual void RefreshItem(string strName)
+        {
+            if (strName == ObjectNameUnit)
+            {
+                RefreshResourceString();
+            }
+            else
+            {
+                blnModified = false;
+                blnShowing = true;
+                ShowValue(ItemValue(ItemName));
+                blnShowing = false;
+            }
+        }
+
+        ViewResult IView.SetAppletItemManagRef(int lViewHandle, IAppletItemManager clsAppletItemManager)
+        {
+            objItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
+            RegisterItems();
+            RefreshResourceString();
+            RefreshItem(ItemName);
+            return ViewResult.OK;
+        }
+
+        ViewResult IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
+        {
+            DTGSVItem objItem = objItems.GetItemByHandle(lAppletItemHandle);
+            if (objItem != null)
+            {
+                RefreshItem(objItem.ItemName);
+            }
+            return ViewResult.OK;
+        }
+
+        ViewResult IView.Show()
+        {
+            return ViewResult.OK;
+        }
+
+        ViewResult IView.Hide()
+        {
+            return ViewResult.OK;
+        }
+
+        ViewResult IView.Destroy()
+        {
+            UnRegister();
+            return ViewResult.OK;
+        }
+
+        #endregion
+    }
+
+    /// <summary>A label, a text box and a unit.</summary>
+    public class DTGIntermediateTextBox : DTGFieldControl
+    {
+        private readonly TextBox txtValue = new TextBox();
+
+        public DTGIntermediateTextBox()
+        {
+            AddEditor();
+        }
+
+        protected override Control Editor { get { return txtValue; } }
+        protected override string ItemName { get { return ObjectNameText; } }
+
+        public string ObjectNameText { get; set; }
+        public string ObjectNameDispVal { get; set; }
+        public bool RegisterStatusText { get; set; }
+        public bool RegisterStatusUnit { get; set; }
+        public short CycleTimeText { get; set; }
+        public short CycleTimeUnit { get; set; }
+        public ParameterIcon SetIcon { get; set; }
+        public string MaxLimt { get; set; }
+        public string MinLimt { get; set; }
+
+        /// <summary>The number of decimals a number is shown with.</summary>
+        public short SetPrecision { get; set; }
+
+        public int LeftText { get { return LeftEditor; } set { LeftEditor = value; } }
+        public int TextWidth { get { return WidthEditor; } set { WidthEditor = value; } }
+        public override string Text { get { return txtValue.Text; } set { txtValue.Text = value; } }
+        public bool AcceptsReturn { get { return txtValue.AcceptsReturn; } set { txtValue.AcceptsReturn = value; } }
+        public AutoCompleteMode AutoCompleteMode { get { return txtValue.AutoCompleteMode; } set { txtValue.AutoCompleteMode = value; } }
+        public AutoCompleteSource AutoCompleteSource { get { return txtValue.AutoCompleteSource; } set { txtValue.AutoCompleteSource = value; } }
+        public new BorderStyle BorderStyle { get { return txtValue.BorderStyle; } set { txtValue.BorderStyle = value; } }
+        public CharacterCasing CharacterCasing { get { return txtValue.CharacterCasing; } set { txtValue.CharacterCasing = value; } }
+        public bool HideSelection { get { return txtValue.HideSelection; } set { txtValue.HideSelection = value; } }
+        public string[] Lines { get { return txtValue.Lines; } set { txtValue.Lines = value; } }
+        public int MaxLength { get { return txtValue.MaxLength; } set { txtValue.MaxLength = value; } }
+        public bool Multiline { get { return txtValue.Multiline; } set { txtValue.Multiline = value; } }
+        public char PasswordChar { get { return txtValue.PasswordChar; } set { txtValue.PasswordChar = value; } }
+        public bool ReadOnly { get { return txtValue.ReadOnly; } set { txtValue.ReadOnly = value; } }
+        public ScrollBars ScrollBars { get { return txtValue.ScrollBars; } set { txtValue.ScrollBars = value; } }
+        public HorizontalAlignment TextAlign { get { return txtValue.TextAlign; } set { txtValue.TextAlign = value; } }
+        public bool UseSystemPasswordChar { get { return txtValue.UseSystemPasswordChar; } set { txtValue.UseSystemPasswordChar = value; } }
+        public bool WordWrap { get { return txtValue.WordWrap; } set { txtValue.WordWrap = value; } }
+
+        /// <summary>An edit that is no number, or a number outside MinLimt..MaxLimt where they are set, is invalid.</summary>
+        public override DataState ControlDataChanged()
+        {
+            double dblValue, dblLimit;
+            bool blnNumber = double.TryParse(txtValue.Text, NumberStyles.Float, CultureInfo.CurrentCulture, out dblValue);
+            if (blnModified && ((double.TryParse(MinLimt, NumberStyles.Float, CultureInfo.InvariantCulture, out dblLimit) && !(blnNumber && dblValue >= dblLimit))
+                || (double.TryParse(MaxLimt, NumberStyles.Float, CultureInfo.InvariantCulture, out dblLimit) && !(blnNumber && dblValue <= dblLimit))))
+            {
+                return DataState.Invalid;
+            }
+            return base.ControlDataChanged();
+        }
+
+        protected override void ShowValue(object objValue)
+        {
+            if (objValue is double || objValue is float)
+                txtValue.Text = Convert.ToDouble(objValue).ToString("F" + SetPrecision, CultureInfo.CurrentCulture);
+            else
+                txtValue.Text = Convert.ToString(objValue, CultureInfo.CurrentCulture);
+        }
+
+        /// <summary>A number stays a number where the text reads as one; anything else is text.</summary>
+        protected override object EditedValue(object objOldValue)
+        {
+            double dblValue;
+            if ((objOldValue is int || objOldValue is double || objOldValue is float)
+                && double.TryParse(txtValue.Text, NumberStyles.Float, CultureInfo.CurrentCulture, out dblValue))
+            {
+                return objOldValue is int && dblValue == Math.Floor(dblValue) ? (object)(int)dblValue : dblValue;
+            }
+            return txtValue.Text;
+        }
+    }
+
+    /// <summary>A label, a combo of the item's enumeration and a unit.</summary>
+    public class DTGIntermediateComboBox : DTGFieldControl
+    {
+        private readonly ComboBox cboValue = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+        private readonly List<int> lstEntries = new List<int>();
+
+        public DTGIntermediateComboBox()
+        {
+            AddEditor();
+            cboValue.SelectionChangeCommitted += (s, e) => MarkModified();
+        }
+
+        protected override Control Editor { get { return cboValue; } }
+        protected override string ItemName { get { return ObjectNameCombo; } }
+
+        private string LimitName { get { return "&&ObjectLimit&&" + ObjectNameCombo; } }
+
+        public string ObjectNameCombo { get; set; }
+        public bool RegisterStatusCombo { get; set; }
+        public bool RegisterStatusUnit { get; set; }
+        public short CycleTimeCombo { get; set; }
+        public ComboParameterIcon SetIcon { get; set; }
+        public bool Editable { get; set; }
+        public object DataSource { get; set; }
+        public IFormatProvider FormatInfo { get; set; }
+        public object SelectedItem { get; set; }
+        public object SelectedValue { get; set; }
+        public int LeftCombo { get { return LeftEditor; } set { LeftEditor = value; } }
+        public int ComboWidth { get { return WidthEditor; } set { WidthEditor = value; } }
+        public AutoCompleteMode AutoCompleteMode { get { return cboValue.AutoCompleteMode; } set { cboValue.AutoCompleteMode = value; } }
+        public AutoCompleteSource AutoCompleteSource { get { return cboValue.AutoCompleteSource; } set { cboValue.AutoCompleteSource = value; } }
+        public DrawMode DrawMode { get { return cboValue.DrawMode; } set { cboValue.DrawMode = value; } }
+        public int DropDownHeight { get { return cboValue.DropDownHeight; } set { cboValue.DropDownHeight = value; } }
+        public ComboBoxStyle DropDownStyle { get; set; }
+        public int DropDownWidth { get { return cboValue.DropDownWidth; } set { cboValue.DropDownWidth = value; } }
+        public FlatStyle FlatStyle { get { return cboValue.FlatStyle; } set { cboValue.FlatStyle = value; } }
+        public bool FormattingEnabled { get { return cboValue.FormattingEnabled; } set { cboValue.FormattingEnabled = value; } }
+        public bool IntegralHeight { get { return cboValue.IntegralHeight; } set { cboValue.IntegralHeight = value; } }
+        public int ItemHeight { get { return cboValue.ItemHeight; } set { cboValue.ItemHeight = value; } }
+        public short MaxDropDownItems { get { return (short)cboValue.MaxDropDownItems; } set { cboValue.MaxDropDownItems = Math.Max((int)value, 1); } }
+        public int MaxLength { get { return cboValue.MaxLength; } set { cboValue.MaxLength = value; } }
+        public bool Sorted { get { return cboValue.Sorted; } set { cboValue.Sorted = value; } }
+
+        /// <summary>The entry shown, as an index into the entries offered.</summary>
+        public int SelectedIndex
+        {
+            get { return cboValue.SelectedIndex; }
+            set { cboValue.SelectedIndex = value < cboValue.Items.Count ? value : -1; }
+        }
+
+        protected override void RegisterItems()
+        {
+            base.RegisterItems();
+            objItems.Register(DataTypeId.dsObjectAccess, LimitName, false, DTGSVItemType.DTM_ITEM);
+        }
+
+        protected override void RefreshItem(string strName)
+        {
+            if (strName == LimitName)
+            {
+                FillEntries();
+                strName = ItemName;
+            }
+            base.RefreshItem(strName);
+        }
+
+        /// <summary>Lists the entries of the enumeration that the limit array offers.</summary>
+        private void FillEntries()
+        {
+            int[] arrLimit = ItemValue(LimitName) as int[];
+            int intValue = Convert.ToInt32(ItemValue(ItemName) ?? 0, CultureInfo.InvariantCulture);
+            lstEntries.Clear();
+            for (int n = 0; arrLimit != null ? n < arrLimit.Length : (n <= intValue || HasText(n)); n++)
+            {
+                if (arrLimit == null || arrLimit[n] != 0)
+                    lstEntries.Add(n);
+            }
+            blnShowing = true;
+            cboValue.Items.Clear();
+            cboValue.Items.AddRange(lstEntries.Select(EntryText).ToArray());
+            blnShowing = false;
+        }
+
+        private bool HasText(int n)
+        {
+            string strKey = "ENUM_" + ItemName + "_" + n;
+            return ResourceText(strKey) != strKey;
+        }
+
+        /// <summary>An entry's text; one that the texts lack shows its number.</summary>
+        private object EntryText(int n)
+        {
+            return HasText(n) ? ResourceText("ENUM_" + ItemName + "_" + n) : n.ToString(CultureInfo.CurrentCulture);
+        }
+
+        protected override void ShowValue(object objValue)
+        {
+            if (lstEntries.Count == 0 || Convert.ToInt32(objValue ?? 0, CultureInfo.InvariantCulture) > lstEntries.Max())
+                FillEntries();
+            cboValue.SelectedIndex = lstEntries.IndexOf(Convert.ToInt32(objValue ?? -1, CultureInfo.InvariantCulture));
+        }
+
+        protected override object EditedValue(object objOldValue)
+        {
+            return cboValue.SelectedIndex < 0 ? objOldValue : lstEntries[cboValue.SelectedIndex];
+        }
+    }
+
+    /// <summary>A check box of an on/off item.</summary>
+    public class DTGIntermediateCheckBox : DTGFieldControl
+    {
+        private readonly CheckBox chkValue = new CheckBox();
+        private string strCaptionTextID;
+
+        public DTGIntermediateCheckBox()
+        {
+            AddEditor();
+            VisibleLabel = false;
+            VisibleUnit = false;
+            LeftEditor = 0;
+            // Mono's CheckBox raises CheckedChanged, not CheckStateChanged, when Checked changes.
+            chkValue.CheckedChanged += (s, e) =>
+            {
+                if (!blnShowing)
+                    MarkModified();
+                OnCheckStateChanged(e);
+            };
+        }
+
+        protected override Control Editor { get { return chkValue; } }
+        protected override string ItemName { get { return ObjectNameCheck; } }
+
+        public event EventHandler CheckStateChanged;
+
+        public string ObjectNameCheck { get; set; }
+        public bool RegisterStatus { get; set; }
+        public short CycleTimeCheck { get; set; }
+        public ChkParameterIcon SetIcon { get; set; }
+        public string CheckBoxText { get { return chkValue.Text; } set { chkValue.Text = value; } }
+        public Appearance Appearance { get { return chkValue.Appearance; } set { chkValue.Appearance = value; } }
+        public ContentAlignment CheckAlign { get { return chkValue.CheckAlign; } set { chkValue.CheckAlign = value; } }
+        public CheckState CheckState { get { return chkValue.CheckState; } set { chkValue.CheckState = value; } }
+        public bool Checked { get { return chkValue.Checked; } set { chkValue.Checked = value; } }
+        public Image Image { get { return chkValue.Image; } set { chkValue.Image = value; } }
+        public ContentAlignment ImageAlign { get { return chkValue.ImageAlign; } set { chkValue.ImageAlign = value; } }
+        public ImageList ImageList { get { return chkValue.ImageList; } set { chkValue.ImageList = value; } }
+        public ContentAlignment TextAlign { get { return chkValue.TextAlign; } set { chkValue.TextAlign = value; } }
+        public override string Text { get { return chkValue.Text; } set { chkValue.Text = value; } }
+
+        public string CaptionTextID
+        {
+            get { return strCaptionTextID; }
+            set { strCaptionTextID = value; }
+        }
+
+        protected override void OnResize(EventArgs e)
+        {
+            WidthEditor = Width;
+            base.OnResize(e);
+        }
+
+        protected virtual void OnCheckStateChanged(EventArgs e)
+        {
+            if (CheckStateChanged != null)
+                CheckStateChanged(this, e);
+        }
+
+        protected override void ShowValue(object objValue)
+        {
+            if (!string.IsNullOrEmpty(strCaptionTextID))
+                chkValue.Text = ResourceText(strCaptionTextID);
+            chkValue.Checked = objValue != null && Convert.ToDouble(objValue is bool ? ((bool)objValue ? 1 : 0) : objValue, CultureInfo.InvariantCulture) != 0;
+        }
+
+        protected override object EditedValue(object objOldValue)
+        {
+            return objOldValue is bool ? (object)chkValue.Checked : (chkValue.Checked ? 1 : 0);
+        }
+    }
+
+    public class DTGLabelTextUnit : DTGIntermediateTextBox
+    {
+    }
+
+    public class DTGLblCmbUnit : DTGIntermediateComboBox
+    {
+    }
+
+    public class DTGCheckBox : DTGIntermediateCheckBox
+    {
+    }
+
+    /// <summary>Registers every field control below its parent, and commits or discards them together.</summary>
+    public class DTGCtrlItemHandler : Control
+    {
+        private readonly List<IRegUnregister> lstControls = new List<IRegUnregister>();
+
+        public bool RegisterStatus { get; set; }
+
+        public GeneralCodes Register(IAppletItemManager clsAppletItemManager, IResource Parent)
+        {
+            UnRegister();
+            lstControls.AddRange(Below(this.Parent));
+            lstControls.ForEach(c => c.Register(clsAppletItemManager, Parent));
+            return GeneralCodes.OK;
+        }
+
+        private static IEnumerable<IRegUnregister> Below(Control objParent)
+        {
+            foreach (Control objControl in objParent.Controls)
+            {
+                if (objControl is IRegUnregister)
+                    yield return (IRegUnregister)objControl;
+                else
+                    foreach (IRegUnregister objInner in Below(objControl))
+                        yield return objInner;
+            }
+        }
+
+        public GeneralCodes UnRegister()
+        {
+            lstControls.ForEach(c => c.UnRegister());
+            lstControls.Clear();
+            return GeneralCodes.OK;
+        }
+
+        public void CommitDataChanges()
+        {
+            lstControls.ForEach(c => c.CommitParameterChange());
+        }
+
+        public void DiscardDataChanges()
+        {
+            lstControls.ForEach(c => c.DiscardParameterChange());
+        }
+
+        /// <summary>Invalid when any control holds an invalid edit, else modified when any holds an edit not committed.</summary>
+        public DataState ControlDataModifiedStatus()
+        {
+            List<DataState> lstStates = lstControls.Select(c => c.ControlDataChanged()).ToList();
+            return lstStates.Contains(DataState.Invalid) ? DataState.Invalid
+                : lstStates.Contains(DataState.Modified) ? DataState.Modified : DataState.Original;
+        }
+    }
+}

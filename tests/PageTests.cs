@@ -1,0 +1,114 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DRAVEVIO.DTM500.Library;
+using Frame;
+using NAVIGATOR600DPV1;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The Parameterize pages as Parameterize joins them: resources applied, the page registered
+    /// with the item manager, and an item handler binding the field controls below it.
+    /// </summary>
+    public class PageTests : IDisposable
+    {
+        private readonly FrameForm objFrame;
+        private readonly Form objHost = new Form();
+        private readonly DTGCtrlItemHandler objHandler = new DTGCtrlItemHandler();
+
+        public PageTests()
+        {
+            objFrame = new FrameForm(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "device.txt"));
+            objFrame.Start(1033, 3, false);
+            objFrame.Connect();
+            Dlg.Answer = DialogResult.OK;
+        }
+
+        public void Dispose()
+        {
+            objHost.Dispose();
+            objFrame.Dispose();
+        }
+
+        private T Open<T>(T objPage) where T : Control, IView
+        {
+            objHost.Controls.Add(objPage);
+            objHost.Controls.Add(objHandler);
+            objHandler.Register(objFrame.Manager, objFrame.Hub);
+            objFrame.Manager.fncRegisterView(objPage);
+            return objPage;
+        }
+
+        private static T Field<T>(object objPage, string strName)
+        {
+            return (T)objPage.GetType().GetField(strName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objPage);
+        }
+
+        private static void Leave(Control objControl)
+        {
+            typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(objControl, new object[] { EventArgs.Empty });
+        }
+
+        private void Put(string strName, object objValue)
+        {
+            objFrame.Manager.Put(strName, objValue, 0);
+        }
+
+        private object Item(string strName)
+        {
+            return objFrame.Manager.GetValue(strName, false);
+        }
+
+        [Fact]
+        public void LoggingFollowsArchiveChartAndSampleRateAndRestoresABadRate()
+        {
+            Prm_Logging objPage = new Prm_Logging();
+            objPage.ApplyResources(objFrame.Hub, objFrame.Hub);
+            Open(objPage);
+
+            Put("ARCHIVE_DEFINITION", 1);
+            Assert.False(Field<DTGLblCmbUnit>(objPage, "cboNewFileInterval").Enabled);
+            Put("ARCHIVE_DEFINITION", 0);
+            Assert.True(Field<DTGLblCmbUnit>(objPage, "cboNewFileInterval").Enabled);
+
+            Put("SAMPLE_RATE", 5000);
+            int[] arrLimit = (int[])Item("&&ObjectLimit&&CHART_VIEW_DEFINITION_5");
+            Assert.Equal(new[] { 255, 255, 255, 0, 0 }, new[] { arrLimit[11], arrLimit[12], arrLimit[13], arrLimit[14], arrLimit[15] });
+            Put("CHART_VIEW_DEFINITION", 1);
+            Assert.Equal(14, Field<DTGLblCmbUnit>(objPage, "cboScreenInterval").Controls.OfType<ComboBox>().First().Items.Count);
+
+            DTGLabelTextUnit txtSampleRate = Field<DTGLabelTextUnit>(objPage, "txtSampleRate");
+            Assert.Equal("00:00:03", txtSampleRate.Text);
+            txtSampleRate.Text = "3 s";
+            Leave(txtSampleRate);
+            Assert.Equal("00:00:03", Item("SAMPLE_RATE_DISP"));
+            Assert.Equal("00:00:03", txtSampleRate.Text);
+
+            Put("&&private_Fdt&&Locked", true);
+            Assert.False(Field<GroupBox>(objPage, "grpChart").Enabled);
+        }
+
+        [Fact]
+        public void AdvancedSecurityEditsTheUsersAndLimitsThePasswordLength()
+        {
+            Prm_Common_AdvSecurity objPage = new Prm_Common_AdvSecurity();
+            objPage.ApplyResources(objFrame.Hub);
+            Open(objPage);
+
+            Assert.Equal("SHIFT LEAD", Field<DTGLabelTextUnit>(objPage, "txtName2").Text);
+            Put("SECURITY_DEFINITION_9", 6);
+            Assert.Equal(6, Field<DTGLabelTextUnit>(objPage, "txtPassword2").MaxLength);
+
+            Field<DTGLabelTextUnit>(objPage, "txtName2").Text = "NIGHT SHIFT";
+            Field<DTGCheckBox>(objPage, "chkLogging2").Checked = false;
+            Assert.Equal(DataState.Modified, objHandler.ControlDataModifiedStatus());
+            objHandler.CommitDataChanges();
+            Assert.Equal("NIGHT SHIFT", Item("USER_2_ACCESS"));
+            Assert.Equal(0, Item(Field<DTGCheckBox>(objPage, "chkLogging2").ObjectNameCheck));
+        }
+    }
+}
