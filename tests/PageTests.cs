@@ -110,5 +110,49 @@ namespace Tests
             Assert.Equal("NIGHT SHIFT", Item("USER_2_ACCESS"));
             Assert.Equal(0, Item(Field<DTGCheckBox>(objPage, "chkLogging2").ObjectNameCheck));
         }
+    
+
+        [Fact]
+        public void AlarmRelaySourcesFollowTheStreamsAndSourceAndTypeDisableTheSettings()
+        {
+            Prm_AlarmRelays objPage = new Prm_AlarmRelays();
+            objPage.ApplyResources(objFrame.Hub);
+            Open(objPage);
+
+            Put("NO_STREAMS", 3);
+            Assert.Equal(new[] { 255, 255, 255, 255, 0, 0, 0, 255 }, (int[])Item("&&ObjectLimit&&ALARM_RELAY_4_SOUR"));
+            Assert.Equal(5, Field<DTGLblCmbUnit>(objPage, "cboAlarmSourceA").Controls.OfType<ComboBox>().First().Items.Count);
+
+            Put("ALARM_RELAY_1_TYPE", 7);
+            Assert.False(Field<DTGLabelTextUnit>(objPage, "txtTripA").Enabled);
+            Assert.True(Field<DTGLblCmbUnit>(objPage, "cboAlarmTypeA").Enabled);
+            Put("ALARM_RELAY_1_SOUR", 0);
+            Assert.False(Field<DTGLblCmbUnit>(objPage, "cboAlarmTypeA").Enabled);
+            Put("ALARM_RELAY_1_TYPE", 1);
+            Put("ALARM_RELAY_1_SOUR", 2);
+            Assert.True(Field<DTGLabelTextUnit>(objPage, "txtTripA").Enabled);
+
+            Put("&&private_Fdt&&Locked", true);
+            Assert.False(Field<GroupBox>(objPage, "grpAlarmRelayF").Enabled);
+        }
+
+        [Fact]
+        public void CurrentOutputSourcesFollowTheStreamsAndSourceAndIndicationDisableTheFields()
+        {
+            Prm_CurrentOutputs objPage = new Prm_CurrentOutputs();
+            objPage.ApplyResources(objFrame.Hub);
+            Open(objPage);
+
+            Put("NO_STREAMS", 2);
+            Assert.Equal(new[] { 255, 255, 255, 0, 0, 0, 0 }, (int[])Item("&&ObjectLimit&&CURRENT_OUTPUT_6_SOUR"));
+
+            Put("CURRENT_OUTPUT_1_INDICATION", 0);
+            Assert.False(Field<DTGLabelTextUnit>(objPage, "txtDefaultOutput1").Enabled);
+            Put("CURRENT_OUTPUT_1_INDICATION", 1);
+            Assert.True(Field<DTGLabelTextUnit>(objPage, "txtDefaultOutput1").Enabled);
+            Put("CURRENT_OUTPUT_1_SOUR", 0);
+            Assert.False(Field<DTGLabelTextUnit>(objPage, "txtOutputRangeHigh1").Enabled);
+            Assert.False(Field<DTGLabelTextUnit>(objPage, "txtDefaultOutput1").Enabled);
+        }
     }
 }

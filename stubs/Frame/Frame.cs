@@ -3,7 +3,9 @@
 // the plug-in's start-always view as the framework does, connects and disconnects, and shows the
 // function menus that the view registers, enabled as the view sets them. It sets the items that a
 // frame owns (user level, lock, country code) from its options, and makes the frame's dataset
-// calls to the view and prints what they return.
+// calls to the view and prints what they return. A function's screen (the plug-in's UserControl
+// NAVIGATOR600DPV1.<Function>) opens in a window of its own through IDtmActiveXControl.Init and
+// closes through PrepareToRelease when the screen asks.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -12,12 +14,15 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
+using Jigfdt.Fdt100;
 using NAVIGATOR600DPV1;
 
 namespace Frame
 {
-    public class FrameForm : Form, IFDTManagerCallback
+    public class FrameForm : Form, IFDTManagerCallback, IDtm
     {
+        private readonly Dictionary<string, Form> dictScreens = new Dictionary<string, Form>();
+        private int intNextInvokeId = 1;
         private readonly MenuStrip objMenuStrip = new MenuStrip();
         private readonly ToolStripMenuItem objFunctions = new ToolStripMenuItem("Functions");
         private readonly ToolStripMenuItem objDataset = new ToolStripMenuItem("Dataset");
@@ -64,6 +69,7 @@ namespace Frame
                 Device.Remove(strAnswer);
             }
             Manager.MenusChanged += (s, e) => ShowMenus();
+            Manager.FrameRequest += OnFrameRequest;
             objCyclicTimer.Tick += (s, e) => Manager.PollCyclic();
         }
 
@@ -148,7 +154,52 @@ namespace Frame
             else if (strId == "Disconnect")
                 Disconnect();
             else
-                Log("No screen for " + strId + " in this build.");
+                OpenFunction(strId);
+        }
+
+        /// <summary>Opens the plug-in's screen for a function in a window of its own; gives back the screen, or null.</summary>
+        public Control OpenFunction(string strFunction)
+        {
+            Type objType = typeof(AlwaysView).Assembly.GetType("NAVIGATOR600DPV1." + strFunction);
+            if (objType == null || !typeof(IDtmActiveXControl).IsAssignableFrom(objType))
+            {
+                Log("No screen for " + strFunction + " in this build.");
+                return null;
+            }
+            Control objScreen = (Control)Activator.CreateInstance(objType);
+            string strInvokeId = "Invoke" + intNextInvokeId++;
+            Form objWindow = new Form { Text = strFunction + " - " + Manager.GetValue("TAG", false), ClientSize = objScreen.Size };
+            objScreen.Dock = DockStyle.Fill;
+            objWindow.Controls.Add(objScreen);
+            objWindow.FormClosed += (s, e) => dictScreens.Remove(strInvokeId);
+            dictScreens[strInvokeId] = objWindow;
+            if (!((IDtmActiveXControl)objScreen).Init(strInvokeId, strFunction, this))
+            {
+                Log(strFunction + ": Init returned false.");
+            }
+            objWindow.Show();
+            Log("Opened " + strFunction + " (" + strInvokeId + ")");
+            return objScreen;
+        }
+
+        /// <summary>Closes a screen that asked for it, releasing it first.</summary>
+        public void CloseFunction(string strInvokeId)
+        {
+            Form objWindow;
+            if (dictScreens.TryGetValue(strInvokeId, out objWindow))
+            {
+                ((IDtmActiveXControl)objWindow.Controls[0]).PrepareToRelease();
+                objWindow.Close();
+                Log("Closed " + objWindow.Text);
+            }
+        }
+
+        private void OnFrameRequest(string strRequest, string strArgument)
+        {
+            if (strRequest == "Connect" && !Manager.Connected)
+                Connect();
+            else if (strRequest == "CloseActivex")
+                CloseFunction(strArgument);
         }
 
         /// <summary>Makes one of the frame's dataset calls and gives back what it returned, a row a line.</summary>
@@ -212,6 +263,26 @@ namespace Frame
             return Hub;
         }
 
+        public IAppletItemManager FetchAppletItemmanager()
+        {
+            return Manager;
+        }
+
+        public bool InvokeSVAppletRegisterView(ref IView objView, string invokeId, string functionCall)
+        {
+            return objView != null;
+        }
+
+        public void ProcessAuditTrailVariableEvent(string ParameterName, string ChangedFrom, string ChangedTo)
+        {
+            Log("Audit trail: " + ParameterName + " " + ChangedFrom + " -> " + ChangedTo);
+        }
+
+        public void NormalSequenceRequest(string requestId, string sequenceName)
+        {
+            Log("Sequence " + sequenceName + " (" + requestId + "): " + Manager.RunSequence(sequenceName));
+        }
+
         #endregion
 
         protected override void OnFormClosed(FormClosedEventArgs e)
@@ -222,9 +293,9 @@ namespace Frame
         }
 
         /// <summary>
-        /// Frame.exe [--device=FILE] [--country=N] [--userlevel=N] [--locked] [--offline]
+        /// Frame.exe [FUNCTION] [--device=FILE] [--country=N] [--userlevel=N] [--locked] [--offline]
         /// [--call=DATASETCALL]: starts the view and, unless offline, connects; a dataset call
-        /// is made then and what it returns printed.
+        /// is made then and what it returns printed; a function's screen is opened.
         /// </summary>
         [STAThread]
         public static void Main(string[] args)
@@ -233,7 +304,7 @@ namespace Frame
                 args.Where(a => a.StartsWith("--" + name + "=")).Select(a => a.Substring(name.Length + 3)).DefaultIfEmpty(def).First();
             Application.EnableVisualStyles();
             FrameForm objFrame = new FrameForm(option("device", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "device.txt")));
-            objFrame.Start(int.Parse(option("country", "1033")), int.Parse(option("userlevel", "3")), args.Contains("--locked"));
+            objFrame.Start(int.Parse(option("country", "1033")), int.Parse(option("userlevel", "2")), args.Contains("--locked"));
             if (!args.Contains("--offline"))
             {
                 objFrame.Connect();
@@ -243,6 +314,11 @@ namespace Frame
                 string strResult = objFrame.CallDataset(option("call", null));
                 Console.WriteLine(strResult);
                 objFrame.Log(strResult);
+            }
+            string strFunction = args.FirstOrDefault(a => !a.StartsWith("--"));
+            if (strFunction != null)
+            {
+                objFrame.Shown += (s, e) => objFrame.OpenFunction(strFunction);
             }
             Application.Run(objFrame);
         }

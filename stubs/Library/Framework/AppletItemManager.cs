@@ -49,9 +49,13 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>Raised when the analyser answers a record with an error: item, state, response code.</summary>
         internal event Action<string, RecordState, int> RecordAnswered;
 
+        /// <summary>The frame's instance dataset: the device's parameters as the project keeps them.</summary>
+        public IDictionary<string, object> Database { get; private set; }
+
         public AppletItemManager(IDictionary<string, object> device)
         {
             Device = device;
+            Database = new Dictionary<string, object>(device);
             Menus = new List<DTGMenu>();
             Answers = new Dictionary<string, int>();
         }
@@ -64,19 +68,47 @@ namespace DRAVEVIO.DTM500.Library
 
         #region Views
 
+        /// <summary>Raised when a view asks the frame for something: the request ("Connect", "CloseActivex") and its argument.</summary>
+        public event Action<string, string> FrameRequest;
+
+        internal void RequestFrame(string strRequest, string strArgument)
+        {
+            if (FrameRequest != null)
+            {
+                FrameRequest(strRequest, strArgument);
+            }
+        }
+
         /// <summary>Hands the view a handle and this manager.</summary>
-        public int fncRegisterView(IView objView)
+        public GeneralCodes fncRegisterView(IView objView)
         {
             int intHandle = intNextView++;
             dictViews[intHandle] = objView;
-            objView.SetAppletItemManagRef(intHandle, this);
-            return intHandle;
+            return objView.SetAppletItemManagRef(intHandle, this) == ViewResult.OK ? GeneralCodes.OK : GeneralCodes.GeneralCodeErrorGeneral;
         }
 
         /// <summary>Starts a view by reference, as fncRegisterView does.</summary>
-        public int fncStartFormbyRef(ref IView objView, string strName)
+        public GeneralCodes fncStartFormbyRef(ref IView objView, string strName)
         {
             return fncRegisterView(objView);
+        }
+
+        /// <summary>Registers a view at an item by name and gives back the item's handle.</summary>
+        public GeneralCodes fncRegisterViewAtAppletItem(string strName, bool bShadowValue, int lViewHandle, ref int lHandle, int lUserLong = 0, int lCycleTime = 0)
+        {
+            lHandle = Register(lViewHandle, strName, DataTypeId.dtgSVItemDataTypeEnumerated, lUserLong, lCycleTime > 0).Handle;
+            return GeneralCodes.OK;
+        }
+
+        public GeneralCodes fncUnRegisterViewAtAppletItem(object lViewHandle, int lHandle, bool bShadowValue = false)
+        {
+            Item objItem = Find(lHandle);
+            if (objItem == null)
+            {
+                return GeneralCodes.GeneralCodeErrorGeneral;
+            }
+            objItem.Views.Remove(Convert.ToInt32(lViewHandle, CultureInfo.InvariantCulture));
+            return GeneralCodes.OK;
         }
 
         public GeneralCodes fncUnRegisterView(IView objView)
@@ -240,6 +272,37 @@ namespace DRAVEVIO.DTM500.Library
             lstDone.ForEach(i => Notify(i, 0, blnWrite));
             PutFromDevice(strIdentifier, (int)Sequence.SEQUENCE_ADJUST_ACTIVE);
             PutFromDevice(strIdentifier, (int)Sequence.SEQUENCE_COMPLETE);
+            return GeneralCodes.OK;
+        }
+
+        /// <summary>The items that views are registered at, with their current values.</summary>
+        public IEnumerable<KeyValuePair<string, object>> RegisteredItems()
+        {
+            return lstItems.Where(i => i.Views.Count > 0).Select(i => new KeyValuePair<string, object>(i.Name, i.Value));
+        }
+
+        /// <summary>Reads a dataset into the items (the device's also as shadow values), or writes the items into it.</summary>
+        internal GeneralCodes Transfer(IDictionary<string, object> dictData, bool blnWrite)
+        {
+            List<Item> lstRead = new List<Item>();
+            foreach (string strName in dictData.Keys.ToList())
+            {
+                Item objItem = Find(strName);
+                if (blnWrite)
+                {
+                    if (objItem.Value != null)
+                        dictData[strName] = objItem.Value;
+                }
+                else
+                {
+                    objItem.OldValue = objItem.Value;
+                    objItem.Value = dictData[strName];
+                    if (dictData == Device)
+                        objItem.Shadow = objItem.Value;
+                    lstRead.Add(objItem);
+                }
+            }
+            lstRead.ForEach(i => Notify(i, 0));
             return GeneralCodes.OK;
         }
 

@@ -47,6 +47,25 @@ namespace DRAVEVIO.DTM500.Library
             return Register((DataTypeId)dataType, strName, bShadow, 0, 0, type);
         }
 
+        public DTGSVItem Register(DataTypeId dataType, string strName)
+        {
+            return Register(dataType, strName, false, 0, 0, DTGSVItemType.DTM_ITEM);
+        }
+
+        /// <summary>Registers an item that the device reads every intCycleTime.</summary>
+        public DTGSVItem Register(DataTypeId dataType, string strName, bool bShadow, int intGroup, short intCycleTime)
+        {
+            return Register(dataType, strName, bShadow, intGroup, intCycleTime, DTGSVItemType.DTM_ITEM);
+        }
+
+        /// <summary>Registers the frame's items through which a screen asks it to open another view.</summary>
+        public bool RegisterFDTItems()
+        {
+            return Register(DataTypeId.dtgSVItemDataTypeString, "&&private_FDT&&FDT_InvokeId") != null
+                && Register(DataTypeId.dtgSVItemDataTypeString, "&&private_FDT&&ActiveX_Viewname") != null
+                && Register(DataTypeId.dtgSVItemDataTypeString, "&&private_FDT&&FDT_Operation") != null;
+        }
+
         public DTGSVItem Register(DataTypeId dataType, string strName, bool bShadow)
         {
             return Register(dataType, strName, bShadow, 0, 0, DTGSVItemType.DTM_ITEM);
@@ -165,6 +184,54 @@ namespace DRAVEVIO.DTM500.Library
         #endregion
 
         #region Sequences
+
+        /// <summary>Asks the frame to connect to the device.</summary>
+        public GeneralCodes Connect(string strArgument)
+        {
+            objManager.RequestFrame("Connect", strArgument);
+            return GeneralCodes.OK;
+        }
+
+        /// <summary>Asks the frame to close the screen started under that invoke id.</summary>
+        public void CloseActivex(string strInvokeId)
+        {
+            objManager.RequestFrame("CloseActivex", strInvokeId);
+        }
+
+        /// <summary>Reads the frame's instance dataset into the items.</summary>
+        public GeneralCodes LoadFromDatabase(string strArgument)
+        {
+            return objManager.Transfer(objManager.Database, false);
+        }
+
+        /// <summary>Writes the items into the frame's instance dataset.</summary>
+        public GeneralCodes SaveToDatabase(string strArgument)
+        {
+            return objManager.Transfer(objManager.Database, true);
+        }
+
+        /// <summary>Reads the device memory into the items.</summary>
+        public GeneralCodes LoadFromDevice(string strArgument)
+        {
+            return objManager.Connected ? objManager.Transfer(objManager.Device, false) : GeneralCodes.GeneralCodeErrorGeneral;
+        }
+
+        /// <summary>The help file that the project's configuration (dtm.config beside the plug-in) names, or "".</summary>
+        public string FetchHelpFileName()
+        {
+            return FetchGeneralFileName("HelpFile");
+        }
+
+        public string FetchGeneralFileName(string strKey)
+        {
+            string strFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dtm.config");
+            if (!File.Exists(strFile))
+            {
+                return string.Empty;
+            }
+            return File.ReadAllLines(strFile).Where(l => l.StartsWith(strKey + "=", StringComparison.Ordinal))
+                .Select(l => l.Substring(strKey.Length + 1)).DefaultIfEmpty(string.Empty).First();
+        }
 
         public GeneralCodes StartSequence(string strIdentifier)
         {

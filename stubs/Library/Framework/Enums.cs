@@ -4,30 +4,33 @@ namespace DRAVEVIO.DTM500.Library
 {
     public enum GeneralCodes
     {
-        OK = 0, GC_OK = 0,
-        GeneralCodeErrorGeneral = 1, DtgFail = 1, Fail = 1
+        OK = 0, GC_OK = 0, RET_OK = 0, Success = 0, FMC_ERR_NO_ERROR = 0,
+        GeneralCodeErrorGeneral = 1, DtgFail = 1, Fail = 1, Error = 1, ERR_FAILURE = 1, FMC_ERR_SYSTEM_ERROR = 1,
+        RET_COM_ERROR = 2,
+        CRITICAL = 3
     }
 
     public enum ViewResult
     {
-        OK = 0, S_OK = 0, DtgOk = 0, DTGS_OK = 0,
-        E_FAIL = 1,
-        Err_Initialization = 2
+        OK = 0, S_OK = 0, DtgOk = 0, DTGS_OK = 0, Success = 0, Succeeded = 0, ViewSuccess = 0,
+        E_FAIL = 1, Fail = 1, FAILED = 1, Failure = 1,
+        Err_Initialization = 2, ViewCantSetAppletItemManager = 2,
+        Refused = 3
     }
 
     /// <summary>Data types of items. The families spelled by the plug-in share their values.</summary>
     public enum DataTypeId
     {
         dtgSVItemDataTypeEnumerated = 1,
-        dtgSVItemDataTypeReal = 2, DataTypeDouble = 2,
-        dtgSVItemDataTypeFloat = 3, nFloat = 3, DTG_Float = 3, Float = 3, FLOAT = 3, dtFLOAT32 = 3,
-        dtgSVItemDataTypeInteger = 4, INT = 4, DataTypeInt32 = 4,
+        dtgSVItemDataTypeReal = 2, DataTypeDouble = 2, Real = 2,
+        dtgSVItemDataTypeFloat = 3, nFloat = 3, DTG_Float = 3, Float = 3, FLOAT = 3, dtFLOAT32 = 3, FloatingPoint = 3,
+        dtgSVItemDataTypeInteger = 4, INT = 4, DataTypeInt32 = 4, Int16 = 4, INTEGER16 = 4, Integer = 4, Int32 = 4, Long = 4,
         dtgSVItemDataTypeUnsigned = 5, nUnsigned16 = 5, DTG_Unsigned16 = 5, Ascii = 5,
         UNSIGNED_INTEGER_2 = 5, UNSIGNED_INTEGER_4 = 5, dtUINT32 = 5,
-        dsUByte = 5, DTG_U_INT8 = 5, DtgUint = 5, DtgUnsigned8 = 5, DtgUnsigned32 = 5, RtUnsignedChar = 5,
-        dtgSVItemDataTypeBoolean = 6, ON_OFF = 6, eBOOL = 6, DataTypeBool = 6, dsBoolean = 6, Boolean = 6,
+        dsUByte = 5, DTG_U_INT8 = 5, Unsigned8 = 5, DtgUint = 5, DtgUnsigned8 = 5, DtgUnsigned32 = 5, RtUnsignedChar = 5,
+        dtgSVItemDataTypeBoolean = 6, ON_OFF = 6, eBOOL = 6, DataTypeBool = 6, dsBoolean = 6, Boolean = 6, Bool = 6, BOOLEAN = 6,
         dtgSVItemDataTypeString = 7, nStringData = 7, DTG_Packed_ASCII = 7, String = 7,
-        nAsciiString = 7, DTG_Visible_String = 7, Byte = 7, ASCII = 7, ASCIIOpt = 7, RtString = 7,
+        nAsciiString = 7, DTG_Visible_String = 7, Byte = 7, ASCII = 7, ASCIIOpt = 7, RtString = 7, STRING = 7,
         dtTIMEOFDAY = 8,
         dsObjectAccess = 9, dt_CUSTOM = 9
     }
@@ -36,6 +39,7 @@ namespace DRAVEVIO.DTM500.Library
     {
         DTM_ITEM = 0, ParameterItem = 0, dtgSVItemTypeParameter = 0, svSTATIC = 0,
         Direct = 0, IndexItem = 0, ReadWrite = 0, DTGR_STATIC_PARAM = 0,
+        ACCESSED = 0, ATTERVIEW = 0, DeviceValue = 0, MAIN = 0, Normal = 0, Private = 0,
         eapLocalVariable = 1,
         eapSequence = 2,
         DTG_ITEM_DYNAMIC = 3
@@ -44,7 +48,8 @@ namespace DRAVEVIO.DTM500.Library
     /// <summary>Connection states as the frame writes them into &amp;&amp;private&amp;&amp;Connect (0 is disconnected).</summary>
     public enum ConnectState
     {
-        CON_CONNECTED = 1, CONNECTION_COMPLETE = 1,
+        Disconnected = 0, NotConnected = 0,
+        CON_CONNECTED = 1, CONNECTION_COMPLETE = 1, Connected = 1,
         CONNECTION_FAILED = 2
     }
 
@@ -78,7 +83,31 @@ namespace DRAVEVIO.DTM500.Library
 
     public enum DatasetComparisonStatusFlag { Matched, Mismatched }
 
-    public enum SeverityLevel { DTG_SEVERITY_ERROR }
+    public enum SeverityLevel
+    {
+        INFORMATION,
+        Warning, MINOR = Warning,
+        DTG_SEVERITY_ERROR, ERROR = DTG_SEVERITY_ERROR, Err = DTG_SEVERITY_ERROR, Error = DTG_SEVERITY_ERROR,
+        Critical, CRITICAL = Critical, FATALERROR = Critical,
+        Internal
+    }
+
+    /// <summary>The frame's user levels, as &amp;&amp;private&amp;&amp;UserLevel holds them.</summary>
+    public enum SV4USER
+    {
+        OPERATOR = 1,
+        L2 = 2, SUPERVISOR = 2, SV_MAINTANENCE = 2,
+        L3 = 3, SV_SVCENGINEER = 3
+    }
+
+    /// <summary>Where the screen's data come from, as &amp;&amp;private&amp;&amp;CurrentSource holds it.</summary>
+    public enum DataSource { Undefined = 0, DataBase = 1, DB = 1, Device = 2, DD = 2 }
+
+    public enum ConnectionState { Disconnected = 0, DisconnectedMode = 0 }
+
+    public enum InstanceDataSet { Unknown = 0, Allowed = 1, FromDevice = 2 }
+
+    public enum DeviceDiagnosisStatus { Undefined = 0, NotChecked = 0, Normal = 1 }
 
     public enum DataState
     {

@@ -28,6 +28,10 @@ namespace DRAVEVIO.DTM500.Library
         GeneralCodes fncPutStringValue(int lHandle, string strValue);
         GeneralCodes fncPutValueAsString(int lHandle, string strValue);
         GeneralCodes fncUnRegisterView(IView objView);
+        GeneralCodes fncRegisterView(IView objView);
+        GeneralCodes fncStartFormbyRef(ref IView objView, string strFormName);
+        GeneralCodes fncRegisterViewAtAppletItem(string strName, bool bShadowValue, int lViewHandle, ref int lHandle, int lUserLong = 0, int lCycleTime = 0);
+        GeneralCodes fncUnRegisterViewAtAppletItem(object lViewHandle, int lHandle, bool bShadowValue = false);
     }
 
     /// <summary>The frame's side of the start-always view.</summary>
@@ -36,6 +40,10 @@ namespace DRAVEVIO.DTM500.Library
         void ReleaseStartAlwaysViewRef();
         void OnItemListChanged(ItemListtype type);
         IDTMStartAlwaysCallback FetchStartAlwaysView();
+        IAppletItemManager FetchAppletItemmanager();
+        bool InvokeSVAppletRegisterView(ref IView objView, string invokeId, string functionCall);
+        void ProcessAuditTrailVariableEvent(string ParameterName, string ChangedFrom, string ChangedTo);
+        void NormalSequenceRequest(string requestId, string sequenceName);
     }
 
     /// <summary>What the frame asks of the start-always view.</summary>

@@ -1,10 +1,46 @@
 // Stand-in for the Telerik tree view: RadTreeView and RadTreeNode over the Windows Forms TreeView.
+using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace Telerik.WinControls.UI
 {
-    public class RadTreeView : TreeView
+    public class RadTreeView : TreeView, ISupportInitialize
     {
+        public delegate void TreeViewMouseEventHandler(object sender, RadTreeViewMouseEventArgs e);
+
+        /// <summary>Raised when a mouse button is released over a node.</summary>
+        public event TreeViewMouseEventHandler NodeMouseUp;
+
+        public bool AllowDefaultContextMenu { get; set; }
+        public string ThemeName { get; set; }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            RadTreeNode objNode = GetNodeAt(e.X, e.Y) as RadTreeNode;
+            if (objNode != null && NodeMouseUp != null)
+                NodeMouseUp(this, new RadTreeViewMouseEventArgs(objNode));
+        }
+
+        void ISupportInitialize.BeginInit()
+        {
+            BeginUpdate();
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+            EndUpdate();
+        }
+    }
+
+    public class RadTreeViewMouseEventArgs : System.EventArgs
+    {
+        public RadTreeViewMouseEventArgs(RadTreeNode objNode)
+        {
+            Node = objNode;
+        }
+
+        public RadTreeNode Node { get; private set; }
     }
 
     public class RadTreeNode : TreeNode

@@ -1,0 +1,334 @@
+// Stand-in for the DTM framework library: the parts every screen carries. The header bar (menu,
+// tool bar and identification line), the status bar, the row of dialog buttons and a label that
+// shows an item's value.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+
+namespace DRAVEVIO.DTM500.Library
+{
+    /// <summary>A screen's header: its menu, its tool bar and its identification line.</summary>
+    public class DTGHeaderBar : UserControl
+    {
+        private readonly ToolStrip objToolBar = new ToolStrip { Dock = DockStyle.None, GripStyle = ToolStripGripStyle.Hidden };
+        private readonly Label lblIdentification = new Label { AutoSize = false };
+        private readonly Dictionary<string, ToolStripButton> dictButtons = new Dictionary<string, ToolStripButton>();
+        private bool blnMenu = true, blnTool = true, blnIdent = true;
+
+        public DTGHeaderBar()
+        {
+            HeaderBarMenuStrip = new MenuStrip { Dock = DockStyle.None };
+            ToolStripMenuItem objFile = new ToolStripMenuItem("File");
+            ToolStripMenuItem objView = new ToolStripMenuItem("View");
+            ToolStripMenuItem objHelp = new ToolStripMenuItem("Help");
+            HeaderBarMenuStrip.Items.AddRange(new ToolStripItem[] { objFile, objView, objHelp });
+            NewToolStripMenuItem = Add(objFile, "New");
+            ImpFileToolStripMenuItem = Add(objFile, "Import file");
+            ExpFileToolStripMenuItem = Add(objFile, "Export file");
+            LoadFromDatabaseToolStripMenuItem = Add(objFile, "Load from database");
+            SaveToDatabaseToolStripMenuItem = Add(objFile, "Save to database");
+            PrintToolStripMenuItem = Add(objFile, "Print");
+            CloseToolStripMenuItem = Add(objFile, "Close");
+            IdentficationToolStripMenuItem = Add(objView, "Identification");
+            NavigationToolStripMenuItem = Add(objView, "Navigation");
+            ToolBarToolStripMenuItem = Add(objView, "Toolbar");
+            ViewSettingToolStripMenuItem = Add(objView, "View settings");
+            UsCrtnStngAllToolStripMenuItem = Add(objView, "Use current settings for all");
+            UsDftStngToolStripMenuItem = Add(objView, "Use default settings");
+            UsToolStripMenuItem = Add(objView, "Use settings");
+            HelpDTMToolStripMenuItem = Add(objHelp, "DTM help");
+            AboutToolStripMenuItem = Add(objHelp, "About");
+
+            Button("Identification").Click += (s, e) => Raise(HideIdentificationClick);
+            Button("Navigation").Click += (s, e) => Raise(HideNavClick);
+            Button("Device").Click += (s, e) => Raise(DeviceButtonClick);
+            Button("DataBase").Click += (s, e) => Raise(DataBaseButtonClick);
+            Button("ToDevice").Click += (s, e) => Raise(ToDeviceButtonClick);
+            Button("FromDevice").Click += (s, e) => Raise(FromDeviceClick);
+            HeaderBarToolStripSeparator4 = new ToolStripSeparator();
+            objToolBar.Items.Add(HeaderBarToolStripSeparator4);
+            HeaderBarToolStripPrintButton = Button("Print");
+            HeaderBarToolStripPrintButton.Click += (s, e) => Raise(PrintButtonClick);
+            HeaderBarToolStripHelpButton = Button("Help");
+            HeaderBarToolStripHelpButton.Click += (s, e) => Raise(HelpButtonClick);
+            Controls.Add(HeaderBarMenuStrip);
+            Controls.Add(objToolBar);
+            Controls.Add(lblIdentification);
+        }
+
+        private static ToolStripMenuItem Add(ToolStripMenuItem objMenu, string strText)
+        {
+            ToolStripMenuItem objItem = new ToolStripMenuItem(strText);
+            objMenu.DropDownItems.Add(objItem);
+            return objItem;
+        }
+
+        /// <summary>The tool bar button of that name, made on first use.</summary>
+        private ToolStripButton Button(string strName)
+        {
+            ToolStripButton objButton;
+            if (!dictButtons.TryGetValue(strName, out objButton))
+            {
+                objButton = new ToolStripButton(strName) { Name = strName };
+                dictButtons[strName] = objButton;
+                objToolBar.Items.Add(objButton);
+            }
+            return objButton;
+        }
+
+        private void Raise(EventHandler objHandler)
+        {
+            if (objHandler != null)
+                objHandler(this, EventArgs.Empty);
+        }
+
+        /// <summary>Shows menu, tool bar and identification line as the layout properties chose.</summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            int intTop = 0;
+            foreach (Control objPart in new Control[] { HeaderBarMenuStrip, objToolBar, lblIdentification })
+            {
+                objPart.Visible = objPart == HeaderBarMenuStrip ? blnMenu : objPart == objToolBar ? blnTool : blnIdent;
+                if (objPart.Visible)
+                {
+                    objPart.SetBounds(0, intTop, Width, objPart == lblIdentification ? 18 : objPart.PreferredSize.Height);
+                    intTop += objPart.Height;
+                }
+            }
+        }
+
+        private void SetLayout(bool blnShowMenu, bool blnShowTool, bool blnShowIdent)
+        {
+            blnMenu = blnShowMenu;
+            blnTool = blnShowTool;
+            blnIdent = blnShowIdent;
+            PerformLayout();
+        }
+
+        #region Menu and tool bar parts
+
+        public MenuStrip HeaderBarMenuStrip { get; private set; }
+        public ToolStripItem HeaderBarToolStripSeparator4 { get; private set; }
+        public ToolStripItem HeaderBarToolStripHelpButton { get; private set; }
+        public ToolStripItem HeaderBarToolStripPrintButton { get; private set; }
+        public ToolStripMenuItem NewToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem ImpFileToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem ExpFileToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem LoadFromDatabaseToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem SaveToDatabaseToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem PrintToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem CloseToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem IdentficationToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem NavigationToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem ToolBarToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem ViewSettingToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem UsCrtnStngAllToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem UsDftStngToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem UsToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem HelpDTMToolStripMenuItem { get; private set; }
+        public ToolStripMenuItem AboutToolStripMenuItem { get; private set; }
+
+        public event EventHandler HelpButtonClick;
+        public event EventHandler PrintButtonClick;
+        public event EventHandler HideIdentificationClick;
+        public event EventHandler HideNavClick;
+        public event EventHandler DeviceButtonClick;
+        public event EventHandler DataBaseButtonClick;
+        public event EventHandler ToDeviceButtonClick;
+        public event EventHandler FromDeviceClick;
+
+        #endregion
+
+        #region Layouts
+
+        public bool ShowMenuAndTool { get { return blnMenu && blnTool && !blnIdent; } set { if (value) SetLayout(true, true, false); } }
+        public bool ShowMenuAndIdent { get { return blnMenu && !blnTool && blnIdent; } set { if (value) SetLayout(true, false, true); } }
+        public bool ShowOnlyMenuBar { get { return blnMenu && !blnTool && !blnIdent; } set { if (value) SetLayout(true, false, false); } }
+        public bool ShowOnlyToolBar { get { return !blnMenu && blnTool && !blnIdent; } set { if (value) SetLayout(false, true, false); } }
+        public bool EnableEditMenus { get; set; }
+
+        #endregion
+
+        #region Buttons
+
+        public bool CheckIdentificationButton { get { return Button("Identification").Checked; } set { Button("Identification").Checked = value; } }
+        public bool CheckNavigationButton { get { return Button("Navigation").Checked; } set { Button("Navigation").Checked = value; } }
+        public bool CheckDevice { get { return Button("Device").Checked; } set { Button("Device").Checked = value; } }
+        public bool CheckDataBase { get { return Button("DataBase").Checked; } set { Button("DataBase").Checked = value; } }
+        public bool CheckToDevice { get { return Button("ToDevice").Checked; } set { Button("ToDevice").Checked = value; } }
+        public bool CheckFromDevice { get { return Button("FromDevice").Checked; } set { Button("FromDevice").Checked = value; } }
+        public bool EnableIdentificationButton { get { return Button("Identification").Enabled; } set { Button("Identification").Enabled = value; } }
+        public bool EnableNavigationButton { get { return Button("Navigation").Enabled; } set { Button("Navigation").Enabled = value; } }
+        public bool EnableButtonDevice { get { return Button("Device").Enabled; } set { Button("Device").Enabled = value; } }
+        public bool EnableButtonDataBase { get { return Button("DataBase").Enabled; } set { Button("DataBase").Enabled = value; } }
+        public bool EnableToDeviceButton { get { return Button("ToDevice").Enabled; } set { Button("ToDevice").Enabled = value; } }
+        public bool EnableFromDeviceButton { get { return Button("FromDevice").Enabled; } set { Button("FromDevice").Enabled = value; } }
+        public bool EnableButtonAdjustSetValue { get { return Button("AdjustSetValue").Enabled; } set { Button("AdjustSetValue").Enabled = value; } }
+        public bool EnableButtonCalibration { get { return Button("Calibration").Enabled; } set { Button("Calibration").Enabled = value; } }
+        public bool EnableButtonDevReset { get { return Button("DevReset").Enabled; } set { Button("DevReset").Enabled = value; } }
+        public bool EnableButtonDiagnosis { get { return Button("Diagnosis").Enabled; } set { Button("Diagnosis").Enabled = value; } }
+        public bool EnableButtonLoadFromDatabase { get { return Button("LoadFromDatabase").Enabled; } set { Button("LoadFromDatabase").Enabled = value; } }
+        public bool EnableButtonNew { get { return Button("New").Enabled; } set { Button("New").Enabled = value; } }
+        public bool EnableButtonObserve { get { return Button("Observe").Enabled; } set { Button("Observe").Enabled = value; } }
+        public bool EnableButtonOptions { get { return Button("Options").Enabled; } set { Button("Options").Enabled = value; } }
+        public bool EnableButtonSaveToDatabase { get { return Button("SaveToDatabase").Enabled; } set { Button("SaveToDatabase").Enabled = value; } }
+        public bool EnableButtonSimulation { get { return Button("Simulation").Enabled; } set { Button("Simulation").Enabled = value; } }
+        public bool EnableButtonTrend { get { return Button("Trend").Enabled; } set { Button("Trend").Enabled = value; } }
+        public bool EnableSepratorFirst { get; set; }
+        public bool EnableSepratorSecond { get; set; }
+        public bool VisibleButtonDevice { get { return Button("Device").Visible; } set { Button("Device").Visible = value; } }
+        public bool VisibleButtonDataBase { get { return Button("DataBase").Visible; } set { Button("DataBase").Visible = value; } }
+        public bool VisibleButtonToDevice { get { return Button("ToDevice").Visible; } set { Button("ToDevice").Visible = value; } }
+        public bool VisibleButtonFromDevice { get { return Button("FromDevice").Visible; } set { Button("FromDevice").Visible = value; } }
+        public bool VisibleButtonAdjustSetValue { get { return Button("AdjustSetValue").Visible; } set { Button("AdjustSetValue").Visible = value; } }
+        public bool VisibleButtonCalibration { get { return Button("Calibration").Visible; } set { Button("Calibration").Visible = value; } }
+        public bool VisibleButtonDevReset { get { return Button("DevReset").Visible; } set { Button("DevReset").Visible = value; } }
+        public bool VisibleButtonDiagnosis { get { return Button("Diagnosis").Visible; } set { Button("Diagnosis").Visible = value; } }
+        public bool VisibleButtonLoadFromDatabase { get { return Button("LoadFromDatabase").Visible; } set { Button("LoadFromDatabase").Visible = value; } }
+        public bool VisibleButtonNew { get { return Button("New").Visible; } set { Button("New").Visible = value; } }
+        public bool VisibleButtonObserve { get { return Button("Observe").Visible; } set { Button("Observe").Visible = value; } }
+        public bool VisibleButtonOptions { get { return Button("Options").Visible; } set { Button("Options").Visible = value; } }
+        public bool VisibleButtonSaveToDatabase { get { return Button("SaveToDatabase").Visible; } set { Button("SaveToDatabase").Visible = value; } }
+        public bool VisibleButtonSimulation { get { return Button("Simulation").Visible; } set { Button("Simulation").Visible = value; } }
+        public bool VisibleButtonTrend { get { return Button("Trend").Visible; } set { Button("Trend").Visible = value; } }
+        public bool VisibleSepratorFirst { get; set; }
+        public bool VisibleSepratorSecond { get; set; }
+
+        #endregion
+
+        #region Tool tips
+
+        public string ToolTipHelpButton { get { return Button("Help").ToolTipText; } set { Button("Help").ToolTipText = value; } }
+        public string ToolTipPrintButton { get { return Button("Print").ToolTipText; } set { Button("Print").ToolTipText = value; } }
+        public string ToolTipHideIdentification { get { return Button("Identification").ToolTipText; } set { Button("Identification").ToolTipText = value; } }
+        public string ToolTipHideNavigation { get { return Button("Navigation").ToolTipText; } set { Button("Navigation").ToolTipText = value; } }
+        public string ToolTipTextDevice { get { return Button("Device").ToolTipText; } set { Button("Device").ToolTipText = value; } }
+        public string ToolTipTextDataBase { get { return Button("DataBase").ToolTipText; } set { Button("DataBase").ToolTipText = value; } }
+        public string ToolTipToDevice { get { return Button("ToDevice").ToolTipText; } set { Button("ToDevice").ToolTipText = value; } }
+        public string ToolTipFromDevice { get { return Button("FromDevice").ToolTipText; } set { Button("FromDevice").ToolTipText = value; } }
+        public string ToolTipLoadFromDatabase { get; set; }
+        public string ToolTipSaveToDatabase { get; set; }
+        public string ToolTipNew { get; set; }
+        public string ToolTipTextAdjustSetVal { get; set; }
+        public string ToolTipTextCalibration { get; set; }
+        public string ToolTipTextDeviceDataSet { get; set; }
+        public string ToolTipTextDeviceReset { get; set; }
+        public string ToolTipTextDiagnosis { get; set; }
+        public string ToolTipTextObserve { get; set; }
+        public string ToolTipTextOptionButton { get; set; }
+        public string ToolTipTextSimulation { get; set; }
+        public string ToolTipTextTrend { get; set; }
+        public string ToolTipTextDesc { get; set; }
+        public string ToolTipTextDescValue { get; set; }
+        public string ToolTipTextDeviceValue { get; set; }
+
+        /// <summary>The identification line shows the tag.</summary>
+        public string ToolTipTextTag { get; set; }
+
+        public string ToolTipTextTagValue
+        {
+            get { return lblIdentification.Text; }
+            set { lblIdentification.Text = value; }
+        }
+
+        #endregion
+    }
+
+    /// <summary>A screen's status line: connection, data source and the progress of a transfer.</summary>
+    public class DTGStatusBar : StatusStrip
+    {
+        private readonly ToolStripStatusLabel lblState = new ToolStripStatusLabel { Spring = true, TextAlign = ContentAlignment.MiddleLeft };
+        private readonly ToolStripProgressBar objProgress = new ToolStripProgressBar();
+        private ConnectionState enmConnection;
+        private DataSource enmSource;
+
+        public DTGStatusBar()
+        {
+            Items.Add(lblState);
+            Items.Add(objProgress);
+            ShowState();
+        }
+
+        private void ShowState()
+        {
+            lblState.Text = enmConnection + " | " + enmSource + (string.IsNullOrEmpty(UserRole) ? "" : " | " + UserRole);
+        }
+
+        public ConnectionState ConnectionState { get { return enmConnection; } set { enmConnection = value; ShowState(); } }
+        public DataSource DataSetSource { get { return enmSource; } set { enmSource = value; ShowState(); } }
+        public string UserRole { get; set; }
+        public DeviceDiagnosisStatus DeviceDiagnosisStatus { get; set; }
+        public InstanceDataSet InstanceDataSet { get; set; }
+        public bool ChangeDirectOnDevice { get; set; }
+        public bool CommunicationActive { get; set; }
+        public bool CommunicationInProgress { get; set; }
+        public bool CustomSequenceRegiser { get; set; }
+        public bool DirectMode { get; set; }
+        public bool IsCommunicationSet { get; set; }
+        public string[] SequenceObjects { get; set; }
+        public int ProgressBarMaximum { get { return objProgress.Maximum; } set { objProgress.Maximum = value; } }
+        public int ProgressBarMinimum { get { return objProgress.Minimum; } set { objProgress.Minimum = value; } }
+        public int ProgressBarValue { get { return objProgress.Value; } set { objProgress.Value = value; } }
+    }
+
+    /// <summary>A row of up to four dialog buttons (OK, Cancel, Apply, Close and the like).</summary>
+    public class DTGButtonControl : UserControl
+    {
+        private readonly Button[] arrButtons = new Button[4];
+
+        public DTGButtonControl()
+        {
+            for (int i = 0; i < 4; i++)
+            {
+                int intIndex = i;
+                arrButtons[i] = new Button { Size = new Size(75, 23) };
+                arrButtons[i].Click += (s, e) => OnButtonClick(intIndex);
+                Controls.Add(arrButtons[i]);
+            }
+        }
+
+        /// <summary>The shown buttons stand at the right, in their order.</summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            int intRight = Width - 6;
+            for (int i = 3; i >= 0; i--)
+            {
+                if (arrButtons[i].Visible)
+                {
+                    intRight -= arrButtons[i].Width;
+                    arrButtons[i].Location = new Point(intRight, Math.Max(0, (Height - arrButtons[i].Height) / 2));
+                    intRight -= 6;
+                }
+            }
+        }
+
+        private void OnButtonClick(int intIndex)
+        {
+            EventHandler objHandler = intIndex == 0 ? Button1Click : intIndex == 1 ? Button2Click : intIndex == 2 ? Button3Click : Button4Click;
+            if (objHandler != null)
+                objHandler(this, EventArgs.Empty);
+        }
+
+        public event EventHandler Button1Click;
+        public event EventHandler Button2Click;
+        public event EventHandler Button3Click;
+        public event EventHandler Button4Click;
+
+        public string Button1Text { get { return arrButtons[0].Text; } set { arrButtons[0].Text = value; } }
+        public string Button2Text { get { return arrButtons[1].Text; } set { arrButtons[1].Text = value; } }
+        public string Button3Text { get { return arrButtons[2].Text; } set { arrButtons[2].Text = value; } }
+        public string Button4Text { get { return arrButtons[3].Text; } set { arrButtons[3].Text = value; } }
+        public bool Button1Enabled { get { return arrButtons[0].Enabled; } set { arrButtons[0].Enabled = value; } }
+        public bool Button2Enabled { get { return arrButtons[1].Enabled; } set { arrButtons[1].Enabled = value; } }
+        public bool Button3Enabled { get { return arrButtons[2].Enabled; } set { arrButtons[2].Enabled = value; } }
+        public bool Button4Enabled { get { return arrButtons[3].Enabled; } set { arrButtons[3].Enabled = value; } }
+        public bool ShowButton1 { get { return arrButtons[0].Visible; } set { arrButtons[0].Visible = value; PerformLayout(); } }
+        public bool ShowButton2 { get { return arrButtons[1].Visible; } set { arrButtons[1].Visible = value; PerformLayout(); } }
+        public bool ShowButton3 { get { return arrButtons[2].Visible; } set { arrButtons[2].Visible = value; PerformLayout(); } }
+        public bool ShowButton4 { get { return arrButtons[3].Visible; } set { arrButtons[3].Visible = value; PerformLayout(); } }
+    }
+}
