@@ -286,8 +286,8 @@ namespace DRAVEVIO.DTM500.Library
                 int intIndex = i;
                 arrButtons[i] = new Button { Size = new Size(75, 23) };
                 arrButtons[i].Click += (s, e) => OnButtonClick(intIndex);
-                Controls.Add(arrButtons[i]);
             }
+            Controls.AddRange(arrButtons);
         }
 
         /// <summary>The shown buttons stand at the right, in their order.</summary>

@@ -1,5 +1,6 @@
 // Stand-in for the Telerik tree view: RadTreeView and RadTreeNode over the Windows Forms TreeView.
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace Telerik.WinControls.UI
@@ -12,6 +13,13 @@ namespace Telerik.WinControls.UI
         public event TreeViewMouseEventHandler NodeMouseUp;
 
         public bool AllowDefaultContextMenu { get; set; }
+
+        /// <summary>A transparent background, which the Windows Forms tree view refuses, shows the window colour.</summary>
+        public override Color BackColor
+        {
+            get { return base.BackColor; }
+            set { base.BackColor = value.A < 255 ? SystemColors.Window : value; }
+        }
         public string ThemeName { get; set; }
 
         protected override void OnMouseUp(MouseEventArgs e)
