@@ -10,7 +10,7 @@ fi
 dotnet build tests/Tests.csproj -nologo -v q
 runner="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 status=0
-MONO_IOMAP=all xvfb-run -a mono "$runner" tests/bin/Debug/net48/Tests.dll -xml tests/bin/results.xml 2>tests/bin/trace.log || status=$?
+MONO_IOMAP=all xvfb-run -a mono --debug "$runner" tests/bin/Debug/net48/Tests.dll -xml tests/bin/results.xml 2>tests/bin/trace.log || status=$?
 python3 - tests/bin/results.xml <<'PY'
 import sys, xml.etree.ElementTree as ET
 a = ET.parse(sys.argv[1]).getroot().find("assembly")

@@ -40,6 +40,7 @@ namespace Tests
             objHost.Controls.Add(objHandler);
             objHandler.Register(objFrame.Manager, objFrame.Hub);
             objFrame.Manager.fncRegisterView(objPage);
+            objHost.Show();
             return objPage;
         }
 
@@ -153,6 +154,47 @@ namespace Tests
             Put("CURRENT_OUTPUT_1_SOUR", 0);
             Assert.False(Field<DTGLabelTextUnit>(objPage, "txtOutputRangeHigh1").Enabled);
             Assert.False(Field<DTGLabelTextUnit>(objPage, "txtDefaultOutput1").Enabled);
+        }
+    
+
+        [Fact]
+        public void MeasurementSetupFollowsTypeStreamsAndBottleAndPutsBadEntriesBack()
+        {
+            Prm_measurment_setup_1 objPage = new Prm_measurment_setup_1();
+            objPage.ApplyResources(objFrame.Hub);
+            Open(objPage);
+
+            Put("INSTRUMENT_TYPE", 0);
+            Assert.False(Field<DTGLblCmbUnit>(objPage, "cboChemicalUnits").Visible);
+            Assert.Equal(new[] { 0, 255, 255, 0, 0, 255 }, (int[])Item("&&ObjectLimit&&OUT_SCALE_1_UNITS"));
+            Put("INSTRUMENT_TYPE", 1);
+            Assert.True(Field<DTGLblCmbUnit>(objPage, "cboChemicalUnits").Visible);
+
+            Put("NO_STREAMS", 1);
+            Assert.False(Field<GroupBox>(objPage, "grpEnableStreams").Visible);
+            Put("NO_STREAMS", 2);
+            Assert.True(Field<GroupBox>(objPage, "grpEnableStreams").Visible);
+            Assert.True(Field<DTGCheckBox>(objPage, "chk2").Enabled);
+            Assert.False(Field<DTGCheckBox>(objPage, "chk3").Enabled);
+
+            Put("STREAM_SEQUENCE_2", 1);
+            DTGLabelTextUnit txtSequence2 = Field<DTGLabelTextUnit>(objPage, "dtgtxtStartSeq2");
+            txtSequence2.Text = "9";
+            Leave(txtSequence2);
+            Assert.Equal(2, Item("STREAM_SEQUENCE_2"));
+            Assert.Equal("2", txtSequence2.Text);
+
+            for (int n = 3; n <= 6; n++)
+                Put("STREAM_ENABLE_" + n, 0);
+            Field<DTGCheckBox>(objPage, "chk1").Checked = false;
+            Field<DTGCheckBox>(objPage, "chk2").Checked = false;
+            Assert.Equal(1, Item("STREAM_ENABLE_1"));
+            Assert.True(Field<DTGCheckBox>(objPage, "chk1").Checked);
+
+            Put("BOTTLE_TYPE", 0);
+            Assert.False(Field<DTGLabelTextUnit>(objPage, "txtReagentBottleCapacity").Enabled);
+            Put("BOTTLE_TYPE", 1);
+            Assert.True(Field<DTGLabelTextUnit>(objPage, "txtReagentBottleCapacity").Enabled);
         }
     }
 }
