@@ -10,7 +10,7 @@ using System.Linq;
 
 namespace DRAVEVIO.DTM500.Library
 {
-    public class AppletItemManager : IAppletItemManager
+    public partial class AppletItemManager : IAppletItemManager
     {
         internal class Item
         {

@@ -11,7 +11,7 @@ using System.Xml.Linq;
 namespace DRAVEVIO.DTM500.Library
 {
     /// <summary>An item as one view registered it; each registration counts until unregistered.</summary>
-    public class DTGSVItem
+    public partial class DTGSVItem
     {
         internal int Count;
         public string ItemName { get; internal set; }
@@ -21,7 +21,7 @@ namespace DRAVEVIO.DTM500.Library
         internal DataTypeId DataType;
     }
 
-    public class DTGSVItems : IDisposable
+    public partial class DTGSVItems : IDisposable
     {
         private readonly AppletItemManager objManager;
         private readonly int intViewHandle;

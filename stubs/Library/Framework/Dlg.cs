@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace DRAVEVIO.DTM500.Library
 {
-    public class Dlg : IDlg
+    public partial class Dlg : IDlg
     {
         /// <summary>The answer a test gives to every message box instead of the user.</summary>
         public static DialogResult? Answer;

@@ -17,7 +17,7 @@ namespace DRAVEVIO.DTM500.Library
     }
 
     /// <summary>The item manager as a view reaches it by handle.</summary>
-    public interface IAppletItemManager
+    public partial interface IAppletItemManager
     {
         GeneralCodes GetItemHandle(string strName, out int lHandle);
         GeneralCodes fncGetBooleanValue(int lHandle, ref bool bValue);
@@ -35,7 +35,7 @@ namespace DRAVEVIO.DTM500.Library
     }
 
     /// <summary>The frame's side of the start-always view.</summary>
-    public interface IFDTManagerCallback
+    public partial interface IFDTManagerCallback
     {
         void ReleaseStartAlwaysViewRef();
         void OnItemListChanged(ItemListtype type);
@@ -82,7 +82,7 @@ namespace DRAVEVIO.DTM500.Library
         object GetImageFromFile(string id, string resourceFile);
     }
 
-    public interface IDlg
+    public partial interface IDlg
     {
         DialogResult DTGMessageBox(string text, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton,
             MessageBoxOptions options, string caption, string helpFile, long helpContext);

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace Telerik.WinControls.UI
 {
-    public class RadTreeView : TreeView, ISupportInitialize
+    public partial class RadTreeView : TreeView, ISupportInitialize
     {
         public delegate void TreeViewMouseEventHandler(object sender, RadTreeViewMouseEventArgs e);
 
@@ -51,7 +51,7 @@ namespace Telerik.WinControls.UI
         public RadTreeNode Node { get; private set; }
     }
 
-    public class RadTreeNode : TreeNode
+    public partial class RadTreeNode : TreeNode
     {
         public RadTreeNode()
         {
