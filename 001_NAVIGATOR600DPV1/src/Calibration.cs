@@ -326,7 +326,7 @@ namespace NAVIGATOR600DPV1
       switch (this.dtgCtrlItemHandler1.ControlDataModifiedStatus())
       {
         case DataState.Invalid:
-          if (this.objDlg.DTGMessageBox("DTM_MBOX_INVALIDDATA", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly, "DTM_INVALID_DATA", "", 0L) != DialogResult.Yes)
+          if (this.objDlg.DTGMessageBox(this.objAlwaysView.LoadResString("DTM_MBOX_INVALIDDATA"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly, this.objAlwaysView.LoadResString("DTM_INVALID_DATA"), "", 0L) != DialogResult.Yes)
             break;
           this.dtgCtrlItemHandler1.DiscardDataChanges();
           break;
@@ -908,7 +908,7 @@ namespace NAVIGATOR600DPV1
       }
       catch (NullReferenceException ex)
       {
-        this.CloseOnError(ex, this.objAlwaysView.LoadResString("DTM_UPDATE_FAILED"));
+        this.CloseOnError(ex, "DTM_UPDATE_FAILED");
       }
     }
 
@@ -932,7 +932,7 @@ namespace NAVIGATOR600DPV1
       }
       catch (NullReferenceException ex)
       {
-        this.CloseOnError(ex, this.objAlwaysView.LoadResString("DTM_UPDATE_FAILED"));
+        this.CloseOnError(ex, "DTM_UPDATE_FAILED");
       }
     }
 
@@ -954,7 +954,7 @@ namespace NAVIGATOR600DPV1
       }
       catch (NullReferenceException ex)
       {
-        this.CloseOnError(ex, this.objAlwaysView.LoadResString("DTM_UPDATE_FAILED"));
+        this.CloseOnError(ex, "DTM_UPDATE_FAILED");
       }
     }
 
@@ -973,7 +973,7 @@ namespace NAVIGATOR600DPV1
       }
       catch (NullReferenceException ex)
       {
-        this.CloseOnError(ex, this.objAlwaysView.LoadResString("DTM_UPDATE_FAILED"));
+        this.CloseOnError(ex, "DTM_UPDATE_FAILED");
       }
     }
 

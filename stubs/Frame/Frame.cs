@@ -23,6 +23,8 @@ namespace Frame
     {
         private readonly Dictionary<string, Form> dictScreens = new Dictionary<string, Form>();
         private int intNextInvokeId = 1;
+        private int intUserLevel;
+        private bool blnLocked;
         private readonly MenuStrip objMenuStrip = new MenuStrip();
         private readonly ToolStripMenuItem objFunctions = new ToolStripMenuItem("Functions");
         private readonly ToolStripMenuItem objDataset = new ToolStripMenuItem("Dataset");
@@ -98,14 +100,28 @@ namespace Frame
         {
             Manager.Put("&&private&&Connect", 0, 0);
             Manager.Put("&&private&&CurrentSource", 0, 0);
-            Manager.Put("&&private&&UserLevel", intUserLevel, 0);
-            Manager.Put("&&private_Fdt&&Locked", blnLocked, 0);
+            SetUserLevel(intUserLevel);
+            SetLocked(blnLocked);
             Hub = new AlwaysView();
             ((IDTMStartAlwaysCallback)Hub).Initialize(this);
             Manager.fncRegisterView(Hub);
             Manager.Put("&&private&&CountryCode", intCountryCode, 0);
             objCyclicTimer.Start();
             ShowState();
+        }
+
+        /// <summary>Sets the frame's user level, as the frame's user logs in.</summary>
+        public void SetUserLevel(int intLevel)
+        {
+            intUserLevel = intLevel;
+            Manager.Put("&&private&&UserLevel", intLevel, 0);
+        }
+
+        /// <summary>Locks or unlocks the device in the frame (the FDT lock).</summary>
+        public void SetLocked(bool blnLock)
+        {
+            blnLocked = blnLock;
+            Manager.Put("&&private_Fdt&&Locked", blnLock, 0);
         }
 
         public void Connect()
@@ -178,6 +194,9 @@ namespace Frame
                 Log(strFunction + ": Init returned false.");
             }
             objWindow.Show();
+            // The frame tells the new screen who works with it and whether the device is locked.
+            SetUserLevel(intUserLevel);
+            SetLocked(blnLocked);
             Log("Opened " + strFunction + " (" + strInvokeId + ")");
             return objScreen;
         }

@@ -1,7 +1,8 @@
 // Stand-in for the DTM framework library: the field controls (a label, an editor and a unit in
 // one control) and the item handler that binds them. A field control is a view of its own: once
-// registered it shows the value of the item its ObjectName* property names, marks itself modified
-// when the user edits it, and writes the edited value into the item on commit. A combo lists the
+// registered it shows the value of the item its ObjectName* property names and marks itself
+// modified when the user edits it. A combo's choice and a check are written into the item at
+// once, a text on commit; discard writes the value from before the edit back. A combo lists the
 // entries of its item's enumeration (texts under ENUM_<ITEM>_<n>), limited by the item's
 // &&ObjectLimit&&<ITEM> array (255 offered, 0 hidden) where one is written.
 using System;
@@ -43,6 +44,8 @@ namespace DRAVEVIO.DTM500.Library
         protected DTGSVItems objItems;
         protected bool blnModified;
         protected bool blnShowing;
+        private bool blnWritten;
+        private object objOriginal;
 
         protected DTGFieldControl()
         {
@@ -65,17 +68,36 @@ namespace DRAVEVIO.DTM500.Library
         protected void AddEditor()
         {
             Controls.Add(Editor);
-            Editor.TextChanged += (s, e) => { if (!blnShowing) MarkModified(); };
         }
+
+        /// <summary>True for an editor whose edits are written into the item at once.</summary>
+        protected virtual bool WritesAtOnce { get { return false; } }
 
         protected void MarkModified()
         {
-            blnModified = objItems != null;
+            if (objItems == null)
+                return;
+            if (!blnModified)
+                objOriginal = ItemValue(ItemName);
+            blnModified = true;
+            if (WritesAtOnce)
+            {
+                objItems.PutItemValue(ItemName, EditedValue(ItemValue(ItemName)));
+                blnWritten = true;
+            }
         }
 
         protected string ResourceText(string strId)
         {
             return (objResource == null || string.IsNullOrEmpty(strId)) ? strId : objResource.GetTextFromResource(strId);
+        }
+
+        /// <summary>The text of an item's enumeration entry; one that the texts lack shows its number.</summary>
+        protected string EnumText(string strName, int n)
+        {
+            string strKey = "ENUM_" + strName + "_" + n;
+            string strText = ResourceText(strKey);
+            return strText == strKey ? n.ToString(CultureInfo.CurrentCulture) : strText;
         }
 
         protected object ItemValue(string strName)
@@ -151,16 +173,17 @@ namespace DRAVEVIO.DTM500.Library
 
         public bool CommitParameterChange()
         {
-            if (blnModified)
-            {
+            if (blnModified && !blnWritten)
                 objItems.PutItemValue(ItemName, EditedValue(ItemValue(ItemName)));
-                blnModified = false;
-            }
+            blnModified = blnWritten = false;
             return true;
         }
 
         public bool DiscardParameterChange()
         {
+            if (blnWritten)
+                objItems.PutItemValue(ItemName, objOriginal);
+            blnModified = blnWritten = false;
             RefreshItem(ItemName);
             return true;
         }
@@ -176,8 +199,8 @@ namespace DRAVEVIO.DTM500.Library
                 lblCaption.Text = ResourceText(LabelTextId);
             if (!string.IsNullOrEmpty(UnitTextId))
                 lblUnit.Text = ResourceText(UnitTextId);
-            if (objItems != null && !string.IsNullOrEmpty(ObjectNameUnit))
-                lblUnit.Text = ResourceText("ENUM_" + ObjectNameUnit + "_" + Convert.ToString(ItemValue(ObjectNameUnit), CultureInfo.InvariantCulture));
+            if (objItems != null && !string.IsNullOrEmpty(ObjectNameUnit) && ItemValue(ObjectNameUnit) != null)
+                lblUnit.Text = EnumText(ObjectNameUnit, Convert.ToInt32(ItemValue(ObjectNameUnit), CultureInfo.InvariantCulture));
             return true;
         }
 
@@ -193,7 +216,7 @@ namespace DRAVEVIO.DTM500.Library
                 objItems.Register(DataTypeId.dtgSVItemDataTypeEnumerated, ObjectNameUnit, false, DTGSVItemType.DTM_ITEM);
         }
 
-        /// <summary>Shows a changed item again; a value written by another view replaces an edit.</summary>
+        /// <summary>Shows a changed item again; a value written by another view replaces an edit not yet written.</summary>
         protected virtual void RefreshItem(string strName)
         {
             if (strName == ObjectNameUnit)
@@ -202,7 +225,7 @@ namespace DRAVEVIO.DTM500.Library
             }
             else
             {
-                blnModified = false;
+                blnModified &= blnWritten;
                 blnShowing = true;
                 ShowValue(ItemValue(ItemName));
                 blnShowing = false;
@@ -255,6 +278,7 @@ namespace DRAVEVIO.DTM500.Library
         public DTGIntermediateTextBox()
         {
             AddEditor();
+            txtValue.TextChanged += (s, e) => { if (!blnShowing) MarkModified(); };
         }
 
         protected override Control Editor { get { return txtValue; } }
@@ -340,6 +364,7 @@ namespace DRAVEVIO.DTM500.Library
 
         protected override Control Editor { get { return cboValue; } }
         protected override string ItemName { get { return ObjectNameCombo; } }
+        protected override bool WritesAtOnce { get { return true; } }
 
         private string LimitName { get { return "&&ObjectLimit&&" + ObjectNameCombo; } }
 
@@ -415,10 +440,9 @@ namespace DRAVEVIO.DTM500.Library
             return ResourceText(strKey) != strKey;
         }
 
-        /// <summary>An entry's text; one that the texts lack shows its number.</summary>
         private object EntryText(int n)
         {
-            return HasText(n) ? ResourceText("ENUM_" + ItemName + "_" + n) : n.ToString(CultureInfo.CurrentCulture);
+            return EnumText(ItemName, n);
         }
 
         protected override void ShowValue(object objValue)
@@ -457,6 +481,7 @@ namespace DRAVEVIO.DTM500.Library
 
         protected override Control Editor { get { return chkValue; } }
         protected override string ItemName { get { return ObjectNameCheck; } }
+        protected override bool WritesAtOnce { get { return true; } }
 
         public event EventHandler CheckStateChanged;
 

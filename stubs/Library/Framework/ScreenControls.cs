@@ -274,10 +274,14 @@ namespace DRAVEVIO.DTM500.Library
         public int ProgressBarValue { get { return objProgress.Value; } set { objProgress.Value = value; } }
     }
 
-    /// <summary>A row of up to four dialog buttons (OK, Cancel, Apply, Close and the like).</summary>
+    /// <summary>
+    /// A row of up to four dialog buttons (OK, Cancel, Apply, Close and the like). A button's text
+    /// is a text id that the screen (the nearest IResource above) resolves.
+    /// </summary>
     public class DTGButtonControl : UserControl
     {
         private readonly Button[] arrButtons = new Button[4];
+        private readonly string[] arrTextIds = new string[4];
 
         public DTGButtonControl()
         {
@@ -290,10 +294,26 @@ namespace DRAVEVIO.DTM500.Library
             Controls.AddRange(arrButtons);
         }
 
-        /// <summary>The shown buttons stand at the right, in their order.</summary>
+        private void SetText(int intIndex, string strTextId)
+        {
+            arrTextIds[intIndex] = strTextId;
+            ShowTexts();
+        }
+
+        private void ShowTexts()
+        {
+            Control objParent = Parent;
+            while (objParent != null && !(objParent is IResource))
+                objParent = objParent.Parent;
+            for (int i = 0; i < 4; i++)
+                arrButtons[i].Text = objParent == null || string.IsNullOrEmpty(arrTextIds[i]) ? arrTextIds[i] : ((IResource)objParent).GetTextFromResource(arrTextIds[i]);
+        }
+
+        /// <summary>The shown buttons stand at the right, in their order, with their texts.</summary>
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
+            ShowTexts();
             int intRight = Width - 6;
             for (int i = 3; i >= 0; i--)
             {
@@ -318,10 +338,10 @@ namespace DRAVEVIO.DTM500.Library
         public event EventHandler Button3Click;
         public event EventHandler Button4Click;
 
-        public string Button1Text { get { return arrButtons[0].Text; } set { arrButtons[0].Text = value; } }
-        public string Button2Text { get { return arrButtons[1].Text; } set { arrButtons[1].Text = value; } }
-        public string Button3Text { get { return arrButtons[2].Text; } set { arrButtons[2].Text = value; } }
-        public string Button4Text { get { return arrButtons[3].Text; } set { arrButtons[3].Text = value; } }
+        public string Button1Text { get { return arrTextIds[0]; } set { SetText(0, value); } }
+        public string Button2Text { get { return arrTextIds[1]; } set { SetText(1, value); } }
+        public string Button3Text { get { return arrTextIds[2]; } set { SetText(2, value); } }
+        public string Button4Text { get { return arrTextIds[3]; } set { SetText(3, value); } }
         public bool Button1Enabled { get { return arrButtons[0].Enabled; } set { arrButtons[0].Enabled = value; } }
         public bool Button2Enabled { get { return arrButtons[1].Enabled; } set { arrButtons[1].Enabled = value; } }
         public bool Button3Enabled { get { return arrButtons[2].Enabled; } set { arrButtons[2].Enabled = value; } }
