@@ -139,7 +139,7 @@ namespace DRAVEVIO.DTM500.Library
             int intHeight = Math.Max(Height, 20);
             lblCaption.SetBounds(intLeftLabel, 0, intWidthLabel, intHeight);
             Editor.SetBounds(intLeftEditor, 0, intWidthEditor, Math.Min(intHeight, Editor.PreferredSize.Height));
-            lblUnit.SetBounds(intLeftUnit, 0, intWidthUnit, intHeight);
+            lblUnit.SetBounds(Math.Max(intLeftUnit, intLeftEditor + intWidthEditor + 3), 0, intWidthUnit, intHeight);
         }
 
         #endregion
