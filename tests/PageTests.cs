@@ -196,5 +196,99 @@ namespace Tests
             Put("BOTTLE_TYPE", 1);
             Assert.True(Field<DTGLabelTextUnit>(objPage, "txtReagentBottleCapacity").Enabled);
         }
+    
+        [Fact]
+        public void StreamsShowTheConfiguredStreamsAndRefuseAScaleAboveTheLimit()
+        {
+            Prm_measurment_Streams objPage = new Prm_measurment_Streams();
+            objPage.ApplyResources(objFrame.Hub);
+            Open(objPage);
+
+            Assert.Equal("Stream 2", Field<GroupBox>(objPage, "grpStream2").Text);
+            Assert.Equal("FEED WATER", Field<DTGLabelTextUnit>(objPage, "txtTag2").Text);
+            Put("NO_STREAMS", 2);
+            Assert.True(Field<GroupBox>(objPage, "grpStream2").Visible);
+            Assert.False(Field<GroupBox>(objPage, "grpStream3").Visible);
+
+            // The hub set the scale limit from INSTRUMENT_TYPE and CHEMICAL_UNITS at connect.
+            Assert.Equal(15.0, Item("OUT_SCALE_HIGH_LIMIT"));
+            DTGLabelTextUnit txtScaleHigh1 = Field<DTGLabelTextUnit>(objPage, "txtScaleHigh1");
+            txtScaleHigh1.Text = "30";
+            Assert.Equal(DataState.Invalid, objHandler.ControlDataModifiedStatus());
+            txtScaleHigh1.Text = "12";
+            objHandler.CommitDataChanges();
+            Assert.Equal(12.0, Item("OUT_SCALE_1_HIGH"));
+
+            Put("&&private_Fdt&&Locked", true);
+            Assert.False(Field<GroupBox>(objPage, "grpStream1").Enabled);
+        }
+
+        [Fact]
+        public void CommonSetupShowsTheInstrumentAndRefusesABrightnessAboveAHundred()
+        {
+            Prm_common_setup objPage = new Prm_common_setup();
+            objPage.ApplyResources(objFrame.Hub);
+            Open(objPage);
+
+            Assert.Equal("AW641-PO4", Field<DTGLabelTextUnit>(objPage, "txtTag").Text);
+            DTGLabelTextUnit txtScreenBrightness = Field<DTGLabelTextUnit>(objPage, "txtScreenBrightness");
+            Assert.Equal("80", txtScreenBrightness.Text);
+            txtScreenBrightness.Text = "150";
+            Assert.Equal(DataState.Invalid, objHandler.ControlDataModifiedStatus());
+            txtScreenBrightness.Text = "40";
+            Field<DTGCheckBox>(objPage, "chkScreenCapture").Checked = true;
+            objHandler.CommitDataChanges();
+            Assert.Equal(40, Item("SCREEN_BRIGHTNESS"));
+            Assert.Equal(1, Item("SCREEN_CAPTURE"));
+
+            Put("&&private_Fdt&&Locked", true);
+            Assert.False(Field<GroupBox>(objPage, "grpScreenSetup").Enabled);
+        }
+
+        [Fact]
+        public void SecurityEditsThePasswordLengthWithinAByte()
+        {
+            Prm_common_security objPage = new Prm_common_security();
+            objPage.ApplyResources(objFrame.Hub);
+            Open(objPage);
+
+            Assert.Equal("Security definition 5", Field<DTGLabelTextUnit>(objPage, "txtSecurityDefinition5").CaptionLabel);
+            DTGLabelTextUnit txtPasswordLength = Field<DTGLabelTextUnit>(objPage, "txtPasswordLength");
+            Assert.Equal("8", txtPasswordLength.Text);
+            txtPasswordLength.Text = "300";
+            Assert.Equal(DataState.Invalid, objHandler.ControlDataModifiedStatus());
+            txtPasswordLength.Text = "6";
+            objHandler.CommitDataChanges();
+            Assert.Equal(6, Item("SECURITY_DEFINITION_9"));
+
+            Put("&&private_Fdt&&Locked", true);
+            Assert.False(Field<GroupBox>(objPage, "grpSecurity").Enabled);
+        }
+
+        [Fact]
+        public void OperatorMessagesReachTheirItemsAndAProtectedOneStaysInTheDevice()
+        {
+            // Parameterize gives this page its texts but does not register it with the manager.
+            Prm_common_OperatorMessages objPage = new Prm_common_OperatorMessages();
+            objPage.ApplyResources(objFrame.Hub);
+            objHost.Controls.Add(objPage);
+            objHost.Controls.Add(objHandler);
+            objHandler.Register(objFrame.Manager, objFrame.Hub);
+            objHost.Show();
+
+            DTGLabelTextUnit txtMessage2 = Field<DTGLabelTextUnit>(objPage, "txtMessage2");
+            Assert.Equal("Message 2", txtMessage2.CaptionLabel);
+            Assert.Equal("CLEAN SAMPLE LINE", txtMessage2.Text);
+            Field<DTGLabelTextUnit>(objPage, "txtMessage1").Text = "CHECK REAGENT BOTTLE";
+            txtMessage2.Text = "CHANGE FILTER";
+            objHandler.CommitDataChanges();
+            Assert.Equal("CHANGE FILTER", Item("MESSAGE_2"));
+
+            objFrame.Manager.Answers["MESSAGE_2/write"] = 182;
+            ((IAlwaysView)objFrame.Hub).StartSequence("PARAMETERIZE_DOWNLOAD", false);
+            Assert.Equal("The device is write protected.", Dlg.LastMessage);
+            Assert.Equal("CHECK REAGENT BOTTLE", objFrame.Device["MESSAGE_1"]);
+            Assert.Equal("CLEAN SAMPLE LINE", objFrame.Device["MESSAGE_2"]);
+        }
     }
 }

@@ -316,17 +316,27 @@ namespace DRAVEVIO.DTM500.Library
         public bool UseSystemPasswordChar { get { return txtValue.UseSystemPasswordChar; } set { txtValue.UseSystemPasswordChar = value; } }
         public bool WordWrap { get { return txtValue.WordWrap; } set { txtValue.WordWrap = value; } }
 
-        /// <summary>An edit that is no number, or a number outside MinLimt..MaxLimt where they are set, is invalid.</summary>
+        /// <summary>An edit that is no number, or a number outside MinLimt..MaxLimt where they are set (a number or an item's name), is invalid.</summary>
         public override DataState ControlDataChanged()
         {
             double dblValue, dblLimit;
             bool blnNumber = double.TryParse(txtValue.Text, NumberStyles.Float, CultureInfo.CurrentCulture, out dblValue);
-            if (blnModified && ((double.TryParse(MinLimt, NumberStyles.Float, CultureInfo.InvariantCulture, out dblLimit) && !(blnNumber && dblValue >= dblLimit))
-                || (double.TryParse(MaxLimt, NumberStyles.Float, CultureInfo.InvariantCulture, out dblLimit) && !(blnNumber && dblValue <= dblLimit))))
+            if (blnModified && ((Limit(MinLimt, out dblLimit) && !(blnNumber && dblValue >= dblLimit))
+                || (Limit(MaxLimt, out dblLimit) && !(blnNumber && dblValue <= dblLimit))))
             {
                 return DataState.Invalid;
             }
             return base.ControlDataChanged();
+        }
+
+        /// <summary>A limit is a number, or the name of the item that holds it; an item without a value sets none.</summary>
+        private bool Limit(string strLimit, out double dblLimit)
+        {
+            if (double.TryParse(strLimit, NumberStyles.Float, CultureInfo.InvariantCulture, out dblLimit))
+                return true;
+            object objLimit = string.IsNullOrEmpty(strLimit) ? null : ItemValue(strLimit);
+            dblLimit = objLimit == null ? 0 : Convert.ToDouble(objLimit, CultureInfo.InvariantCulture);
+            return objLimit != null;
         }
 
         protected override void ShowValue(object objValue)

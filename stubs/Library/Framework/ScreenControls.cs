@@ -94,7 +94,7 @@ namespace DRAVEVIO.DTM500.Library
                 objPart.Visible = objPart == HeaderBarMenuStrip ? blnMenu : objPart == objToolBar ? blnTool : blnIdent;
                 if (objPart.Visible)
                 {
-                    objPart.SetBounds(0, intTop, Width, objPart == lblIdentification ? 18 : objPart.PreferredSize.Height);
+                    objPart.SetBounds(0, intTop, Width, objPart == lblIdentification ? 18 : 25);
                     intTop += objPart.Height;
                 }
             }
