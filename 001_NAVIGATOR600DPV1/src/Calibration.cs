@@ -106,10 +106,8 @@ namespace NAVIGATOR600DPV1
       this.dtgHeaderBar1.IdentficationToolStripMenuItem.Checked = true;
       this.dtgHeaderBar1.ToolBarToolStripMenuItem.Click += new EventHandler(this.dTMToolBarToolStripMenuItem_Click);
       this.dtgHeaderBar1.HelpDTMToolStripMenuItem.Click += new EventHandler(this.dTMHelpDTMToolStripMenuItem_Click);
-      this.dtgHeaderBar1.HelpButtonClick += new EventHandler(this.dTMHelpDTMToolStripMenuItem_Click);
       this.dtgHeaderBar1.EnableButtonOptions = false;
       this.dtgHeaderBar1.VisibleButtonOptions = false;
-      this.dtgHeaderBar1.PrintButtonClick += new EventHandler(this.dtgHeaderBar1_PrintButtonClick);
       this.dtgHeaderBar1.PrintToolStripMenuItem.Click += new EventHandler(this.dtgHeaderBar1_PrintButtonClick);
       this.dtgHeaderBar1.CloseToolStripMenuItem.Click += new EventHandler(this.dTMCloseToolStripMenuItem_Click);
       this.dtgHeaderBar1.NewToolStripMenuItem.Visible = false;

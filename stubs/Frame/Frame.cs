@@ -19,12 +19,13 @@ using NAVIGATOR600DPV1;
 
 namespace Frame
 {
-    public class FrameForm : Form, IFDTManagerCallback, IDtm
+    public class FrameForm : Form, IFDTManagerCallback, IDtm, IView
     {
         private readonly Dictionary<string, Form> dictScreens = new Dictionary<string, Form>();
         private int intNextInvokeId = 1;
         private int intUserLevel;
         private bool blnLocked;
+        private int intOperationHandle;
         private readonly MenuStrip objMenuStrip = new MenuStrip();
         private readonly ToolStripMenuItem objFunctions = new ToolStripMenuItem("Functions");
         private readonly ToolStripMenuItem objDataset = new ToolStripMenuItem("Dataset");
@@ -105,6 +106,7 @@ namespace Frame
             Hub = new AlwaysView();
             ((IDTMStartAlwaysCallback)Hub).Initialize(this);
             Manager.fncRegisterView(Hub);
+            Manager.fncRegisterView(this);
             Manager.Put("&&private&&CountryCode", intCountryCode, 0);
             objCyclicTimer.Start();
             ShowState();
@@ -176,7 +178,12 @@ namespace Frame
         /// <summary>Opens the plug-in's screen for a function in a window of its own; gives back the screen, or null.</summary>
         public Control OpenFunction(string strFunction)
         {
-            Type objType = typeof(AlwaysView).Assembly.GetType("NAVIGATOR600DPV1." + strFunction);
+            return OpenView(typeof(AlwaysView).Assembly.GetType("NAVIGATOR600DPV1." + strFunction), strFunction);
+        }
+
+        /// <summary>Opens a view (a screen of the plug-in or a view of the framework) in a window of its own.</summary>
+        private Control OpenView(Type objType, string strFunction)
+        {
             if (objType == null || !typeof(IDtmActiveXControl).IsAssignableFrom(objType))
             {
                 Log("No screen for " + strFunction + " in this build.");
@@ -264,6 +271,44 @@ namespace Frame
                 sbText.Append(Environment.NewLine + "  " + objRow.Parameter + " = " + objRow.Value);
             return sbText.ToString();
         }
+
+        #region IView
+
+        /// <summary>The frame watches the items through which a screen asks it to open another view.</summary>
+        ViewResult IView.SetAppletItemManagRef(int lViewHandle, IAppletItemManager clsAppletItemManager)
+        {
+            return clsAppletItemManager.fncRegisterViewAtAppletItem("&&private_FDT&&FDT_Operation", false, lViewHandle, ref intOperationHandle) == GeneralCodes.OK
+                ? ViewResult.OK : ViewResult.Err_Initialization;
+        }
+
+        /// <summary>An open request opens the view that &amp;&amp;private_FDT&amp;&amp;ActiveX_Viewname names.</summary>
+        ViewResult IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
+        {
+            if (lAppletItemHandle == intOperationHandle
+                && Convert.ToString(Manager.GetValue("&&private_FDT&&FDT_Operation", false)) == "IFdtActiveX::OpenActiveXControlRequest")
+            {
+                string strView = Convert.ToString(Manager.GetValue("&&private_FDT&&ActiveX_Viewname", false));
+                OpenView(typeof(AlwaysView).Assembly.GetType(strView) ?? typeof(AppletItemManager).Assembly.GetType(strView), strView);
+            }
+            return ViewResult.OK;
+        }
+
+        ViewResult IView.Show()
+        {
+            return ViewResult.OK;
+        }
+
+        ViewResult IView.Hide()
+        {
+            return ViewResult.OK;
+        }
+
+        ViewResult IView.Destroy()
+        {
+            return ViewResult.OK;
+        }
+
+        #endregion
 
         #region IFDTManagerCallback
 

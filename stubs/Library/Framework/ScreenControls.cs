@@ -9,7 +9,10 @@ using System.Windows.Forms;
 
 namespace DRAVEVIO.DTM500.Library
 {
-    /// <summary>A screen's header: its menu, its tool bar and its identification line.</summary>
+    /// <summary>
+    /// A screen's header: its menu, its tool bar and its identification line. Its tool tips and
+    /// identification captions are text ids that the screen (the nearest IResource above) resolves.
+    /// </summary>
     public class DTGHeaderBar : UserControl
     {
         private readonly ToolStrip objToolBar = new ToolStrip { Dock = DockStyle.None, GripStyle = ToolStripGripStyle.Hidden };
@@ -38,6 +41,8 @@ namespace DRAVEVIO.DTM500.Library
             UsCrtnStngAllToolStripMenuItem = Add(objView, "Use current settings for all");
             UsDftStngToolStripMenuItem = Add(objView, "Use default settings");
             UsToolStripMenuItem = Add(objView, "Use settings");
+            IdentficationToolStripMenuItem.CheckOnClick = NavigationToolStripMenuItem.CheckOnClick = ToolBarToolStripMenuItem.CheckOnClick = true;
+            ToolBarToolStripMenuItem.Checked = true;
             HelpDTMToolStripMenuItem = Add(objHelp, "DTM help");
             AboutToolStripMenuItem = Add(objHelp, "About");
 
@@ -84,10 +89,21 @@ namespace DRAVEVIO.DTM500.Library
                 objHandler(this, EventArgs.Empty);
         }
 
+        private string Resolve(string strTextId)
+        {
+            Control objParent = Parent;
+            while (objParent != null && !(objParent is IResource))
+                objParent = objParent.Parent;
+            return objParent == null || string.IsNullOrEmpty(strTextId) ? strTextId : ((IResource)objParent).GetTextFromResource(strTextId);
+        }
+
         /// <summary>Shows menu, tool bar and identification line as the layout properties chose.</summary>
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
+            lblIdentification.Text = Resolve(ToolTipTextTag) + "    " + Resolve(ToolTipTextDesc);
+            foreach (ToolStripButton objButton in dictButtons.Values)
+                objButton.ToolTipText = Resolve((string)objButton.Tag);
             int intTop = 0;
             foreach (Control objPart in new Control[] { HeaderBarMenuStrip, objToolBar, lblIdentification })
             {
@@ -201,14 +217,14 @@ namespace DRAVEVIO.DTM500.Library
 
         #region Tool tips
 
-        public string ToolTipHelpButton { get { return Button("Help").ToolTipText; } set { Button("Help").ToolTipText = value; } }
-        public string ToolTipPrintButton { get { return Button("Print").ToolTipText; } set { Button("Print").ToolTipText = value; } }
-        public string ToolTipHideIdentification { get { return Button("Identification").ToolTipText; } set { Button("Identification").ToolTipText = value; } }
-        public string ToolTipHideNavigation { get { return Button("Navigation").ToolTipText; } set { Button("Navigation").ToolTipText = value; } }
-        public string ToolTipTextDevice { get { return Button("Device").ToolTipText; } set { Button("Device").ToolTipText = value; } }
-        public string ToolTipTextDataBase { get { return Button("DataBase").ToolTipText; } set { Button("DataBase").ToolTipText = value; } }
-        public string ToolTipToDevice { get { return Button("ToDevice").ToolTipText; } set { Button("ToDevice").ToolTipText = value; } }
-        public string ToolTipFromDevice { get { return Button("FromDevice").ToolTipText; } set { Button("FromDevice").ToolTipText = value; } }
+        public string ToolTipHelpButton { get { return (string)Button("Help").Tag; } set { Button("Help").Tag = value; } }
+        public string ToolTipPrintButton { get { return (string)Button("Print").Tag; } set { Button("Print").Tag = value; } }
+        public string ToolTipHideIdentification { get { return (string)Button("Identification").Tag; } set { Button("Identification").Tag = value; } }
+        public string ToolTipHideNavigation { get { return (string)Button("Navigation").Tag; } set { Button("Navigation").Tag = value; } }
+        public string ToolTipTextDevice { get { return (string)Button("Device").Tag; } set { Button("Device").Tag = value; } }
+        public string ToolTipTextDataBase { get { return (string)Button("DataBase").Tag; } set { Button("DataBase").Tag = value; } }
+        public string ToolTipToDevice { get { return (string)Button("ToDevice").Tag; } set { Button("ToDevice").Tag = value; } }
+        public string ToolTipFromDevice { get { return (string)Button("FromDevice").Tag; } set { Button("FromDevice").Tag = value; } }
         public string ToolTipLoadFromDatabase { get; set; }
         public string ToolTipSaveToDatabase { get; set; }
         public string ToolTipNew { get; set; }
@@ -225,14 +241,9 @@ namespace DRAVEVIO.DTM500.Library
         public string ToolTipTextDescValue { get; set; }
         public string ToolTipTextDeviceValue { get; set; }
 
-        /// <summary>The identification line shows the tag.</summary>
+        /// <summary>The identification line shows the tag's and the descriptor's captions.</summary>
         public string ToolTipTextTag { get; set; }
-
-        public string ToolTipTextTagValue
-        {
-            get { return lblIdentification.Text; }
-            set { lblIdentification.Text = value; }
-        }
+        public string ToolTipTextTagValue { get; set; }
 
         #endregion
     }

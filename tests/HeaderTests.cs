@@ -1,0 +1,83 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DRAVEVIO.DTM500.Library;
+using Frame;
+using NAVIGATOR600DPV1;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The header functions that every screen offers, through the calibration screen as the frame opens it.</summary>
+    public class HeaderTests : IDisposable
+    {
+        private readonly FrameForm objFrame;
+        private readonly Control objScreen;
+        private readonly DTGHeaderBar objHeader;
+
+        public HeaderTests()
+        {
+            objFrame = new FrameForm(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "device.txt"));
+            objFrame.Start(1033, 2, false);
+            objFrame.Connect();
+            Dlg.Answer = DialogResult.OK;
+            objScreen = objFrame.OpenFunction("Calibration");
+            objHeader = (DTGHeaderBar)objScreen.GetType().GetField("dtgHeaderBar1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objScreen);
+        }
+
+        public void Dispose()
+        {
+            foreach (Form objForm in Application.OpenForms.Cast<Form>().ToList())
+                objForm.Dispose();
+            objFrame.Dispose();
+        }
+
+        [Fact]
+        public void PrintShowsOneViewOfTheRegisteredItems()
+        {
+            objHeader.HeaderBarToolStripPrintButton.PerformClick();
+            DTMPrintView objPrint = Application.OpenForms.OfType<DTMPrintView>().Single();
+            ListView lvwItems = objPrint.Controls.OfType<ListView>().Single();
+            Assert.Contains(lvwItems.Items.Cast<ListViewItem>(), i => i.Text == "AUTOMATIC_SCHEDULE_1_TIME" && i.SubItems[1].Text == "6:30");
+        }
+
+        [Fact]
+        public void HelpAsksForTheConfiguredFileAtTheScreensContext()
+        {
+            Dlg.LastMessage = null;
+            objHeader.HeaderBarToolStripHelpButton.PerformClick();
+            Assert.Equal("Help file: NAVIGATOR600DPV1.chm\nContext: 1071\nCountry code: 1033", Dlg.LastMessage);
+        }
+
+        [Fact]
+        public void AboutOpensTheFrameworksAboutViewWithTheDtmsName()
+        {
+            objHeader.AboutToolStripMenuItem.PerformClick();
+            DTGAbout objAbout = Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.OfType<DTGAbout>()).Single();
+            Assert.StartsWith("NAVIGATOR600DPV1", objAbout.Controls[0].Text);
+        }
+
+        [Fact]
+        public void CloseDiscardsAndClosesTheScreen()
+        {
+            DTGLabelTextUnit txtTime1 = (DTGLabelTextUnit)objScreen.GetType().GetField("txtTime1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objScreen);
+            txtTime1.Text = "9:15";
+            objHeader.CloseToolStripMenuItem.PerformClick();
+            Assert.True(objScreen.IsDisposed);
+            Assert.Equal("6:30", objFrame.Manager.GetValue("AUTOMATIC_SCHEDULE_1_TIME", false));
+        }
+
+        [Fact]
+        public void ViewMenusSwitchTheHeaderLayoutAndMdiShowsTheToolBarOnly()
+        {
+            objHeader.ToolBarToolStripMenuItem.PerformClick();
+            Assert.True(objHeader.ShowMenuAndIdent);
+            objHeader.IdentficationToolStripMenuItem.PerformClick();
+            Assert.True(objHeader.ShowOnlyMenuBar);
+            ((IResource)objScreen).IsLaunchedfromMDI = true;
+            Assert.True(objHeader.ShowOnlyToolBar);
+        }
+    }
+}
