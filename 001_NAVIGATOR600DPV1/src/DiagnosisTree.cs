@@ -887,7 +887,7 @@ namespace NAVIGATOR600DPV1
                         // since refreshes read it.
                         if (this.objDtgItems.Register(DataTypeId.String, "&&private&&DiagnosisStatus", false, DTGSVItemType.DeviceValue) == null)
                         {
-                            if (this.objDtgItems == null)
+                            if (this.objDtgItems.GetItemByName("&&private&&DiagnosisStatus") == null)
                             {
                                 DebugTrace.LogError(COMPONENT_NAME, "Failed to register &&private&&DiagnosisStatus");
                                 return ViewResult.Fail;
