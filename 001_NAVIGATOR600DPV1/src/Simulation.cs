@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using Microsoft.Win32;
 using Jigfdt.Fdt100;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 
 namespace NAVIGATOR600DPV1
 {
@@ -157,7 +157,7 @@ namespace NAVIGATOR600DPV1
         /// </summary>
         ViewResult IView.Hide()
         {
-            return ABB.DTM500.Library.ViewResult.ViewSuccess;
+            return DRAVEVIO.DTM500.Library.ViewResult.ViewSuccess;
         }//Hide
 
         //------------------------------------------------------------------------
@@ -244,7 +244,7 @@ namespace NAVIGATOR600DPV1
             }
             catch (Exception ex)
             {
-                ABB.DTM500.Library.DebugTrace.LogError(strComponentName,
+                DRAVEVIO.DTM500.Library.DebugTrace.LogError(strComponentName,
                     "Exception:" + ex.Message + ex.StackTrace);
                 // Errors are only logged, and success is still reported, so a failed notification
                 // does not fail the frame call.
@@ -256,7 +256,7 @@ namespace NAVIGATOR600DPV1
         /// <summary> The IView::SetAppletItemManagRef Method registers
         /// the applet items used by this view.
         /// </summary>
-        ViewResult IView.SetAppletItemManagRef(int lViewHandle, ABB.DTM500.Library.IAppletItemManager clsAppletItemManager)
+        ViewResult IView.SetAppletItemManagRef(int lViewHandle, DRAVEVIO.DTM500.Library.IAppletItemManager clsAppletItemManager)
         {
             ViewResult eViewResult = ViewResult.ViewCantSetAppletItemManager;
             
@@ -382,7 +382,7 @@ namespace NAVIGATOR600DPV1
             }
             else
             {
-                return objAlwaysView.LoadResImage(ResourceId);
+                return (Image)objAlwaysView.LoadResImage(ResourceId);
             }
         }
 
@@ -394,7 +394,7 @@ namespace NAVIGATOR600DPV1
             }
             else
             {
-                return objAlwaysView.LoadResIcon(ResourceId);
+                return (Icon)objAlwaysView.LoadResIcon(ResourceId);
             }
         }
 
@@ -415,7 +415,7 @@ namespace NAVIGATOR600DPV1
                 // The control stays hidden until MakeTree has loaded texts and applied the device
                 // state.
                 this.Visible = false;
-                objFDTManagerRef = dtm as ABB.DTM500.Library.IFDTManagerCallback;
+                objFDTManagerRef = dtm as DRAVEVIO.DTM500.Library.IFDTManagerCallback;
                 Boolean blnSuccess = false;
                 IDTMStartAlwaysCallback objSvView = objFDTManagerRef.FetchStartAlwaysView();
                 objAlwaysView = (IAlwaysView)objSvView;
@@ -1190,7 +1190,7 @@ namespace NAVIGATOR600DPV1
             {
                 objDlg.DTGErrorMsg(this.Name, SeverityLevel.Internal, objAlwaysView.LoadResString("FDTInvokeIdHdl_FAILED"));
             }
-            result = objAppManager.fncPutStringValue(intFDTActiveXViewNameHdl, "ABB.DTM500.Library.DTGAbout");
+            result = objAppManager.fncPutStringValue(intFDTActiveXViewNameHdl, "DRAVEVIO.DTM500.Library.DTGAbout");
             if (result != GeneralCodes.FMC_ERR_NO_ERROR)
             {
                 objDlg.DTGErrorMsg(this.Name, SeverityLevel.Internal, objAlwaysView.LoadResString("FDTActiveXViewNameHdl_FAILED"));

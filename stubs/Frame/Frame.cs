@@ -201,9 +201,6 @@ namespace Frame
                 Log(strFunction + ": Init returned false.");
             }
             objWindow.Show();
-            // The frame tells the new screen who works with it and whether the device is locked.
-            SetUserLevel(intUserLevel);
-            SetLocked(blnLocked);
             Log("Opened " + strFunction + " (" + strInvokeId + ")");
             return objScreen;
         }
@@ -214,6 +211,8 @@ namespace Frame
             Form objWindow;
             if (dictScreens.TryGetValue(strInvokeId, out objWindow))
             {
+                // A close that the screen asks for while it is being released is this close.
+                dictScreens.Remove(strInvokeId);
                 ((IDtmActiveXControl)objWindow.Controls[0]).PrepareToRelease();
                 objWindow.Close();
                 Log("Closed " + objWindow.Text);

@@ -87,10 +87,22 @@ namespace DRAVEVIO.DTM500.Library
             return objView.SetAppletItemManagRef(intHandle, this) == ViewResult.OK ? GeneralCodes.OK : GeneralCodes.GeneralCodeErrorGeneral;
         }
 
-        /// <summary>Starts a view by reference, as fncRegisterView does.</summary>
+        /// <summary>
+        /// Starts a view by reference: registers it as fncRegisterView does, then tells it the
+        /// value of each item it registered at that holds one, as of a change.
+        /// </summary>
         public GeneralCodes fncStartFormbyRef(ref IView objView, string strName)
         {
-            return fncRegisterView(objView);
+            GeneralCodes enmResult = fncRegisterView(objView);
+            int intHandle = intNextView - 1;
+            if (enmResult == GeneralCodes.OK)
+            {
+                foreach (Item objItem in lstItems.Where(i => i.Value != null && i.Views.ContainsKey(intHandle)).ToList())
+                {
+                    objView.NotifyChanged(objItem.Handle, false, 0, objItem.Views[intHandle]);
+                }
+            }
+            return enmResult;
         }
 
         /// <summary>Registers a view at an item by name and gives back the item's handle.</summary>

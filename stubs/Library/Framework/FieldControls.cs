@@ -41,6 +41,7 @@ namespace DRAVEVIO.DTM500.Library
         private IResource objResource;
         private int intLeftLabel, intWidthLabel = 100, intLeftEditor = 100, intWidthEditor = 100, intLeftUnit = 200, intWidthUnit = 30;
         private string strToolTipText;
+        private bool blnVisibleUnit = true;
         protected DTGSVItems objItems;
         protected bool blnModified;
         protected bool blnShowing;
@@ -115,7 +116,7 @@ namespace DRAVEVIO.DTM500.Library
         public ContentAlignment AlignmentLabel { get { return lblCaption.TextAlign; } set { lblCaption.TextAlign = value; } }
         public ContentAlignment AlignmentUnit { get { return lblUnit.TextAlign; } set { lblUnit.TextAlign = value; } }
         public bool VisibleLabel { get { return lblCaption.Visible; } set { lblCaption.Visible = value; } }
-        public bool VisibleUnit { get { return lblUnit.Visible; } set { lblUnit.Visible = value; } }
+        public bool VisibleUnit { get { return blnVisibleUnit; } set { blnVisibleUnit = value; lblUnit.Visible = value; PerformLayout(); } }
         public int LeftLabel { get { return intLeftLabel; } set { intLeftLabel = value; PerformLayout(); } }
         public int WidthLabel { get { return intWidthLabel; } set { intWidthLabel = value; PerformLayout(); } }
         public int LeftUnit { get { return intLeftUnit; } set { intLeftUnit = value; PerformLayout(); } }
@@ -298,7 +299,8 @@ namespace DRAVEVIO.DTM500.Library
         public short SetPrecision { get; set; }
 
         public int LeftText { get { return LeftEditor; } set { LeftEditor = value; } }
-        public int TextWidth { get { return WidthEditor; } set { WidthEditor = value; } }
+        /// <summary>The width of the text; the unit stands 6 pixels after it.</summary>
+        public int TextWidth { get { return WidthEditor; } set { WidthEditor = value; LeftUnit = LeftText + value + 6; } }
         public override string Text { get { return txtValue.Text; } set { txtValue.Text = value; } }
         public bool AcceptsReturn { get { return txtValue.AcceptsReturn; } set { txtValue.AcceptsReturn = value; } }
         public AutoCompleteMode AutoCompleteMode { get { return txtValue.AutoCompleteMode; } set { txtValue.AutoCompleteMode = value; } }
@@ -315,6 +317,28 @@ namespace DRAVEVIO.DTM500.Library
         public HorizontalAlignment TextAlign { get { return txtValue.TextAlign; } set { txtValue.TextAlign = value; } }
         public bool UseSystemPasswordChar { get { return txtValue.UseSystemPasswordChar; } set { txtValue.UseSystemPasswordChar = value; } }
         public bool WordWrap { get { return txtValue.WordWrap; } set { txtValue.WordWrap = value; } }
+
+        /// <summary>A field is as wide as its parts: up to the unit where it is shown, else up to the text.</summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            return new Size((VisibleUnit ? Math.Max(LeftUnit, LeftText + TextWidth + 3) + WidthUnit : LeftText + TextWidth) + 1, Height);
+        }
+
+        /// <summary>An auto-sized field takes its preferred width whenever its parts move.</summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            if (AutoSize)
+                Width = GetPreferredSize(Size.Empty).Width;
+        }
+
+        /// <summary>A cycle time makes the device read the text's item cyclically.</summary>
+        protected override void RegisterItems()
+        {
+            base.RegisterItems();
+            if (CycleTimeText > 0)
+                objItems.Register(DataTypeId.dtgSVItemDataTypeEnumerated, ItemName, false, 0, CycleTimeText, DTGSVItemType.DTM_ITEM);
+        }
 
         /// <summary>An edit that is no number, or a number outside MinLimt..MaxLimt where they are set (a number or an item's name), is invalid.</summary>
         public override DataState ControlDataChanged()
@@ -520,6 +544,12 @@ namespace DRAVEVIO.DTM500.Library
         {
             WidthEditor = Width;
             base.OnResize(e);
+        }
+
+        /// <summary>An auto-sized check box field is as large as its check box, whatever width it was given.</summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            return chkValue.GetPreferredSize(proposedSize);
         }
 
         protected virtual void OnCheckStateChanged(EventArgs e)
