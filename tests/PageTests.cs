@@ -67,6 +67,8 @@ namespace Tests
         [Fact]
         public void LoggingFollowsArchiveChartAndSampleRateAndRestoresABadRate()
         {
+            // Parameterize shows SAMPLE_RATE as hh:mm:ss in SAMPLE_RATE_DISP.
+            Put("SAMPLE_RATE_DISP", "00:00:03");
             Prm_Logging objPage = new Prm_Logging();
             objPage.ApplyResources(objFrame.Hub, objFrame.Hub);
             Open(objPage);

@@ -63,7 +63,7 @@ namespace NAVIGATOR600DPV1
                     // only the first is used.
                     break;
                 }
-                else if (treeNode.Nodes[0] != null && treeNode.Nodes[0].Nodes.Count > 0)
+                else if (treeNode.Nodes.Count > 0)
                 {
                     foreach (RadTreeNode childNode in treeNode.Nodes)
                     {

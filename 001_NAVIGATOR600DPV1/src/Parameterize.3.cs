@@ -4,9 +4,7 @@ using System.Windows.Forms;
 
 using DRAVEVIO.DTM500.Library;
 using Jigfdt.Fdt100;
-using DTGSvItemManager;
 using System.Resources;
-using NavUtil;
 
 namespace NAVIGATOR600DPV1
 {

@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Globalization;
 using System.Net.NetworkInformation;
 using Telerik.WinControls.UI;
-using DRAVEVIO.DTM500.Library.Help;
 using Telerik.WinControls;
 namespace NAVIGATOR600DPV1
 {

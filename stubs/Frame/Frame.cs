@@ -100,7 +100,8 @@ namespace Frame
         public void Start(int intCountryCode, int intUserLevel, bool blnLocked)
         {
             Manager.Put("&&private&&Connect", 0, 0);
-            Manager.Put("&&private&&CurrentSource", 0, 0);
+            // The screens show the device's data until the user switches to the database.
+            Manager.Put("&&private&&CurrentSource", (int)DataSource.Device, 0);
             SetUserLevel(intUserLevel);
             SetLocked(blnLocked);
             Hub = new AlwaysView();
@@ -341,9 +342,11 @@ namespace Frame
             Log("Audit trail: " + ParameterName + " " + ChangedFrom + " -> " + ChangedTo);
         }
 
-        public void NormalSequenceRequest(string requestId, string sequenceName)
+        public bool NormalSequenceRequest(string requestId, string sequenceName)
         {
-            Log("Sequence " + sequenceName + " (" + requestId + "): " + Manager.RunSequence(sequenceName));
+            GeneralCodes enmResult = Manager.RunSequence(sequenceName);
+            Log("Sequence " + sequenceName + " (" + requestId + "): " + enmResult);
+            return enmResult == GeneralCodes.OK;
         }
 
         #endregion

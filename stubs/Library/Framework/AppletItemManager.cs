@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Windows.Forms;
 
 namespace DRAVEVIO.DTM500.Library
 {
@@ -93,14 +94,13 @@ namespace DRAVEVIO.DTM500.Library
         /// </summary>
         public GeneralCodes fncStartFormbyRef(ref IView objView, string strName)
         {
+            int intHandle = intNextView;
             GeneralCodes enmResult = fncRegisterView(objView);
-            int intHandle = intNextView - 1;
             if (enmResult == GeneralCodes.OK)
             {
-                foreach (Item objItem in lstItems.Where(i => i.Value != null && i.Views.ContainsKey(intHandle)).ToList())
-                {
-                    objView.NotifyChanged(objItem.Handle, false, 0, objItem.Views[intHandle]);
-                }
+                IView objStarted = objView;
+                Busy(() => lstItems.Where(i => i.Value != null && i.Views.ContainsKey(intHandle)).ToList()
+                    .ForEach(i => objStarted.NotifyChanged(i.Handle, false, 0, i.Views[intHandle])));
             }
             return enmResult;
         }
@@ -197,7 +197,7 @@ namespace DRAVEVIO.DTM500.Library
             return Find(strName).OldValue;
         }
 
-        /// <summary>Stores a value and notifies the views registered at the item, but the writer.</summary>
+        /// <summary>Stores a value and notifies the views registered at the item (the writer where the value changed).</summary>
         public void Put(string strName, object objValue, int intWriterView)
         {
             Item objItem = Find(strName);
@@ -217,17 +217,20 @@ namespace DRAVEVIO.DTM500.Library
         }
 
         /// <summary>
-        /// Tells the views registered at the item, but the writer, of a change; a change of the
-        /// shadow value alone comes with bShadowValue set and state bit 16.
+        /// Tells the views registered at the item of a change: the writer hears its own write,
+        /// with state bit 8 (ItemChangeInfo.Local), only where it changed the value; a change of
+        /// the shadow value alone comes with bShadowValue set and state bit 16 (ItemChangeInfo.Value).
         /// </summary>
         private void Notify(Item objItem, int intWriterView, bool blnShadowOnly = false)
         {
+            bool blnChanged = !SameValue(objItem.OldValue, objItem.Value);
             foreach (KeyValuePair<int, int> kvView in objItem.Views.ToList())
             {
                 IView objView;
-                if (kvView.Key != intWriterView && dictViews.TryGetValue(kvView.Key, out objView))
+                if ((kvView.Key != intWriterView || blnChanged) && dictViews.TryGetValue(kvView.Key, out objView))
                 {
-                    objView.NotifyChanged(objItem.Handle, blnShadowOnly, blnShadowOnly ? 16 : 0, kvView.Value);
+                    int lStateInfo = (blnShadowOnly ? (int)ItemChangeInfo.Value : 0) | (kvView.Key == intWriterView ? (int)ItemChangeInfo.Local : 0);
+                    objView.NotifyChanged(objItem.Handle, blnShadowOnly, lStateInfo, kvView.Value);
                 }
             }
         }
@@ -281,7 +284,7 @@ namespace DRAVEVIO.DTM500.Library
                     lstDone.Add(objItem);
                 }
             }
-            lstDone.ForEach(i => Notify(i, 0, blnWrite));
+            Busy(() => lstDone.ForEach(i => Notify(i, 0, blnWrite)));
             PutFromDevice(strIdentifier, (int)Sequence.SEQUENCE_ADJUST_ACTIVE);
             PutFromDevice(strIdentifier, (int)Sequence.SEQUENCE_COMPLETE);
             return GeneralCodes.OK;
@@ -314,13 +317,36 @@ namespace DRAVEVIO.DTM500.Library
                     lstRead.Add(objItem);
                 }
             }
-            lstRead.ForEach(i => Notify(i, 0));
+            Busy(() => lstRead.ForEach(i => Notify(i, 0)));
             return GeneralCodes.OK;
+        }
+
+        /// <summary>Tells the views of items transferred or started with, showing the wait cursor meanwhile as the framework does.</summary>
+        private static void Busy(Action actNotify)
+        {
+            Cursor objCursor = Cursor.Current;
+            Cursor.Current = Cursors.WaitCursor;
+            try
+            {
+                actNotify();
+            }
+            finally
+            {
+                Cursor.Current = objCursor;
+            }
         }
 
         internal void AbortSequence(string strIdentifier)
         {
             setAborted.Add(strIdentifier);
+        }
+
+        /// <summary>Two values are the same where they are equal, numbers whatever their type.</summary>
+        private static bool SameValue(object objA, object objB)
+        {
+            if (objA is IConvertible && objB is IConvertible && !(objA is string) && !(objB is string))
+                return Convert.ToDouble(objA, CultureInfo.InvariantCulture) == Convert.ToDouble(objB, CultureInfo.InvariantCulture);
+            return object.Equals(objA, objB);
         }
 
         /// <summary>Reads the cyclically registered items from the device again.</summary>
@@ -332,7 +358,7 @@ namespace DRAVEVIO.DTM500.Library
             }
             foreach (Item objItem in lstItems.Where(i => i.Cyclic && Device.ContainsKey(i.Name)).ToList())
             {
-                if (!object.Equals(objItem.Value, Device[objItem.Name]))
+                if (!SameValue(objItem.Value, Device[objItem.Name]))
                 {
                     PutFromDevice(objItem.Name, Device[objItem.Name]);
                 }

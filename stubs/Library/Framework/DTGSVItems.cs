@@ -135,9 +135,16 @@ namespace DRAVEVIO.DTM500.Library
 
         #region Values
 
+        /// <summary>The current value; a number in a float item comes as a float.</summary>
         public object GetItemCurrentValue(string strName)
         {
-            return objManager.GetValue(strName, false);
+            object objValue = objManager.GetValue(strName, false);
+            DTGSVItem objItem = GetItemByName(strName);
+            if (objItem != null && objItem.DataType == DataTypeId.dtgSVItemDataTypeFloat && objValue is IConvertible && !(objValue is string))
+            {
+                return Convert.ToSingle(objValue, CultureInfo.InvariantCulture);
+            }
+            return objValue;
         }
 
         public object GetItemCurrentValue(DTGSVItem objItem)
@@ -146,13 +153,17 @@ namespace DRAVEVIO.DTM500.Library
         }
 
         /// <summary>
-        /// The current or shadow value; a boolean or string item comes as the array of its
-        /// values (0 or 1, or the character codes).
+        /// The current or shadow value; a number in a float item comes as a float, a boolean or
+        /// string item as the array of its values (0 or 1, or the character codes).
         /// </summary>
         public object GetItemCurrentValue(string strName, bool bShadow)
         {
             object objValue = objManager.GetValue(strName, bShadow);
             DTGSVItem objItem = GetItemByName(strName);
+            if (objItem != null && objItem.DataType == DataTypeId.dtgSVItemDataTypeFloat && objValue is IConvertible && !(objValue is string))
+            {
+                return Convert.ToSingle(objValue, CultureInfo.InvariantCulture);
+            }
             if (objItem != null && objItem.DataType == DataTypeId.dtgSVItemDataTypeBoolean)
             {
                 return new[] { Convert.ToBoolean(objValue ?? 0, CultureInfo.InvariantCulture) ? 1 : 0 };

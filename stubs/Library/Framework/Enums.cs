@@ -22,8 +22,9 @@ namespace DRAVEVIO.DTM500.Library
     public enum DataTypeId
     {
         dtgSVItemDataTypeEnumerated = 1,
-        dtgSVItemDataTypeReal = 2, DataTypeDouble = 2, Real = 2,
-        dtgSVItemDataTypeFloat = 3, nFloat = 3, DTG_Float = 3, Float = 3, FLOAT = 3, dtFLOAT32 = 3, FloatingPoint = 3,
+        dtgSVItemDataTypeReal = 2, DataTypeDouble = 2,
+        /// <summary>A 32-bit real: the code reads such items as float.</summary>
+        dtgSVItemDataTypeFloat = 3, Real = 3, nFloat = 3, DTG_Float = 3, Float = 3, FLOAT = 3, dtFLOAT32 = 3, FloatingPoint = 3,
         dtgSVItemDataTypeInteger = 4, INT = 4, DataTypeInt32 = 4, Int16 = 4, INTEGER16 = 4, Integer = 4, Int32 = 4, Long = 4,
         dtgSVItemDataTypeUnsigned = 5, nUnsigned16 = 5, DTG_Unsigned16 = 5, Ascii = 5,
         UNSIGNED_INTEGER_2 = 5, UNSIGNED_INTEGER_4 = 5, dtUINT32 = 5,
@@ -102,6 +103,15 @@ namespace DRAVEVIO.DTM500.Library
 
     /// <summary>Where the screen's data come from, as &amp;&amp;private&amp;&amp;CurrentSource holds it.</summary>
     public enum DataSource { Undefined = 0, DataBase = 1, DB = 1, Device = 2, DD = 2 }
+
+    /// <summary>The data set a screen shows, as &amp;&amp;private&amp;&amp;CurrentSource holds it (the values of DataSource).</summary>
+    public enum DataSet { Database = 1, Device = 2 }
+
+    /// <summary>
+    /// State bits of a change notification: Value, a change of the shadow (device) value alone;
+    /// Local, a write that the view's own side made.
+    /// </summary>
+    public enum ItemChangeInfo { Local = 8, Value = 16 }
 
     public enum ConnectionState { Disconnected = 0, DisconnectedMode = 0 }
 

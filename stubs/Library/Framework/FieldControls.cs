@@ -83,8 +83,8 @@ namespace DRAVEVIO.DTM500.Library
             blnModified = true;
             if (WritesAtOnce)
             {
-                objItems.PutItemValue(ItemName, EditedValue(ItemValue(ItemName)));
                 blnWritten = true;
+                objItems.PutItemValue(ItemName, EditedValue(ItemValue(ItemName)));
             }
         }
 
@@ -174,17 +174,19 @@ namespace DRAVEVIO.DTM500.Library
 
         public bool CommitParameterChange()
         {
-            if (blnModified && !blnWritten)
-                objItems.PutItemValue(ItemName, EditedValue(ItemValue(ItemName)));
+            bool blnWrite = blnModified && !blnWritten;
             blnModified = blnWritten = false;
+            if (blnWrite)
+                objItems.PutItemValue(ItemName, EditedValue(ItemValue(ItemName)));
             return true;
         }
 
         public bool DiscardParameterChange()
         {
-            if (blnWritten)
-                objItems.PutItemValue(ItemName, objOriginal);
+            bool blnRestore = blnWritten;
             blnModified = blnWritten = false;
+            if (blnRestore)
+                objItems.PutItemValue(ItemName, objOriginal);
             RefreshItem(ItemName);
             return true;
         }

@@ -43,7 +43,7 @@ namespace DRAVEVIO.DTM500.Library
         IAppletItemManager FetchAppletItemmanager();
         bool InvokeSVAppletRegisterView(ref IView objView, string invokeId, string functionCall);
         void ProcessAuditTrailVariableEvent(string ParameterName, string ChangedFrom, string ChangedTo);
-        void NormalSequenceRequest(string requestId, string sequenceName);
+        bool NormalSequenceRequest(string requestId, string sequenceName);
     }
 
     /// <summary>What the frame asks of the start-always view.</summary>

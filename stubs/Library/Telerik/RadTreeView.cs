@@ -26,7 +26,7 @@ namespace Telerik.WinControls.UI
         {
             base.OnMouseUp(e);
             RadTreeNode objNode = GetNodeAt(e.X, e.Y) as RadTreeNode;
-            if (objNode != null && NodeMouseUp != null)
+            if (objNode != null && objNode.Enabled && NodeMouseUp != null)
                 NodeMouseUp(this, new RadTreeViewMouseEventArgs(objNode));
         }
 
