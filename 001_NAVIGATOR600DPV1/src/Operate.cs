@@ -1153,7 +1153,7 @@ namespace NAVIGATOR600DPV1
         {
 
             // Refresh button captions
-            this.dtgButtonControl1.Button1Text = "DTGBUTTONCONTROL_CLOSE";
+            this.dtgButtonControl1.Button3Text = "DTGBUTTONCONTROL_CLOSE";
             string strWindow;
             // Only the trend and observe captions are handled. Every other page falls back to the
             // observe caption after a language change.

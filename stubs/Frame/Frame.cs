@@ -351,6 +351,17 @@ namespace Frame
 
         #endregion
 
+        /// <summary>The frame's screens go with it.</summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                foreach (Form objWindow in dictScreens.Values.ToList())
+                    objWindow.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
             objCyclicTimer.Stop();

@@ -99,8 +99,9 @@ namespace DRAVEVIO.DTM500.Library
             if (enmResult == GeneralCodes.OK)
             {
                 IView objStarted = objView;
+                int intUserLong;
                 Busy(() => lstItems.Where(i => i.Value != null && i.Views.ContainsKey(intHandle)).ToList()
-                    .ForEach(i => objStarted.NotifyChanged(i.Handle, false, 0, i.Views[intHandle])));
+                    .ForEach(i => { if (i.Views.TryGetValue(intHandle, out intUserLong)) objStarted.NotifyChanged(i.Handle, false, 0, intUserLong); }));
             }
             return enmResult;
         }

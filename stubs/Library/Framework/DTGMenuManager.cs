@@ -7,6 +7,12 @@ namespace DRAVEVIO.DTM500.Library
         public string Identifier { get; internal set; }
         public MenuType Type { get; internal set; }
         public bool Enabled { get; internal set; }
+
+        /// <summary>The text id of the menu's caption: its identifier.</summary>
+        public string Caption { get { return Identifier; } }
+
+        /// <summary>The keys of the menu's sections, as the project's menu data lists them under its identifier.</summary>
+        public string[] Sections { get { return DTGSVItems.MenuSections(Identifier); } }
     }
 
     public class DTGMenuManager
