@@ -84,12 +84,10 @@ namespace NAVIGATOR600DPV1
             dtgHeaderBar1.IdentficationToolStripMenuItem.Checked = true;
             dtgHeaderBar1.ToolBarToolStripMenuItem.Click += new EventHandler(dTMToolBarToolStripMenuItem_Click);
             dtgHeaderBar1.HelpDTMToolStripMenuItem.Click += new EventHandler(dTMHelpDTMToolStripMenuItem_Click);
-            dtgHeaderBar1.HelpButtonClick += new EventHandler(dTMHelpDTMToolStripMenuItem_Click);
             // Options is both disabled and hidden, and the file and database menu entries are
             // hidden, because this view offers none of those actions.
             dtgHeaderBar1.EnableButtonOptions = false;
             dtgHeaderBar1.VisibleButtonOptions = false;
-            dtgHeaderBar1.PrintButtonClick += new EventHandler(dtgHeaderBar1_PrintButtonClick);
             dtgHeaderBar1.PrintToolStripMenuItem.Click += new EventHandler(dtgHeaderBar1_PrintButtonClick);
             dtgHeaderBar1.CloseToolStripMenuItem.Click += new EventHandler(dTMCloseToolStripMenuItem_Click);
             dtgHeaderBar1.NewToolStripMenuItem.Visible = false;
