@@ -23,8 +23,6 @@ namespace Frame
     {
         private readonly Dictionary<string, Form> dictScreens = new Dictionary<string, Form>();
         private int intNextInvokeId = 1;
-        private int intUserLevel;
-        private bool blnLocked;
         private int intOperationHandle;
         private readonly MenuStrip objMenuStrip = new MenuStrip();
         private readonly ToolStripMenuItem objFunctions = new ToolStripMenuItem("Functions");
@@ -116,14 +114,12 @@ namespace Frame
         /// <summary>Sets the frame's user level, as the frame's user logs in.</summary>
         public void SetUserLevel(int intLevel)
         {
-            intUserLevel = intLevel;
             Manager.Put("&&private&&UserLevel", intLevel, 0);
         }
 
         /// <summary>Locks or unlocks the device in the frame (the FDT lock).</summary>
         public void SetLocked(bool blnLock)
         {
-            blnLocked = blnLock;
             Manager.Put("&&private_Fdt&&Locked", blnLock, 0);
         }
 

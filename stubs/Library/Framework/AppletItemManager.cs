@@ -20,7 +20,6 @@ namespace DRAVEVIO.DTM500.Library
             public object Value;
             public object Shadow;
             public object OldValue;
-            public DataTypeId Type;
             public bool Cyclic;
             /// <summary>The views registered at the item, each with the user long it registered it under.</summary>
             public readonly Dictionary<int, int> Views = new Dictionary<int, int>();
@@ -109,7 +108,7 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>Registers a view at an item by name and gives back the item's handle.</summary>
         public GeneralCodes fncRegisterViewAtAppletItem(string strName, bool bShadowValue, int lViewHandle, ref int lHandle, int lUserLong = 0, int lCycleTime = 0)
         {
-            lHandle = Register(lViewHandle, strName, DataTypeId.dtgSVItemDataTypeEnumerated, lUserLong, lCycleTime > 0).Handle;
+            lHandle = Register(lViewHandle, strName, lUserLong, lCycleTime > 0).Handle;
             return GeneralCodes.OK;
         }
 
@@ -155,10 +154,9 @@ namespace DRAVEVIO.DTM500.Library
             return (intHandle > 0 && intHandle <= lstItems.Count) ? lstItems[intHandle - 1] : null;
         }
 
-        internal Item Register(int intView, string strName, DataTypeId enmType, int intUserLong, bool blnCyclic)
+        internal Item Register(int intView, string strName, int intUserLong, bool blnCyclic)
         {
             Item objItem = Find(strName);
-            objItem.Type = enmType;
             objItem.Cyclic |= blnCyclic;
             objItem.Views[intView] = intUserLong;
             return objItem;

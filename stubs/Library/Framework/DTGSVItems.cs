@@ -89,7 +89,7 @@ namespace DRAVEVIO.DTM500.Library
                 return null;
             }
             bool blnCyclic = intRate > 0 || type == DTGSVItemType.DTG_ITEM_DYNAMIC;
-            AppletItemManager.Item objItem = objManager.Register(intViewHandle, strName, dataType, intGroup, blnCyclic);
+            AppletItemManager.Item objItem = objManager.Register(intViewHandle, strName, intGroup, blnCyclic);
             DTGSVItem objSVItem = GetItemByName(strName);
             if (objSVItem == null)
             {
