@@ -58,17 +58,18 @@ namespace Tests
         [Fact]
         public void ApplyWritesSchedulesAndDurationsAndPutsABadTimeBack()
         {
-            Field<DTGLabelTextUnit>("txtTime1").Text = "7:45";
+            User.Type(Field<DTGLabelTextUnit>("txtTime1"), "7:45");
             ComboBox cboDuration = Field<DTGLblCmbUnit>("cboScheduledDuration").Controls.OfType<ComboBox>().First();
+            // An entry chosen with the keys: the focused combo's selection changes.
+            Assert.True(cboDuration.Focus());
             cboDuration.SelectedIndex = 3;
-            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cboDuration, new object[] { EventArgs.Empty });
             Press("Apply");
 
             Assert.Equal(7.0, Device("AUTOMATIC_SCHEDULE_1_HOURS"));
             Assert.Equal(45.0, Device("AUTOMATIC_SCHEDULE_1_MINUTE"));
             Assert.Equal(120, Device("CLEAN_DURATIONS_1"));
 
-            Field<DTGLabelTextUnit>("txtTime1").Text = "25:10";
+            User.Type(Field<DTGLabelTextUnit>("txtTime1"), "25:10");
             Press("Apply");
             Assert.Equal("7:45", Field<DTGLabelTextUnit>("txtTime1").Text);
             Assert.Equal(7.0, Device("AUTOMATIC_SCHEDULE_1_HOURS"));
@@ -110,7 +111,7 @@ namespace Tests
         [Fact]
         public void OkSavesAndClosesAndReleaseClosesToo()
         {
-            Field<DTGLabelTextUnit>("txtDate2").Text = "18/02/2027";
+            User.Type(Field<DTGLabelTextUnit>("txtDate2"), "18/02/2027");
             Press("OK");
             Assert.Equal(18.0, Device("AUTOMATIC_SCHEDULE_2_DAY"));
             Assert.True(objScreen.IsDisposed);

@@ -63,7 +63,7 @@ namespace Tests
         public void CloseDiscardsAndClosesTheScreen()
         {
             DTGLabelTextUnit txtTime1 = (DTGLabelTextUnit)objScreen.GetType().GetField("txtTime1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objScreen);
-            txtTime1.Text = "9:15";
+            User.Type(txtTime1, "9:15");
             objHeader.CloseToolStripMenuItem.PerformClick();
             Assert.True(objScreen.IsDisposed);
             Assert.Equal("6:30", objFrame.Manager.GetValue("AUTOMATIC_SCHEDULE_1_TIME", false));

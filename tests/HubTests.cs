@@ -45,6 +45,27 @@ namespace Tests
         }
 
         [Fact]
+        public void AStartInAnotherCultureTracesNoException()
+        {
+            TextWriter objError = Console.Error;
+            StringWriter objTrace = new StringWriter();
+            Console.SetError(objTrace);
+            try
+            {
+                FrameForm objOther = new FrameForm(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "device.txt"));
+                objOther.Device["DATE_FORMAT"] = 2;
+                objOther.Start(1031, 3, false);
+                objOther.Connect();
+                objOther.Dispose();
+            }
+            finally
+            {
+                Console.SetError(objError);
+            }
+            Assert.DoesNotContain("Exception", objTrace.ToString());
+        }
+
+        [Fact]
         public void ConnectUploadsTheDeviceAndDerivesTheCappedOutputs()
         {
             objFrame.Device["OUT_1_VALUE"] = 23.7;

@@ -132,6 +132,16 @@ namespace Tests
         }
 
         [Fact]
+        public void StatisticsOpenWithTheStreamCountAndTheLockAlreadySet()
+        {
+            objFrame.SetLocked(true);
+            Control objPage = Field<Control>(objFrame.OpenFunction("Operate"), "opert_statistics1");
+            // Two streams: the reset frame stands below the first row.
+            Assert.Equal(110, Field<GroupBox>(objPage, "groupBox1").Top);
+            Assert.False(Field<Button>(objPage, "btnReset").Enabled);
+        }
+
+        [Fact]
         public void TrendDrawsTheReadingsOfTheStreamsInTheFilter()
         {
             Streams(3);

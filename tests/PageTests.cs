@@ -49,11 +49,6 @@ namespace Tests
             return (T)objPage.GetType().GetField(strName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objPage);
         }
 
-        private static void Leave(Control objControl)
-        {
-            typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(objControl, new object[] { EventArgs.Empty });
-        }
-
         private void Put(string strName, object objValue)
         {
             objFrame.Manager.Put(strName, objValue, 0);
@@ -86,8 +81,7 @@ namespace Tests
 
             DTGLabelTextUnit txtSampleRate = Field<DTGLabelTextUnit>(objPage, "txtSampleRate");
             Assert.Equal("00:00:03", txtSampleRate.Text);
-            txtSampleRate.Text = "3 s";
-            Leave(txtSampleRate);
+            User.Type(txtSampleRate, "3 s");
             Assert.Equal("00:00:03", Item("SAMPLE_RATE_DISP"));
             Assert.Equal("00:00:03", txtSampleRate.Text);
 
@@ -106,7 +100,7 @@ namespace Tests
             Put("SECURITY_DEFINITION_9", 6);
             Assert.Equal(6, Field<DTGLabelTextUnit>(objPage, "txtPassword2").MaxLength);
 
-            Field<DTGLabelTextUnit>(objPage, "txtName2").Text = "NIGHT SHIFT";
+            User.Type(Field<DTGLabelTextUnit>(objPage, "txtName2"), "NIGHT SHIFT");
             Field<DTGCheckBox>(objPage, "chkLogging2").Checked = false;
             Assert.Equal(DataState.Modified, objHandler.ControlDataModifiedStatus());
             objHandler.CommitDataChanges();
@@ -181,8 +175,7 @@ namespace Tests
 
             Put("STREAM_SEQUENCE_2", 1);
             DTGLabelTextUnit txtSequence2 = Field<DTGLabelTextUnit>(objPage, "dtgtxtStartSeq2");
-            txtSequence2.Text = "9";
-            Leave(txtSequence2);
+            User.Type(txtSequence2, "9");
             Assert.Equal(2, Item("STREAM_SEQUENCE_2"));
             Assert.Equal("2", txtSequence2.Text);
 
@@ -215,9 +208,9 @@ namespace Tests
             // The hub set the scale limit from INSTRUMENT_TYPE and CHEMICAL_UNITS at connect.
             Assert.Equal(15.0, Item("OUT_SCALE_HIGH_LIMIT"));
             DTGLabelTextUnit txtScaleHigh1 = Field<DTGLabelTextUnit>(objPage, "txtScaleHigh1");
-            txtScaleHigh1.Text = "30";
+            User.Type(txtScaleHigh1, "30");
             Assert.Equal(DataState.Invalid, objHandler.ControlDataModifiedStatus());
-            txtScaleHigh1.Text = "12";
+            User.Type(txtScaleHigh1, "12");
             objHandler.CommitDataChanges();
             Assert.Equal(12.0, Item("OUT_SCALE_1_HIGH"));
 
@@ -235,9 +228,9 @@ namespace Tests
             Assert.Equal("AW641-PO4", Field<DTGLabelTextUnit>(objPage, "txtTag").Text);
             DTGLabelTextUnit txtScreenBrightness = Field<DTGLabelTextUnit>(objPage, "txtScreenBrightness");
             Assert.Equal("80", txtScreenBrightness.Text);
-            txtScreenBrightness.Text = "150";
+            User.Type(txtScreenBrightness, "150");
             Assert.Equal(DataState.Invalid, objHandler.ControlDataModifiedStatus());
-            txtScreenBrightness.Text = "40";
+            User.Type(txtScreenBrightness, "40");
             Field<DTGCheckBox>(objPage, "chkScreenCapture").Checked = true;
             objHandler.CommitDataChanges();
             Assert.Equal(40, Item("SCREEN_BRIGHTNESS"));
@@ -257,9 +250,9 @@ namespace Tests
             Assert.Equal("Security definition 5", Field<DTGLabelTextUnit>(objPage, "txtSecurityDefinition5").CaptionLabel);
             DTGLabelTextUnit txtPasswordLength = Field<DTGLabelTextUnit>(objPage, "txtPasswordLength");
             Assert.Equal("8", txtPasswordLength.Text);
-            txtPasswordLength.Text = "300";
+            User.Type(txtPasswordLength, "300");
             Assert.Equal(DataState.Invalid, objHandler.ControlDataModifiedStatus());
-            txtPasswordLength.Text = "6";
+            User.Type(txtPasswordLength, "6");
             objHandler.CommitDataChanges();
             Assert.Equal(6, Item("SECURITY_DEFINITION_9"));
 
@@ -281,8 +274,8 @@ namespace Tests
             DTGLabelTextUnit txtMessage2 = Field<DTGLabelTextUnit>(objPage, "txtMessage2");
             Assert.Equal("Message 2", txtMessage2.CaptionLabel);
             Assert.Equal("CLEAN SAMPLE LINE", txtMessage2.Text);
-            Field<DTGLabelTextUnit>(objPage, "txtMessage1").Text = "CHECK REAGENT BOTTLE";
-            txtMessage2.Text = "CHANGE FILTER";
+            User.Type(Field<DTGLabelTextUnit>(objPage, "txtMessage1"), "CHECK REAGENT BOTTLE");
+            User.Type(txtMessage2, "CHANGE FILTER");
             objHandler.CommitDataChanges();
             Assert.Equal("CHANGE FILTER", Item("MESSAGE_2"));
 

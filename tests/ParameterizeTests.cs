@@ -155,15 +155,17 @@ namespace Tests
             Assert.Equal("Parameterize > Overview - online", Caption);
             PageField<DTGCheckBox>("prm_AlarmRelays1", "chkFailSafeA").Checked = true;
             PageField<DTGCheckBox>("prm_CurrentOutputs1", "chkEnable1").Checked = false;
+            User.Type(PageField<DTGLabelTextUnit>("prm_common_setup1", "txtScreenBrightness"), "60");
             Press("Apply");
             Assert.Equal(1, Device("ALARM_RELAY_1_FAIL"));
             Assert.Equal(0, Device("CURRENT_OUTPUT_1_INDICATION"));
+            Assert.Equal(60, Device("SCREEN_BRIGHTNESS"));
 
-            PageField<DTGLabelTextUnit>("prm_common_setup1", "txtScreenBrightness").Text = "150";
+            User.Type(PageField<DTGLabelTextUnit>("prm_common_setup1", "txtScreenBrightness"), "150");
             Dlg.Answer = DialogResult.No;
             Press("Apply");
             Assert.Equal("Some entries are invalid. Discard them?", Dlg.LastMessage);
-            Assert.Equal(80, Device("SCREEN_BRIGHTNESS"));
+            Assert.Equal(60, Device("SCREEN_BRIGHTNESS"));
             Assert.False(objScreen.IsDisposed);
         }
 
@@ -171,15 +173,17 @@ namespace Tests
         public void OkSynchronisesDownloadsAndClosesAndCancelDiscardsAndCloses()
         {
             objFrame.Manager.Put("&&private&&CurrentSource", 2, 0);
-            PageField<DTGLabelTextUnit>("prm_measurment_Streams1", "txtScaleHigh1").Text = "12";
+            User.Type(PageField<DTGLabelTextUnit>("prm_measurment_Streams1", "txtScaleHigh1"), "12");
+            User.Type(PageField<DTGLabelTextUnit>("prm_CurrentOutputs1", "txtOutputRangeHigh1"), "8");
             Press("OK");
             Assert.Equal("Synchronise the project's dataset and the device?", Dlg.LastMessage);
             Assert.Equal(12, Device("OUT_SCALE_1_HIGH"));
+            Assert.Equal(800, Device("CURRENT_OUTPUT_1_RHIGH"));
             Assert.Equal(12, Convert.ToDouble(objFrame.Manager.Database["OUT_SCALE_1_HIGH"]));
             Assert.True(objScreen.IsDisposed);
 
             objScreen = objFrame.OpenFunction("Parameterize");
-            PageField<DTGLabelTextUnit>("prm_Logging1", "txtSampleRate").Text = "00:00:09";
+            User.Type(PageField<DTGLabelTextUnit>("prm_Logging1", "txtSampleRate"), "00:00:09");
             Press("Cancel");
             Assert.True(objScreen.IsDisposed);
             Assert.Equal("00:00:03", objFrame.Manager.GetValue("SAMPLE_RATE_DISP", false));
@@ -197,9 +201,7 @@ namespace Tests
             Assert.Equal("12.50", PageField<DTGLabelTextUnit>("prm_CurrentOutputs1", "txtOutputRangeHigh1").Text);
             Assert.Equal(25, Item("OUT_SCALE_1_HIGH"));
 
-            PageField<DTGLabelTextUnit>("prm_CurrentOutputs1", "txtOutputTypeHigh1").Text = "20.5";
-            Press("Apply");
-            Assert.Equal(20000, Device("CURRENT_OUTPUT_1_THIGH"));
+            User.Type(PageField<DTGLabelTextUnit>("prm_CurrentOutputs1", "txtOutputTypeHigh1"), "20.5");
             HeaderButton("ToDevice").PerformClick();
             Assert.Equal(20500, Device("CURRENT_OUTPUT_1_THIGH"));
             Assert.Equal(3500, Device("CURRENT_OUTPUT_1_TLOW"));
@@ -210,7 +212,7 @@ namespace Tests
         public void DeviceAndDatabaseLoadTheirDatasetsAndOfflineTheDeviceButtonsAreOff()
         {
             DTGLabelTextUnit txtName2 = PageField<DTGLabelTextUnit>("prm_Common_AdvSecurity1", "txtName2");
-            txtName2.Text = "NIGHT SHIFT";
+            User.Type(txtName2, "NIGHT SHIFT");
             objFrame.Manager.Database["USER_2_ACCESS"] = "DAY SHIFT";
             HeaderButton("DataBase").PerformClick();
             Assert.Equal("DAY SHIFT", txtName2.Text);
@@ -227,6 +229,23 @@ namespace Tests
             Assert.False(HeaderButton("FromDevice").Enabled);
             Click("Logging");
             Assert.Equal("Parameterize > Logging - offline", Field<Label>("lblCaption").Text);
+        }
+
+        [Fact]
+        public void OfflineTheScreenShowsTheStoredDatasetAndKeepsAnEditFromTheAnalyser()
+        {
+            FrameForm objOffline = new FrameForm(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "device.txt"));
+            objOffline.Start(1033, 2, false);
+            objScreen.FindForm().Dispose();
+            objScreen = objOffline.OpenFunction("Parameterize");
+            Assert.Equal("AW641-PO4", PageField<DTGLabelTextUnit>("prm_common_setup1", "txtTag").Text);
+
+            User.Type(PageField<DTGLabelTextUnit>("prm_common_setup1", "txtScreenBrightness"), "60");
+            Press("OK");
+            objScreen = objOffline.OpenFunction("Parameterize");
+            Assert.Equal("60", PageField<DTGLabelTextUnit>("prm_common_setup1", "txtScreenBrightness").Text);
+            Assert.Equal(80, objOffline.Device["SCREEN_BRIGHTNESS"]);
+            objOffline.Dispose();
         }
 
         [Fact]
@@ -269,8 +288,8 @@ namespace Tests
         public void ReleaseByTheFrameAsksToSaveTheChanges()
         {
             objFrame.Manager.Put("&&private&&CurrentSource", 2, 0);
-            PageField<DTGLabelTextUnit>("prm_common_OperatorMessages1", "txtMessage1").Text = "Check reagent";
-            PageField<DTGLabelTextUnit>("prm_common_security1", "txtPasswordLength").Text = "6";
+            User.Type(PageField<DTGLabelTextUnit>("prm_common_OperatorMessages1", "txtMessage1"), "Check reagent");
+            User.Type(PageField<DTGLabelTextUnit>("prm_common_security1", "txtPasswordLength"), "6");
             objFrame.CloseFunction(Field<string>("strInvokeID"));
             Assert.Equal("Synchronise the project's dataset and the device?", Dlg.LastMessage);
             Assert.Equal("Check reagent", objFrame.Device["MESSAGE_1"]);

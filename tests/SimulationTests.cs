@@ -120,12 +120,12 @@ namespace Tests
             objFrame.Manager.PollCyclic();
             Assert.Equal(Number(12.5, 3), Field<DTGLabelTextUnit>("dtgCycastream1").Text);
 
-            txtValue.Text = Number(12.5, 1);
+            User.Type(txtValue, Number(12.5, 1));
             Press(3);
             Assert.Equal(1, objFrame.Device["SIMULATE_1_ENABLE"]);
             Assert.Equal(12.5, objFrame.Device["SIMULATE_1_VALUE"]);
 
-            txtValue.Text = Number(30, 1);
+            User.Type(txtValue, Number(30, 1));
             Press(3);
             Assert.Equal(Hub.LoadResString("DTM_MBOX_INVALIDDATA"), Dlg.LastMessage);
             Assert.Equal(12.5, objFrame.Device["SIMULATE_1_VALUE"]);

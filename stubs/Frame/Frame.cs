@@ -102,6 +102,11 @@ namespace Frame
             Manager.Put("&&private&&CurrentSource", (int)DataSource.Device, 0);
             SetUserLevel(intUserLevel);
             SetLocked(blnLocked);
+            // A frame loads the DTM's stored dataset into its items when it starts the DTM.
+            foreach (KeyValuePair<string, object> kvItem in Manager.Database)
+            {
+                Manager.Put(kvItem.Key, kvItem.Value, 0);
+            }
             Hub = new AlwaysView();
             ((IDTMStartAlwaysCallback)Hub).Initialize(this);
             Manager.fncRegisterView(Hub);

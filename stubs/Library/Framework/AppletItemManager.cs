@@ -79,30 +79,28 @@ namespace DRAVEVIO.DTM500.Library
             }
         }
 
-        /// <summary>Hands the view a handle and this manager.</summary>
+        /// <summary>
+        /// Hands the view a handle and this manager, then tells it the value of each item it
+        /// registered at that holds one, as of a change.
+        /// </summary>
         public GeneralCodes fncRegisterView(IView objView)
         {
             int intHandle = intNextView++;
             dictViews[intHandle] = objView;
-            return objView.SetAppletItemManagRef(intHandle, this) == ViewResult.OK ? GeneralCodes.OK : GeneralCodes.GeneralCodeErrorGeneral;
+            if (objView.SetAppletItemManagRef(intHandle, this) != ViewResult.OK)
+            {
+                return GeneralCodes.GeneralCodeErrorGeneral;
+            }
+            int intUserLong;
+            Busy(() => lstItems.Where(i => i.Value != null && i.Views.ContainsKey(intHandle)).ToList()
+                .ForEach(i => { if (i.Views.TryGetValue(intHandle, out intUserLong)) objView.NotifyChanged(i.Handle, false, 0, intUserLong); }));
+            return GeneralCodes.OK;
         }
 
-        /// <summary>
-        /// Starts a view by reference: registers it as fncRegisterView does, then tells it the
-        /// value of each item it registered at that holds one, as of a change.
-        /// </summary>
+        /// <summary>Starts a view by reference, as fncRegisterView registers it.</summary>
         public GeneralCodes fncStartFormbyRef(ref IView objView, string strName)
         {
-            int intHandle = intNextView;
-            GeneralCodes enmResult = fncRegisterView(objView);
-            if (enmResult == GeneralCodes.OK)
-            {
-                IView objStarted = objView;
-                int intUserLong;
-                Busy(() => lstItems.Where(i => i.Value != null && i.Views.ContainsKey(intHandle)).ToList()
-                    .ForEach(i => { if (i.Views.TryGetValue(intHandle, out intUserLong)) objStarted.NotifyChanged(i.Handle, false, 0, intUserLong); }));
-            }
-            return enmResult;
+            return fncRegisterView(objView);
         }
 
         /// <summary>Registers a view at an item by name and gives back the item's handle.</summary>
@@ -196,20 +194,24 @@ namespace DRAVEVIO.DTM500.Library
             return Find(strName).OldValue;
         }
 
-        /// <summary>Stores a value and notifies the views registered at the item (the writer where the value changed).</summary>
+        /// <summary>
+        /// Stores a value and notifies the views registered at the item (the writer where the
+        /// value changed). An item written for the first time has that value as its old value too.
+        /// </summary>
         public void Put(string strName, object objValue, int intWriterView)
         {
             Item objItem = Find(strName);
-            objItem.OldValue = objItem.Value;
+            bool blnChanged = !SameValue(objItem.Value, objValue);
+            objItem.OldValue = objItem.Value ?? objValue;
             objItem.Value = objValue;
-            Notify(objItem, intWriterView);
+            Notify(objItem, intWriterView, blnChanged);
         }
 
         /// <summary>Stores a value read from the device as current and shadow value and notifies every view.</summary>
         public void PutFromDevice(string strName, object objValue)
         {
             Item objItem = Find(strName);
-            objItem.OldValue = objItem.Value;
+            objItem.OldValue = objItem.Value ?? objValue;
             objItem.Value = objValue;
             objItem.Shadow = objValue;
             Notify(objItem, 0);
@@ -220,9 +222,8 @@ namespace DRAVEVIO.DTM500.Library
         /// with state bit 8 (ItemChangeInfo.Local), only where it changed the value; a change of
         /// the shadow value alone comes with bShadowValue set and state bit 16 (ItemChangeInfo.Value).
         /// </summary>
-        private void Notify(Item objItem, int intWriterView, bool blnShadowOnly = false)
+        private void Notify(Item objItem, int intWriterView, bool blnChanged = true, bool blnShadowOnly = false)
         {
-            bool blnChanged = !SameValue(objItem.OldValue, objItem.Value);
             foreach (KeyValuePair<int, int> kvView in objItem.Views.ToList())
             {
                 IView objView;
@@ -273,7 +274,7 @@ namespace DRAVEVIO.DTM500.Library
                 }
                 else if (!blnWrite)
                 {
-                    objItem.OldValue = objItem.Value;
+                    objItem.OldValue = objItem.Value ?? Device[strName];
                     objItem.Value = objItem.Shadow = Device[strName];
                     lstDone.Add(objItem);
                 }
@@ -283,7 +284,7 @@ namespace DRAVEVIO.DTM500.Library
                     lstDone.Add(objItem);
                 }
             }
-            Busy(() => lstDone.ForEach(i => Notify(i, 0, blnWrite)));
+            Busy(() => lstDone.ForEach(i => Notify(i, 0, true, blnWrite)));
             PutFromDevice(strIdentifier, (int)Sequence.SEQUENCE_ADJUST_ACTIVE);
             PutFromDevice(strIdentifier, (int)Sequence.SEQUENCE_COMPLETE);
             return GeneralCodes.OK;
@@ -309,7 +310,7 @@ namespace DRAVEVIO.DTM500.Library
                 }
                 else
                 {
-                    objItem.OldValue = objItem.Value;
+                    objItem.OldValue = objItem.Value ?? dictData[strName];
                     objItem.Value = dictData[strName];
                     if (dictData == Device)
                         objItem.Shadow = objItem.Value;

@@ -2,7 +2,8 @@
 // one control) and the item handler that binds them. A field control is a view of its own: once
 // registered it shows the value of the item its ObjectName* property names and marks itself
 // modified when the user edits it. A combo's choice and a check are written into the item at
-// once, a text on commit; discard writes the value from before the edit back. A combo lists the
+// once, a valid text when the user leaves the field or presses Enter; commit marks the edits
+// unchanged, discard writes the value from before the edit back. A combo lists the
 // entries of its item's enumeration (texts under ENUM_<ITEM>_<n>), limited by the item's
 // &&ObjectLimit&&<ITEM> array (255 offered, 0 hidden) where one is written.
 using System;
@@ -82,10 +83,14 @@ namespace DRAVEVIO.DTM500.Library
                 objOriginal = ItemValue(ItemName);
             blnModified = true;
             if (WritesAtOnce)
-            {
-                blnWritten = true;
-                objItems.PutItemValue(ItemName, EditedValue(ItemValue(ItemName)));
-            }
+                WriteEdit();
+        }
+
+        /// <summary>Writes the edited value into the item.</summary>
+        protected void WriteEdit()
+        {
+            blnWritten = true;
+            objItems.PutItemValue(ItemName, EditedValue(ItemValue(ItemName)));
         }
 
         protected string ResourceText(string strId)
@@ -172,12 +177,10 @@ namespace DRAVEVIO.DTM500.Library
             return GeneralCodes.OK;
         }
 
+        /// <summary>Marks the edit unchanged: the edited value is already in the item.</summary>
         public bool CommitParameterChange()
         {
-            bool blnWrite = blnModified && !blnWritten;
             blnModified = blnWritten = false;
-            if (blnWrite)
-                objItems.PutItemValue(ItemName, EditedValue(ItemValue(ItemName)));
             return true;
         }
 
@@ -277,11 +280,30 @@ namespace DRAVEVIO.DTM500.Library
     public class DTGIntermediateTextBox : DTGFieldControl
     {
         private readonly TextBox txtValue = new TextBox();
+        private bool blnPending;
 
         public DTGIntermediateTextBox()
         {
             AddEditor();
-            txtValue.TextChanged += (s, e) => { if (!blnShowing) MarkModified(); };
+            txtValue.TextChanged += (s, e) => { if (!blnShowing) { MarkModified(); blnPending = true; } };
+            txtValue.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) WriteEntry(); };
+        }
+
+        /// <summary>The field is left: the page hears it first, then a valid entry goes into the item.</summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            WriteEntry();
+        }
+
+        /// <summary>Writes an entry not yet written into the item, unless it is invalid.</summary>
+        private void WriteEntry()
+        {
+            if (blnPending && objItems != null && ControlDataChanged() != DataState.Invalid)
+            {
+                blnPending = false;
+                WriteEdit();
+            }
         }
 
         protected override Control Editor { get { return txtValue; } }
@@ -367,6 +389,7 @@ namespace DRAVEVIO.DTM500.Library
 
         protected override void ShowValue(object objValue)
         {
+            blnPending = false;
             if (objValue is double || objValue is float)
                 txtValue.Text = Convert.ToDouble(objValue).ToString("F" + SetPrecision, CultureInfo.CurrentCulture);
             else
@@ -395,7 +418,18 @@ namespace DRAVEVIO.DTM500.Library
         public DTGIntermediateComboBox()
         {
             AddEditor();
-            cboValue.SelectionChangeCommitted += (s, e) => MarkModified();
+            // Under Mono only a mouse pick is committed; a choice made with the keys is a change
+            // of the focused combo.
+            cboValue.SelectionChangeCommitted += (s, e) => Choose();
+            cboValue.SelectedIndexChanged += (s, e) => { if (cboValue.Focused) Choose(); };
+        }
+
+        /// <summary>Takes the user's choice of an entry other than the item's value.</summary>
+        private void Choose()
+        {
+            if (!blnShowing && cboValue.SelectedIndex >= 0
+                && lstEntries[cboValue.SelectedIndex] != Convert.ToInt32(ItemValue(ItemName) ?? -1, CultureInfo.InvariantCulture))
+                MarkModified();
         }
 
         protected override Control Editor { get { return cboValue; } }
