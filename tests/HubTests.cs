@@ -170,10 +170,12 @@ namespace Tests
             Assert.Equal("VerifyDataset returned False", objFrame.CallDataset("VerifyDataset"));
             Assert.Contains("  SCREEN_BRIGHTNESS = 150", objFrame.CallDataset("FetchDatasetforDiagnosisComparison"));
 
+            objFrame.Device["DIA_HW_ELECTR"] = 1;
             objFrame.Device["DIA_MAIN_ADC"] = 4;
             Hub.StartSequence("UPLOAD", false);
             Assert.Equal("GetOnlineDeviceStatus returned True, DEVICE_STATUS_SET" + Environment.NewLine
-                + "  0: DIA_MAIN_ADC: Alarm detetced in 'DIA_MAIN_ADC'", objFrame.CallDataset("GetOnlineDeviceStatus"));
+                + "  0: DIA_HW_ELECTR: Alarm detetced in 'DIA_HW_ELECTR'" + Environment.NewLine
+                + "  1: DIA_MAIN_ADC: Alarm detetced in 'DIA_MAIN_ADC'", objFrame.CallDataset("GetOnlineDeviceStatus"));
         }
 
         [Fact]

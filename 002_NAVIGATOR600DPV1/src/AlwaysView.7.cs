@@ -63,7 +63,7 @@ namespace NAVIGATOR600DPV1
                 }
 
                 // The order of these calls is the order in which entries appear in StatusInfo.
-                CheckOnlineDeviceStatus(" DIA_HW_ELECTR", ref blnDeviceStatus, ref statusCount);
+                CheckOnlineDeviceStatus("DIA_HW_ELECTR", ref blnDeviceStatus, ref statusCount);
                 CheckOnlineDeviceStatus("DIA_TEMP_ELECTR", ref blnDeviceStatus, ref statusCount);
                 CheckOnlineDeviceStatus("DIA_MEM_CHKSUM", ref blnDeviceStatus, ref statusCount);
                 CheckOnlineDeviceStatus("DIA_MEASUREMENT", ref blnDeviceStatus, ref statusCount);
