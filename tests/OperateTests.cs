@@ -123,12 +123,14 @@ namespace Tests
             Assert.Equal(new[] { "23.90", "18.20", "21.40" }, new[] { "txtMaximum1", "txtMinimum1", "txtAverage1" }.Select(f => Field<DTGLabelTextUnit>(objPage, f).Text).ToArray());
             Assert.Equal("12.60", Field<DTGLabelTextUnit>(objPage, "txtAverage2").Text);
 
-            Field<Button>(objPage, "btnReset").PerformClick();
+            Button btnReset = Field<Button>(objPage, "btnReset");
+            Assert.True(objPage.ClientRectangle.Contains(objPage.RectangleToClient(btnReset.RectangleToScreen(btnReset.ClientRectangle))));
+            btnReset.PerformClick();
             Assert.Equal((int)Sequence.SEQUENCE_COMPLETE, objFrame.Manager.GetValue("RESET_STATISTICS_DOWNLOAD", false));
             Assert.Equal((int)Sequence.SEQUENCE_COMPLETE, objFrame.Manager.GetValue("READ_STATISTICS", false));
 
             objFrame.SetLocked(true);
-            Assert.False(Field<Button>(objPage, "btnReset").Enabled);
+            Assert.False(btnReset.Enabled);
         }
 
         [Fact]
