@@ -149,6 +149,19 @@ namespace Tests
         }
 
         [Fact]
+        public void EveryPageHoldsItsFieldsInsideItOnceShown()
+        {
+            objFrame.Manager.PutFromDevice("SECURITY_DEFINITION", 1);
+            foreach (string strNode in new[] { "Measurement setup", "Streams", "Common setup", "Security", "Operator messages",
+                "Advanced security", "Alarm relays", "Current outputs", "Logging" })
+            {
+                Click(strNode);
+                Control objPage = Field<Control>(Shown);
+                Assert.All(objPage.Controls.Cast<Control>(), c => Assert.True(objPage.ClientRectangle.Contains(c.Bounds), strNode + ": " + c.Name + " " + c.Bounds));
+            }
+        }
+
+        [Fact]
         public void ApplyDownloadsTheChangesOfTwoPagesAndAnInvalidEntryIsPrompted()
         {
             objFrame.Manager.Put("&&private&&CurrentSource", 2, 0);

@@ -2334,7 +2334,7 @@ namespace NAVIGATOR600DPV1
             // Prm_AlarmRelays
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.grpAlarmRelayF);
             this.Controls.Add(this.grpAlarmRelayE);
             this.Controls.Add(this.grpAlarmRelayD);

@@ -592,7 +592,7 @@ namespace NAVIGATOR600DPV1
             // Prm_Common_AdvSecurity
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.BackColor = System.Drawing.Color.FromArgb(240, 240, 240);
             this.Controls.Add(this.grpUser12);
             this.Controls.Add(this.grpUser10);

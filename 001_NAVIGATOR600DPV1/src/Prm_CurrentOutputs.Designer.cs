@@ -2598,7 +2598,7 @@ namespace NAVIGATOR600DPV1
             // Prm_CurrentOutputs
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.BackColor = System.Drawing.Color.FromArgb(240, 240, 240);
             this.Controls.Add(this.grpCurrentOutput6);
             this.Controls.Add(this.grpCurrentOutput5);

@@ -1363,7 +1363,7 @@ namespace NAVIGATOR600DPV1
             // Prm_Logging
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.BackColor = System.Drawing.Color.FromArgb(240, 240, 240);
             this.Controls.Add(this.grpArchive);
             this.Controls.Add(this.grpChart);

@@ -468,7 +468,7 @@ namespace NAVIGATOR600DPV1
             // Prm_common_setup
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.BackColor = System.Drawing.Color.FromArgb(240, 240, 240);
             this.Controls.Add(this.grpDateTime);
             this.Controls.Add(this.grpScreenSetup);

@@ -1689,7 +1689,7 @@ namespace NAVIGATOR600DPV1
             // Prm_measurment_setup_1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.BackColor = System.Drawing.Color.FromArgb(240, 240, 240);
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.grpEnableStreams);
