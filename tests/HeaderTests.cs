@@ -79,5 +79,13 @@ namespace Tests
             ((IResource)objScreen).IsLaunchedfromMDI = true;
             Assert.True(objHeader.ShowOnlyToolBar);
         }
+
+        [Fact]
+        public void TickingTheToolbarAgainBringsItBackBesideMenuAndIdentification()
+        {
+            objHeader.ToolBarToolStripMenuItem.PerformClick();
+            objHeader.ToolBarToolStripMenuItem.PerformClick();
+            Assert.All(objHeader.Controls.Cast<Control>(), c => Assert.True(c.Visible));
+        }
     }
 }

@@ -160,10 +160,12 @@ namespace DRAVEVIO.DTM500.Library
 
         #region Layouts
 
-        public bool ShowMenuAndTool { get { return blnMenu && blnTool && !blnIdent; } set { if (value) SetLayout(true, true, false); } }
-        public bool ShowMenuAndIdent { get { return blnMenu && !blnTool && blnIdent; } set { if (value) SetLayout(true, false, true); } }
-        public bool ShowOnlyMenuBar { get { return blnMenu && !blnTool && !blnIdent; } set { if (value) SetLayout(true, false, false); } }
-        public bool ShowOnlyToolBar { get { return !blnMenu && blnTool && !blnIdent; } set { if (value) SetLayout(false, true, false); } }
+        // A layout set true shows only its parts; set false, it gives way to the full header:
+        // menu, tool bar and identification line.
+        public bool ShowMenuAndTool { get { return blnMenu && blnTool && !blnIdent; } set { SetLayout(true, true, !value); } }
+        public bool ShowMenuAndIdent { get { return blnMenu && !blnTool && blnIdent; } set { SetLayout(true, !value, true); } }
+        public bool ShowOnlyMenuBar { get { return blnMenu && !blnTool && !blnIdent; } set { SetLayout(true, !value, !value); } }
+        public bool ShowOnlyToolBar { get { return !blnMenu && blnTool && !blnIdent; } set { SetLayout(!value, true, !value); } }
         public bool EnableEditMenus { get; set; }
 
         #endregion
