@@ -24,7 +24,18 @@ namespace Tests
             objFrame.Connect();
             Dlg.Answer = DialogResult.OK;
             objScreen = objFrame.OpenFunction("Calibration");
-            objHeader = (DTGHeaderBar)objScreen.GetType().GetField("dtgHeaderBar1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objScreen);
+            objHeader = Field<DTGHeaderBar>(objScreen, "dtgHeaderBar1");
+        }
+
+        private static T Field<T>(object objOwner, string strName)
+        {
+            return (T)objOwner.GetType().GetField(strName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objOwner);
+        }
+
+        /// <summary>The identification line of a screen's header.</summary>
+        private static string Identification(Control objOn)
+        {
+            return Field<DTGHeaderBar>(objOn, "dtgHeaderBar1").Controls.OfType<Label>().Single().Text;
         }
 
         public void Dispose()
@@ -62,7 +73,7 @@ namespace Tests
         [Fact]
         public void CloseDiscardsAndClosesTheScreen()
         {
-            DTGLabelTextUnit txtTime1 = (DTGLabelTextUnit)objScreen.GetType().GetField("txtTime1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objScreen);
+            DTGLabelTextUnit txtTime1 = Field<DTGLabelTextUnit>(objScreen, "txtTime1");
             txtTime1.Text = "9:15";
             objHeader.CloseToolStripMenuItem.PerformClick();
             Assert.True(objScreen.IsDisposed);
@@ -86,6 +97,16 @@ namespace Tests
             objHeader.ToolBarToolStripMenuItem.PerformClick();
             objHeader.ToolBarToolStripMenuItem.PerformClick();
             Assert.All(objHeader.Controls.Cast<Control>(), c => Assert.True(c.Visible));
+        }
+
+        [Fact]
+        public void IdentificationShowsTheTagAndDescriptorAndATagChangedInParameterize()
+        {
+            Assert.Equal("Tag: AW641-PO4    Descriptor: Phosphate analyser, boiler feed", Identification(objScreen));
+            Control objParameterize = objFrame.OpenFunction("Parameterize");
+            Field<DTGLabelTextUnit>(Field<object>(objParameterize, "prm_common_setup1"), "txtTag").Text = "AW642-PO4";
+            Field<DTGButtonControl>(objParameterize, "dtgButtonControl1").Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            Assert.Equal("Tag: AW642-PO4    Descriptor: Phosphate analyser, boiler feed", Identification(objFrame.OpenFunction("Operate")));
         }
     }
 }

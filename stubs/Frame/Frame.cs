@@ -2,10 +2,11 @@
 // analyser on the bus. It holds the analyser's parameter memory (seeded from device.txt), creates
 // the plug-in's start-always view as the framework does, connects and disconnects, and shows the
 // function menus that the view registers, enabled as the view sets them. It sets the items that a
-// frame owns (user level, lock, country code) from its options, and makes the frame's dataset
-// calls to the view and prints what they return. A function's screen (the plug-in's UserControl
-// NAVIGATOR600DPV1.<Function>) opens in a window of its own through IDtmActiveXControl.Init and
-// closes through PrepareToRelease when the screen asks.
+// frame owns (user level, lock, country code) from its options, and the device's tag in its
+// project from its instance dataset, and makes the frame's dataset calls to the view and prints
+// what they return. A function's screen (the plug-in's UserControl NAVIGATOR600DPV1.<Function>)
+// opens in a window of its own through IDtmActiveXControl.Init and closes through
+// PrepareToRelease when the screen asks.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -100,6 +101,8 @@ namespace Frame
             Manager.Put("&&private&&Connect", 0, 0);
             // The screens show the device's data until the user switches to the database.
             Manager.Put("&&private&&CurrentSource", (int)DataSource.Device, 0);
+            // The frame's project knows the device by the tag of its instance dataset.
+            Manager.Put("&&private_PM&&TagName", Manager.Database["TAG"], 0);
             SetUserLevel(intUserLevel);
             SetLocked(blnLocked);
             Hub = new AlwaysView();

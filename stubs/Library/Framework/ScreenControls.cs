@@ -1,6 +1,8 @@
 // Stand-in for the DTM framework library: the parts every screen carries. The header bar (menu,
 // tool bar and identification line), the status bar, the row of dialog buttons and a label that
-// shows an item's value.
+// shows an item's value. The screen's item handler registers the header bar with the item
+// manager; it shows the device's tag and descriptor as the frame's items hold them, and follows
+// their changes.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -10,18 +12,94 @@ using System.Windows.Forms;
 namespace DRAVEVIO.DTM500.Library
 {
     /// <summary>
-    /// A screen's header: its menu, its tool bar and its identification line. Its tool tips and
-    /// identification captions are text ids that the screen (the nearest IResource above) resolves.
+    /// The items that a header bar shows, watched by a view of its own at the item
+    /// manager: registered when the screen's item handler registers the bar, it shows the bar
+    /// again whenever one of the items changes.
     /// </summary>
-    public class DTGHeaderBar : UserControl
+    internal class BarItems : IView
+    {
+        private readonly Action actShow;
+        private readonly DataTypeId enmType;
+        private readonly string[] arrNames;
+        private DTGSVItems objItems;
+
+        public BarItems(Action actShow, DataTypeId enmType, params string[] arrNames)
+        {
+            this.actShow = actShow;
+            this.enmType = enmType;
+            this.arrNames = arrNames;
+        }
+
+        /// <summary>The item's current value; null while the bar is not registered.</summary>
+        public object this[string strName]
+        {
+            get { return objItems == null ? null : objItems.GetItemCurrentValue(strName); }
+        }
+
+        public GeneralCodes Register(IAppletItemManager clsAppletItemManager)
+        {
+            UnRegister();
+            return clsAppletItemManager.fncRegisterView(this);
+        }
+
+        public GeneralCodes UnRegister()
+        {
+            if (objItems != null)
+            {
+                objItems.Manager.fncUnRegisterView(this);
+                objItems = null;
+            }
+            return GeneralCodes.OK;
+        }
+
+        ViewResult IView.SetAppletItemManagRef(int lViewHandle, IAppletItemManager clsAppletItemManager)
+        {
+            objItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
+            foreach (string strName in arrNames)
+                objItems.Register(enmType, strName);
+            actShow();
+            return ViewResult.OK;
+        }
+
+        ViewResult IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
+        {
+            actShow();
+            return ViewResult.OK;
+        }
+
+        ViewResult IView.Show()
+        {
+            return ViewResult.OK;
+        }
+
+        ViewResult IView.Hide()
+        {
+            return ViewResult.OK;
+        }
+
+        ViewResult IView.Destroy()
+        {
+            UnRegister();
+            return ViewResult.OK;
+        }
+    }
+
+    /// <summary>
+    /// A screen's header: its menu, its tool bar and its identification line. Its tool tips and
+    /// identification captions are text ids that the screen (the nearest IResource above) resolves;
+    /// the identification line shows each caption with the value that the frame's item holds.
+    /// </summary>
+    public class DTGHeaderBar : UserControl, IRegUnregister
     {
         private readonly ToolStrip objToolBar = new ToolStrip { Dock = DockStyle.None, GripStyle = ToolStripGripStyle.Hidden };
         private readonly Label lblIdentification = new Label { AutoSize = false };
         private readonly Dictionary<string, ToolStripButton> dictButtons = new Dictionary<string, ToolStripButton>();
         private bool blnMenu = true, blnTool = true, blnIdent = true;
+        private readonly BarItems objItems;
 
         public DTGHeaderBar()
         {
+            objItems = new BarItems(ShowIdentification, DataTypeId.dtgSVItemDataTypeString, "&&private_PM&&TagName", "&&private_PM&&Descriptor");
             HeaderBarMenuStrip = new MenuStrip { Dock = DockStyle.None };
             ToolStripMenuItem objFile = new ToolStripMenuItem("File");
             ToolStripMenuItem objView = new ToolStripMenuItem("View");
@@ -97,11 +175,18 @@ namespace DRAVEVIO.DTM500.Library
             return objParent == null || string.IsNullOrEmpty(strTextId) ? strTextId : ((IResource)objParent).GetTextFromResource(strTextId);
         }
 
+        /// <summary>The identification line: the tag and the descriptor, each after its caption.</summary>
+        private void ShowIdentification()
+        {
+            lblIdentification.Text = Resolve(ToolTipTextTag) + ": " + objItems["&&private_PM&&TagName"] + "    "
+                + Resolve(ToolTipTextDesc) + ": " + objItems["&&private_PM&&Descriptor"];
+        }
+
         /// <summary>Shows menu, tool bar and identification line as the layout properties chose.</summary>
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
-            lblIdentification.Text = Resolve(ToolTipTextTag) + "    " + Resolve(ToolTipTextDesc);
+            ShowIdentification();
             foreach (ToolStripButton objButton in dictButtons.Values)
                 objButton.ToolTipText = Resolve((string)objButton.Tag);
             int intTop = 0;
@@ -217,6 +302,17 @@ namespace DRAVEVIO.DTM500.Library
 
         #endregion
 
+        #region IRegUnregister
+
+        GeneralCodes IRegUnregister.Register(IAppletItemManager clsAppletItemManager, IResource Parent) { return objItems.Register(clsAppletItemManager); }
+        GeneralCodes IRegUnregister.UnRegister() { return objItems.UnRegister(); }
+        bool IRegUnregister.CommitParameterChange() { return true; }
+        bool IRegUnregister.DiscardParameterChange() { return true; }
+        DataState IRegUnregister.ControlDataChanged() { return DataState.Original; }
+        bool IRegUnregister.RefreshResourceString() { return true; }
+
+        #endregion
+
         #region Tool tips
 
         public string ToolTipHelpButton { get { return (string)Button("Help").Tag; } set { Button("Help").Tag = value; } }
@@ -243,7 +339,7 @@ namespace DRAVEVIO.DTM500.Library
         public string ToolTipTextDescValue { get; set; }
         public string ToolTipTextDeviceValue { get; set; }
 
-        /// <summary>The identification line shows the tag's and the descriptor's captions.</summary>
+        /// <summary>The identification line shows the tag's and the descriptor's captions before their values.</summary>
         public string ToolTipTextTag { get; set; }
         public string ToolTipTextTagValue { get; set; }
 
