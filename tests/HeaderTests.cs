@@ -108,5 +108,22 @@ namespace Tests
             Field<DTGButtonControl>(objParameterize, "dtgButtonControl1").Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
             Assert.Equal("Tag: AW642-PO4    Descriptor: Phosphate analyser, boiler feed", Identification(objFrame.OpenFunction("Operate")));
         }
+
+        [Fact]
+        public void StatusBarFollowsTheConnectionAndTheDataSource()
+        {
+            Control objParameterize = objFrame.OpenFunction("Parameterize");
+            ToolStripItem lblState = Field<DTGStatusBar>(objParameterize, "dtgStatusBar1").Items[0];
+            Func<string, ToolStripItem> button = s => Field<DTGHeaderBar>(objParameterize, "dtgHeaderBar1").Controls.OfType<ToolStrip>().SelectMany(t => t.Items.OfType<ToolStripItem>()).First(i => i.Name == s);
+            Assert.Equal("Connected | Device", lblState.Text);
+            button("DataBase").PerformClick();
+            Assert.Equal("Connected | Database", lblState.Text);
+            button("Device").PerformClick();
+            Assert.Equal("Connected | Device", lblState.Text);
+            objFrame.Disconnect();
+            Assert.Equal("Disconnected | Database", lblState.Text);
+            objFrame.Connect();
+            Assert.Equal("Connected | Database", lblState.Text);
+        }
     }
 }

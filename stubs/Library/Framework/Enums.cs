@@ -113,7 +113,7 @@ namespace DRAVEVIO.DTM500.Library
     /// </summary>
     public enum ItemChangeInfo { Local = 8, Value = 16 }
 
-    public enum ConnectionState { Disconnected = 0, DisconnectedMode = 0 }
+    public enum ConnectionState { Disconnected = 0, DisconnectedMode = 0, Connected = 1 }
 
     public enum InstanceDataSet { Unknown = 0, Allowed = 1, FromDevice = 2 }
 

@@ -1,8 +1,8 @@
 // Stand-in for the DTM framework library: the parts every screen carries. The header bar (menu,
 // tool bar and identification line), the status bar, the row of dialog buttons and a label that
-// shows an item's value. The screen's item handler registers the header bar with the item
-// manager; it shows the device's tag and descriptor as the frame's items hold them, and follows
-// their changes.
+// shows an item's value. The screen's item handler registers the header and status bars with the
+// item manager; they show the device's tag and descriptor and the connection and data source as
+// the frame's items hold them, and follow their changes.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -12,7 +12,7 @@ using System.Windows.Forms;
 namespace DRAVEVIO.DTM500.Library
 {
     /// <summary>
-    /// The items that a header bar shows, watched by a view of its own at the item
+    /// The items that a header or status bar shows, watched by a view of its own at the item
     /// manager: registered when the screen's item handler registers the bar, it shows the bar
     /// again whenever one of the items changes.
     /// </summary>
@@ -346,16 +346,22 @@ namespace DRAVEVIO.DTM500.Library
         #endregion
     }
 
-    /// <summary>A screen's status line: connection, data source and the progress of a transfer.</summary>
-    public class DTGStatusBar : StatusStrip
+    /// <summary>
+    /// A screen's status line: connection, data source and the progress of a transfer. Once the
+    /// screen's item handler registers it, the connection and the data source follow the frame's
+    /// items &amp;&amp;private&amp;&amp;Connect and &amp;&amp;private&amp;&amp;CurrentSource.
+    /// </summary>
+    public class DTGStatusBar : StatusStrip, IRegUnregister
     {
         private readonly ToolStripStatusLabel lblState = new ToolStripStatusLabel { Spring = true, TextAlign = ContentAlignment.MiddleLeft };
         private readonly ToolStripProgressBar objProgress = new ToolStripProgressBar();
+        private readonly BarItems objItems;
         private ConnectionState enmConnection;
         private DataSource enmSource;
 
         public DTGStatusBar()
         {
+            objItems = new BarItems(ShowState, DataTypeId.dtgSVItemDataTypeInteger, "&&private&&Connect", "&&private&&CurrentSource");
             Items.Add(lblState);
             Items.Add(objProgress);
             ShowState();
@@ -363,8 +369,22 @@ namespace DRAVEVIO.DTM500.Library
 
         private void ShowState()
         {
-            lblState.Text = enmConnection + " | " + enmSource + (string.IsNullOrEmpty(UserRole) ? "" : " | " + UserRole);
+            object objConnect = objItems["&&private&&Connect"], objSource = objItems["&&private&&CurrentSource"];
+            if (objConnect != null)
+                enmConnection = Convert.ToInt32(objConnect, CultureInfo.InvariantCulture) == (int)ConnectState.Connected ? ConnectionState.Connected : ConnectionState.Disconnected;
+            if (objSource != null)
+                enmSource = (DataSource)Convert.ToInt32(objSource, CultureInfo.InvariantCulture);
+            lblState.Text = (enmConnection == ConnectionState.Connected ? "Connected" : "Disconnected") + " | "
+                + (enmSource == DataSource.DataBase ? "Database" : enmSource == DataSource.Device ? "Device" : "Undefined")
+                + (string.IsNullOrEmpty(UserRole) ? "" : " | " + UserRole);
         }
+
+        GeneralCodes IRegUnregister.Register(IAppletItemManager clsAppletItemManager, IResource Parent) { return objItems.Register(clsAppletItemManager); }
+        GeneralCodes IRegUnregister.UnRegister() { return objItems.UnRegister(); }
+        bool IRegUnregister.CommitParameterChange() { return true; }
+        bool IRegUnregister.DiscardParameterChange() { return true; }
+        DataState IRegUnregister.ControlDataChanged() { return DataState.Original; }
+        bool IRegUnregister.RefreshResourceString() { return true; }
 
         public ConnectionState ConnectionState { get { return enmConnection; } set { enmConnection = value; ShowState(); } }
         public DataSource DataSetSource { get { return enmSource; } set { enmSource = value; ShowState(); } }
