@@ -24,7 +24,18 @@ namespace Tests
             objFrame.Connect();
             Dlg.Answer = DialogResult.OK;
             objScreen = objFrame.OpenFunction("Calibration");
-            objHeader = (DTGHeaderBar)objScreen.GetType().GetField("dtgHeaderBar1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objScreen);
+            objHeader = Field<DTGHeaderBar>(objScreen, "dtgHeaderBar1");
+        }
+
+        private static T Field<T>(object objOwner, string strName)
+        {
+            return (T)objOwner.GetType().GetField(strName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objOwner);
+        }
+
+        /// <summary>The identification line of a screen's header.</summary>
+        private static string Identification(Control objOn)
+        {
+            return Field<DTGHeaderBar>(objOn, "dtgHeaderBar1").Controls.OfType<Label>().Single().Text;
         }
 
         public void Dispose()
@@ -62,8 +73,7 @@ namespace Tests
         [Fact]
         public void CloseDiscardsAndClosesTheScreen()
         {
-            DTGLabelTextUnit txtTime1 = (DTGLabelTextUnit)objScreen.GetType().GetField("txtTime1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objScreen);
-            User.Type(txtTime1, "9:15");
+            User.Type(Field<DTGLabelTextUnit>(objScreen, "txtTime1"), "9:15");
             objHeader.CloseToolStripMenuItem.PerformClick();
             Assert.True(objScreen.IsDisposed);
             Assert.Equal("6:30", objFrame.Manager.GetValue("AUTOMATIC_SCHEDULE_1_TIME", false));
@@ -78,6 +88,41 @@ namespace Tests
             Assert.True(objHeader.ShowOnlyMenuBar);
             ((IResource)objScreen).IsLaunchedfromMDI = true;
             Assert.True(objHeader.ShowOnlyToolBar);
+        }
+
+        [Fact]
+        public void TickingTheToolbarAgainBringsItBackBesideMenuAndIdentification()
+        {
+            objHeader.ToolBarToolStripMenuItem.PerformClick();
+            objHeader.ToolBarToolStripMenuItem.PerformClick();
+            Assert.All(objHeader.Controls.Cast<Control>(), c => Assert.True(c.Visible));
+        }
+
+        [Fact]
+        public void IdentificationShowsTheTagAndDescriptorAndATagChangedInParameterize()
+        {
+            Assert.Equal("Tag: AW641-PO4    Descriptor: Phosphate analyser, boiler feed", Identification(objScreen));
+            Control objParameterize = objFrame.OpenFunction("Parameterize");
+            Field<DTGLabelTextUnit>(Field<object>(objParameterize, "prm_common_setup1"), "txtTag").Text = "AW642-PO4";
+            Field<DTGButtonControl>(objParameterize, "dtgButtonControl1").Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            Assert.Equal("Tag: AW642-PO4    Descriptor: Phosphate analyser, boiler feed", Identification(objFrame.OpenFunction("Operate")));
+        }
+
+        [Fact]
+        public void StatusBarFollowsTheConnectionAndTheDataSource()
+        {
+            Control objParameterize = objFrame.OpenFunction("Parameterize");
+            ToolStripItem lblState = Field<DTGStatusBar>(objParameterize, "dtgStatusBar1").Items[0];
+            Func<string, ToolStripItem> button = s => Field<DTGHeaderBar>(objParameterize, "dtgHeaderBar1").Controls.OfType<ToolStrip>().SelectMany(t => t.Items.OfType<ToolStripItem>()).First(i => i.Name == s);
+            Assert.Equal("Connected | Device", lblState.Text);
+            button("DataBase").PerformClick();
+            Assert.Equal("Connected | Database", lblState.Text);
+            button("Device").PerformClick();
+            Assert.Equal("Connected | Device", lblState.Text);
+            objFrame.Disconnect();
+            Assert.Equal("Disconnected | Database", lblState.Text);
+            objFrame.Connect();
+            Assert.Equal("Connected | Database", lblState.Text);
         }
     }
 }
