@@ -103,7 +103,7 @@ namespace Tests
         {
             Assert.Equal("Tag: AW641-PO4    Descriptor: Phosphate analyser, boiler feed", Identification(objScreen));
             Control objParameterize = objFrame.OpenFunction("Parameterize");
-            Field<DTGLabelTextUnit>(Field<object>(objParameterize, "prm_common_setup1"), "txtTag").Text = "AW642-PO4";
+            User.Type(Field<DTGLabelTextUnit>(Field<object>(objParameterize, "prm_common_setup1"), "txtTag"), "AW642-PO4");
             Field<DTGButtonControl>(objParameterize, "dtgButtonControl1").Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
             Assert.Equal("Tag: AW642-PO4    Descriptor: Phosphate analyser, boiler feed", Identification(objFrame.OpenFunction("Operate")));
         }
