@@ -370,7 +370,7 @@ namespace DRAVEVIO.DTM500.Library
             if (objValue is double || objValue is float)
                 txtValue.Text = Convert.ToDouble(objValue).ToString("F" + SetPrecision, CultureInfo.CurrentCulture);
             else
-                txtValue.Text = Convert.ToString(objValue, CultureInfo.CurrentCulture);
+                txtValue.Text = objValue is int ? EnumText(ItemName, (int)objValue) : Convert.ToString(objValue, CultureInfo.CurrentCulture);
         }
 
         /// <summary>A number stays a number where the text reads as one; anything else is text.</summary>
@@ -453,16 +453,29 @@ namespace DRAVEVIO.DTM500.Library
             base.RefreshItem(strName);
         }
 
-        /// <summary>Lists the entries of the enumeration that the limit array offers.</summary>
+        /// <summary>
+        /// Lists the entries of the enumeration that the limit array offers: the numbers from 0 up to
+        /// the item's value and the array's last slot, and on while texts follow, slot n of the array
+        /// going to number n. Where the item's value has a text and the texts start beyond the array
+        /// (codes such as units, or any enumeration with texts while no array is written), only the
+        /// numbers with texts are listed, the array's slots going to them in order.
+        /// </summary>
         private void FillEntries()
         {
             int[] arrLimit = ItemValue(LimitName) as int[];
+            int intSlots = arrLimit == null ? 0 : arrLimit.Length;
             int intValue = Convert.ToInt32(ItemValue(ItemName) ?? 0, CultureInfo.InvariantCulture);
+            List<int> lstNumbers = new List<int>();
+            for (int n = 0; n < intSlots || n <= intValue || HasText(n); n++)
+                lstNumbers.Add(n);
+            List<int> lstTexts = lstNumbers.Where(HasText).ToList();
+            if (lstTexts.Count > 0 && lstTexts[0] >= intSlots && HasText(intValue))
+                lstNumbers = lstTexts;
             lstEntries.Clear();
-            for (int n = 0; arrLimit != null ? n < arrLimit.Length : (n <= intValue || HasText(n)); n++)
+            for (int i = 0; i < lstNumbers.Count; i++)
             {
-                if (arrLimit == null || arrLimit[n] != 0)
-                    lstEntries.Add(n);
+                if (arrLimit == null || (i < intSlots && arrLimit[i] != 0))
+                    lstEntries.Add(lstNumbers[i]);
             }
             blnShowing = true;
             cboValue.Items.Clear();
