@@ -198,6 +198,22 @@ namespace Tests
             Put("BOTTLE_TYPE", 1);
             Assert.True(Field<DTGLabelTextUnit>(objPage, "txtReagentBottleCapacity").Enabled);
         }
+
+        [Fact]
+        public void DisplayUnitsOfferTheUnitsOfTheInstrumentType()
+        {
+            Prm_measurment_setup_1 objPage = new Prm_measurment_setup_1();
+            objPage.ApplyResources(objFrame.Hub);
+            Open(objPage);
+
+            ComboBox cboUnits = Field<DTGLblCmbUnit>(objPage, "cboDisplayUnits").Controls.OfType<ComboBox>().First();
+            Assert.Equal("ppm", cboUnits.Text);
+            Put("INSTRUMENT_TYPE", 0);
+            Assert.Equal(new[] { "ppb" }, cboUnits.Items.Cast<string>());
+            Put("INSTRUMENT_TYPE", 1);
+            Assert.Equal(new[] { "ppm" }, cboUnits.Items.Cast<string>());
+            Assert.Equal("ppm", cboUnits.Text);
+        }
     
         [Fact]
         public void StreamsShowTheConfiguredStreamsAndRefuseAScaleAboveTheLimit()
