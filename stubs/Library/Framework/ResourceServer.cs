@@ -2,6 +2,7 @@
 // project's texts, icons and images come from the resource set that the caller names, embedded
 // in the plug-in as "<set name>.resources". A key the set lacks comes back as the key itself.
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
 using System.Linq;
@@ -52,11 +53,19 @@ namespace DRAVEVIO.DTM500.Library
             return objManager == null ? null : objManager.GetObject(id, objCulture) as Image;
         }
 
+        /// <summary>The resource set of that name; one found is kept for the next look-up.</summary>
         private static ResourceManager FindSet(string resourceFile)
         {
+            ResourceManager objManager;
+            if (dicSets.TryGetValue(resourceFile, out objManager))
+                return objManager;
             var objAssembly = AppDomain.CurrentDomain.GetAssemblies()
                 .FirstOrDefault(a => !a.IsDynamic && a.GetManifestResourceNames().Contains(resourceFile + ".resources"));
-            return objAssembly == null ? null : new ResourceManager(resourceFile, objAssembly);
+            if (objAssembly != null)
+                dicSets[resourceFile] = new ResourceManager(resourceFile, objAssembly);
+            return objAssembly == null ? null : dicSets[resourceFile];
         }
+
+        private static readonly Dictionary<string, ResourceManager> dicSets = new Dictionary<string, ResourceManager>();
     }
 }
