@@ -455,10 +455,11 @@ namespace DRAVEVIO.DTM500.Library
 
         /// <summary>
         /// Lists the entries of the enumeration that the limit array offers: the numbers from 0 up to
-        /// the item's value and the array's last slot, and on while texts follow, slot n of the array
-        /// going to number n. Where the item's value has a text and the texts start beyond the array
-        /// (codes such as units, or any enumeration with texts while no array is written), only the
-        /// numbers with texts are listed, the array's slots going to them in order.
+        /// the item's value and the array's last slot, and those with texts (looked for over the byte
+        /// range and on while they follow), slot n of the array going to number n. Where the item's
+        /// value has a text and the texts start beyond the array (codes such as units, or any
+        /// enumeration with texts while no array is written), only the numbers with texts are
+        /// listed, the array's slots going to them in order.
         /// </summary>
         private void FillEntries()
         {
@@ -466,8 +467,11 @@ namespace DRAVEVIO.DTM500.Library
             int intSlots = arrLimit == null ? 0 : arrLimit.Length;
             int intValue = Convert.ToInt32(ItemValue(ItemName) ?? 0, CultureInfo.InvariantCulture);
             List<int> lstNumbers = new List<int>();
-            for (int n = 0; n < intSlots || n <= intValue || HasText(n); n++)
-                lstNumbers.Add(n);
+            for (int n = 0; n < intSlots || n <= intValue || n <= 255 || HasText(n); n++)
+            {
+                if (n < intSlots || n <= intValue || HasText(n))
+                    lstNumbers.Add(n);
+            }
             List<int> lstTexts = lstNumbers.Where(HasText).ToList();
             if (lstTexts.Count > 0 && lstTexts[0] >= intSlots && HasText(intValue))
                 lstNumbers = lstTexts;
