@@ -430,11 +430,11 @@ namespace DRAVEVIO.DTM500.Library
         public int MaxLength { get { return cboValue.MaxLength; } set { cboValue.MaxLength = value; } }
         public bool Sorted { get { return cboValue.Sorted; } set { cboValue.Sorted = value; } }
 
-        /// <summary>The entry shown, as an index into the entries offered.</summary>
+        /// <summary>The entry shown, as an index into the entries offered; an index beyond them leaves the entry shown.</summary>
         public int SelectedIndex
         {
             get { return cboValue.SelectedIndex; }
-            set { cboValue.SelectedIndex = value < cboValue.Items.Count ? value : -1; }
+            set { if (value < cboValue.Items.Count) cboValue.SelectedIndex = value; }
         }
 
         protected override void RegisterItems()
