@@ -500,14 +500,18 @@ namespace DRAVEVIO.DTM500.Library
             int[] arrLimit = ItemValue(LimitName) as int[];
             int intSlots = arrLimit == null ? 0 : arrLimit.Length;
             int intValue = Convert.ToInt32(ItemValue(ItemName) ?? 0, CultureInfo.InvariantCulture);
-            List<int> lstNumbers = new List<int>();
-            for (int n = 0; n < intSlots || n <= intValue || n <= 255 || HasText(n); n++)
+            List<int> lstNumbers = new List<int>(), lstTexts = new List<int>();
+            for (int n = 0; ; n++)
             {
-                if (n < intSlots || n <= intValue || HasText(n))
+                bool blnText = HasText(n);
+                if (!(n < intSlots || n <= intValue || n <= 255 || blnText))
+                    break;
+                if (blnText)
+                    lstTexts.Add(n);
+                if (n < intSlots || n <= intValue || blnText)
                     lstNumbers.Add(n);
             }
-            List<int> lstTexts = lstNumbers.Where(HasText).ToList();
-            if (lstTexts.Count > 0 && lstTexts[0] >= intSlots && HasText(intValue))
+            if (lstTexts.Count > 0 && lstTexts[0] >= intSlots && lstTexts.Contains(intValue))
                 lstNumbers = lstTexts;
             lstEntries.Clear();
             for (int i = 0; i < lstNumbers.Count; i++)

@@ -57,13 +57,14 @@ namespace DRAVEVIO.DTM500.Library
         private static ResourceManager FindSet(string resourceFile)
         {
             ResourceManager objManager;
-            if (dicSets.TryGetValue(resourceFile, out objManager))
-                return objManager;
-            var objAssembly = AppDomain.CurrentDomain.GetAssemblies()
-                .FirstOrDefault(a => !a.IsDynamic && a.GetManifestResourceNames().Contains(resourceFile + ".resources"));
-            if (objAssembly != null)
-                dicSets[resourceFile] = new ResourceManager(resourceFile, objAssembly);
-            return objAssembly == null ? null : dicSets[resourceFile];
+            if (!dicSets.TryGetValue(resourceFile, out objManager))
+            {
+                var objAssembly = AppDomain.CurrentDomain.GetAssemblies()
+                    .FirstOrDefault(a => !a.IsDynamic && a.GetManifestResourceNames().Contains(resourceFile + ".resources"));
+                if (objAssembly != null)
+                    objManager = dicSets[resourceFile] = new ResourceManager(resourceFile, objAssembly);
+            }
+            return objManager;
         }
 
         private static readonly Dictionary<string, ResourceManager> dicSets = new Dictionary<string, ResourceManager>();
