@@ -45,17 +45,20 @@ namespace Tests
         }
 
         [Fact]
-        public void AStartInAnotherCultureTracesNoException()
+        public void AStartInAnotherCultureTracesNoExceptionAndNamesTheMonthsInIt()
         {
             TextWriter objError = Console.Error;
             StringWriter objTrace = new StringWriter();
             Console.SetError(objTrace);
+            object objDate;
             try
             {
                 FrameForm objOther = new FrameForm(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "device.txt"));
-                objOther.Device["DATE_FORMAT"] = 2;
+                objOther.Device["DATE_FORMAT"] = objOther.Manager.Database["DATE_FORMAT"] = 2;
+                objOther.Device["AUTOMATIC_SCHEDULE_1_MONTH"] = objOther.Manager.Database["AUTOMATIC_SCHEDULE_1_MONTH"] = 12;
                 objOther.Start(1031, 3, false);
                 objOther.Connect();
+                objDate = objOther.Manager.GetValue("AUTOMATIC_SCHEDULE_1_DATE", false);
                 objOther.Dispose();
             }
             finally
@@ -63,6 +66,7 @@ namespace Tests
                 Console.SetError(objError);
             }
             Assert.DoesNotContain("Exception", objTrace.ToString());
+            Assert.Equal("15Dez2027", objDate);
         }
 
         [Fact]

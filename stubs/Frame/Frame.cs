@@ -105,6 +105,7 @@ namespace Frame
             Manager.Put("&&private_PM&&TagName", Manager.Database["TAG"], 0);
             SetUserLevel(intUserLevel);
             SetLocked(blnLocked);
+            Manager.Put("&&private&&CountryCode", intCountryCode, 0);
             // A frame loads the DTM's stored dataset into its items when it starts the DTM.
             foreach (KeyValuePair<string, object> kvItem in Manager.Database)
             {
@@ -114,7 +115,6 @@ namespace Frame
             ((IDTMStartAlwaysCallback)Hub).Initialize(this);
             Manager.fncRegisterView(Hub);
             Manager.fncRegisterView(this);
-            Manager.Put("&&private&&CountryCode", intCountryCode, 0);
             objCyclicTimer.Start();
             ShowState();
         }
