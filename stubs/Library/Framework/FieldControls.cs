@@ -414,6 +414,7 @@ namespace DRAVEVIO.DTM500.Library
     {
         private readonly ComboBox cboValue = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
         private readonly List<int> lstEntries = new List<int>();
+        private int intItemHeight;
 
         public DTGIntermediateComboBox()
         {
@@ -459,7 +460,12 @@ namespace DRAVEVIO.DTM500.Library
         public FlatStyle FlatStyle { get { return cboValue.FlatStyle; } set { cboValue.FlatStyle = value; } }
         public bool FormattingEnabled { get { return cboValue.FormattingEnabled; } set { cboValue.FormattingEnabled = value; } }
         public bool IntegralHeight { get { return cboValue.IntegralHeight; } set { cboValue.IntegralHeight = value; } }
-        public int ItemHeight { get { return cboValue.ItemHeight; } set { cboValue.ItemHeight = value; } }
+        /// <summary>The designer's row height; a combo uses it only where its owner draws it (under Mono a plain list given it draws blank).</summary>
+        public int ItemHeight
+        {
+            get { return intItemHeight; }
+            set { intItemHeight = value; if (cboValue.DrawMode != DrawMode.Normal) cboValue.ItemHeight = value; }
+        }
         public short MaxDropDownItems { get { return (short)cboValue.MaxDropDownItems; } set { cboValue.MaxDropDownItems = Math.Max((int)value, 1); } }
         public int MaxLength { get { return cboValue.MaxLength; } set { cboValue.MaxLength = value; } }
         public bool Sorted { get { return cboValue.Sorted; } set { cboValue.Sorted = value; } }
