@@ -238,9 +238,9 @@ namespace NAVIGATOR600DPV1
         /// <param name="e">Event arguments - Object is set to null, Never used</param>
         private void tmrDiagTree_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
-            // This assumes the root node exists. Nodes[0] on an empty tree, for example after
-            // ClearNodes, is reached before the null check can help.
-            if (this.tvwDiagnosisSettings.Nodes[0] != null)
+            // The refresh runs only when the root node exists, so an empty tree, for example
+            // after ClearNodes, is skipped.
+            if (this.tvwDiagnosisSettings.Nodes.Count > 0 && this.tvwDiagnosisSettings.Nodes[0] != null)
             {
                 this.RefreshIndividualNodes(this.tvwDiagnosisSettings.Nodes[0]);
             }
