@@ -251,7 +251,14 @@ namespace NAVIGATOR600DPV1
                         // culture, so the text form of the value is read the same way the host
                         // formats it.
                         bool bIsFdtLocked = Convert.ToBoolean(objNewValue, objAlwaysView.CurrentFrameCulture);
-                        IsFDTLocked(bIsFdtLocked);
+                        if (this.InvokeRequired)
+                        {
+                            this.BeginInvoke(new MethodInvoker(() => IsFDTLocked(bIsFdtLocked)));
+                        }
+                        else
+                        {
+                            IsFDTLocked(bIsFdtLocked);
+                        }
                         break;
                     case "NO_STREAMS":
                         int intIndex = Convert.ToInt32(objDtgItems.GetItemCurrentValue("NO_STREAMS"), objAlwaysView.CurrentFrameCulture);
