@@ -430,10 +430,11 @@ namespace NAVIGATOR600DPV1
                     //Operation needs to be performed on the Dataset
                     else if (dblDataSet == 2)
                     {
-                        // The result of SaveToDatabase is overwritten at once, so a failed save is
-                        // not reported and the sequence still starts.
+                        // The sequence starts only if SaveToDatabase succeeds; a failed save is
+                        // logged below with its result.
                         GeneralCodes result1 = ObjSvItems.SaveToDatabase("");
-                        result1 = ObjSvItems.StartSequence(sequanceName);
+                        if (result1 == GeneralCodes.OK)
+                            result1 = ObjSvItems.StartSequence(sequanceName);
                         if (result1 != GeneralCodes.OK)
                         {
                             DebugTrace.LogError(strComponentName, " Error starting Sequence "
@@ -514,7 +515,7 @@ namespace NAVIGATOR600DPV1
             // Device and Database change the source only when the other one is active. The source
             // flag is written only after the load succeeds, so a failed load leaves the old source
             // marked.
-            if (dblDataSet == 1)
+            if (dblDataSet == (Double)DataSet.Database)
                 return;//already view dataset
 
             objResult = ObjSvItems.LoadFromDatabase("");//source should be dataset object and not the generalobjects  
