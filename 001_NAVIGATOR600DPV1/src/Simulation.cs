@@ -176,13 +176,15 @@ namespace NAVIGATOR600DPV1
                     case "&&private_Fdt&&Locked":
                         blnFdtLocked = System.Convert.ToBoolean(objValue,
                         objAlwaysView.CurrentFrameCulture);
-                        IsFDTLocked(blnFdtLocked);
                         // Notifications may arrive off the UI thread, so control changes are
                         // marshalled with BeginInvoke.
                         if (this.InvokeRequired)
-                            this.BeginInvoke(new MethodInvoker(UpdateGuiForUserLevel));
+                            this.BeginInvoke(new MethodInvoker(() => { IsFDTLocked(blnFdtLocked); UpdateGuiForUserLevel(); }));
                         else
+                        {
+                            IsFDTLocked(blnFdtLocked);
                             UpdateGuiForUserLevel();
+                        }
                         break;
                     case "&&private&&Connect":
                         blnConnected = System.Convert.ToBoolean(objValue, 
