@@ -397,7 +397,11 @@ namespace NAVIGATOR600DPV1
                     objSVItems.PutItemValue("UP_SAMPLE_TIME", 12);
                     objSVItems.UnRegister(objSVItems.GetItemByName("UP_SAMPLE_TIME"));
                 }
-                objSVItems.PutItemValue("OUT_SCALE_1_UNITS", 1424);
+                if ((objSVItems.Register(DataTypeId.dtUINT32, "OUT_SCALE_1_UNITS", false, DTGSVItemType.svSTATIC) != null))
+                {
+                    objSVItems.PutItemValue("OUT_SCALE_1_UNITS", 1424);
+                    objSVItems.UnRegister(objSVItems.GetItemByName("OUT_SCALE_1_UNITS"));
+                }
                 // All six scale highs default to 250.0 for type 0, against 10.0 for other types.
                 if ((objSVItems.Register(DataTypeId.dtFLOAT32, "OUT_SCALE_1_HIGH", false, DTGSVItemType.svSTATIC) != null))
                 {
