@@ -112,6 +112,12 @@ namespace Tests
             Put("AUTOMATIC_SCHEDULE_1_TIME", "25:10");
             Assert.Equal("7:45", Item("AUTOMATIC_SCHEDULE_1_TIME"));
 
+            // A daily cleaning at 2:15 from 20/01 meets the daily zero calibration set to 2:15.
+            Put("AUTOMATIC_SCHEDULE_ZERO_3", 1);
+            Put("AUTOMATIC_SCHEDULE_1_TIME", "2:15");
+            string strClean = new DateTime(2027, 1, 20, 2, 15, 0).ToString();
+            Assert.Contains(" Cleaning " + strClean + "  & Zero calibration " + strClean + "\n", Dlg.LastMessage);
+
             Put("AUTOMATIC_SCHEDULE_3_DATE", "20/02/2027");
             Assert.Equal(20.0, Item("AUTOMATIC_SCHEDULE_3_DAY"));
             Assert.Equal(2.0, Item("AUTOMATIC_SCHEDULE_3_MONTH"));

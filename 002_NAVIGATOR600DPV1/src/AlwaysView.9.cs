@@ -385,8 +385,7 @@ namespace NAVIGATOR600DPV1
             DateTime dt2Time;
             DateTime dtCal;
             // Both placeholders are noon on 2000-01-01. They pre-fill every result slot, so a slot
-            // with no collision still holds a real DateTime, and the later "> arrdt1CalMsg[0]"
-            // checks compare against a fixed value.
+            // with no collision still holds a real DateTime.
             DateTime dtCols = new DateTime(2000, 01, 01, 12, 0, 0);
             DateTime dtSecs = new DateTime(2000, 01, 01, 12, 0, 0);
 
@@ -569,27 +568,26 @@ namespace NAVIGATOR600DPV1
                 sbMessageBuilder.Append(LoadResString("CAL_MESSAGE") + "\n" + LoadResString("CAL_MESSAGE1") + "\n");
                 for (int i = 0; i < intAutoSch2Index; i++)
                 {
-                    // Only collisions strictly later than the first recorded clean time are
-                    // listed. A collision at exactly that clean start is dropped from the message.
-                    if (arrdtSecsCal[i] > arrdt1CalMsg[0])
+                    // Each collision is listed with the clean time recorded alongside it. A
+                    // collision at exactly that clean start is listed as well.
+                    if (arrdtSecsCal[i] >= arrdt1CalMsg[i])
                     {
                         TimeSpan tmDateToUTc = TimeZone.CurrentTimeZone.GetUtcOffset(DateTime.Now);
                         dtCal = arrdtSecsCal[i];
-                        // intSize keeps running across both loops. The second loop therefore picks
-                        // up the clean times stored for schedule 2, which sit after schedule 1's
-                        // entries.
-                        dtCols = arrdt1CalMsg[intSize];
+                        // intSize counts the listed lines of both loops. The clean times stored
+                        // for schedule 2 sit after schedule 1's entries.
+                        dtCols = arrdt1CalMsg[i];
                         sbMessageBuilder.Append(" " + LoadResString("CAL_CLEAN") + " " + dtCols + "  & " + LoadResString("CAL_ZERO") + " " + dtCal + "\n");
                         intSize++;
                     }
                 }
                 for (int i = 0; i < intColorCalIndex; i++)
                 {
-                    if (arrdtColorCal[i] > arrdt1CalMsg[0])
+                    if (arrdtColorCal[i] >= arrdt1CalMsg[intAutoSch2Index + i])
                     {
                         TimeSpan tmDateToUTc = TimeZone.CurrentTimeZone.GetUtcOffset(DateTime.Now);
                         dtSecs = arrdtColorCal[i];
-                        dtCols = arrdt1CalMsg[intSize];
+                        dtCols = arrdt1CalMsg[intAutoSch2Index + i];
                         sbMessageBuilder.Append(" " + LoadResString("CAL_CLEAN") + " " + dtCols + "  & " + LoadResString("CAL_SEC") + " " + dtSecs + "\n");
                         intSize++;
                     }
