@@ -1621,11 +1621,11 @@ namespace NAVIGATOR600DPV1
         /// <summary>
         /// The s t r t i m e f o r m a t0.
         /// </summary>
-        public const string STRTIMEFORMAT0 = "HH:MM";
+        public const string STRTIMEFORMAT0 = "HH:mm";
         /// <summary>
         /// The s t r t i m e f o r m a t1.
         /// </summary>
-        public const string STRTIMEFORMAT1 = "HH:MM:SS";
+        public const string STRTIMEFORMAT1 = "HH:mm:ss";
 
         /// <summary>
         /// Help indexes for help files.
@@ -2272,7 +2272,7 @@ namespace NAVIGATOR600DPV1
         public const string SVD_AUTOMATIC_SCHEDULE_ZERO_3 = "AUTOMATIC_SCHEDULE_ZERO_3";
         /// <summary>
         /// The s v d_ d i a_ h w_ e l e c t r
-        public const string SVD_DIA_HW_ELECTR = " DIA_HW_ELECTR";
+        public const string SVD_DIA_HW_ELECTR = "DIA_HW_ELECTR";
         /// <summary>
         /// The s v d_ d i a_ t e m p_ e l e c t r
         public const string SVD_DIA_TEMP_ELECTR = "DIA_TEMP_ELECTR";
