@@ -111,6 +111,8 @@ namespace Tests
             Assert.Equal("7:45", Item("AUTOMATIC_SCHEDULE_2_TIME"));
             Put("AUTOMATIC_SCHEDULE_1_TIME", "25:10");
             Assert.Equal("7:45", Item("AUTOMATIC_SCHEDULE_1_TIME"));
+            Put("AUTOMATIC_SCHEDULE_1_TIME", "x7:45");
+            Assert.Equal("7:45", Item("AUTOMATIC_SCHEDULE_1_TIME"));
 
             // A daily cleaning at 2:15 from 20/01 meets the daily zero calibration set to 2:15.
             Put("AUTOMATIC_SCHEDULE_ZERO_3", 1);

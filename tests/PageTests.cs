@@ -84,6 +84,8 @@ namespace Tests
             User.Type(txtSampleRate, "3 s");
             Assert.Equal("00:00:03", Item("SAMPLE_RATE_DISP"));
             Assert.Equal("00:00:03", txtSampleRate.Text);
+            User.Type(txtSampleRate, "ab:cd:ef");
+            Assert.Equal("00:00:03", Item("SAMPLE_RATE_DISP"));
 
             Put("&&private_Fdt&&Locked", true);
             Assert.False(Field<GroupBox>(objPage, "grpChart").Enabled);

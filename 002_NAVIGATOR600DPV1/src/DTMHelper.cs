@@ -249,7 +249,7 @@ namespace NAVIGATOR600DPV1
                 TimePattern = "^[0-2]?[0-9](:)[0-5]?[0-9]$";
                 // The pattern allows hours up to 29, so a five-character value starting with 2 and
                 // a digit above 3, such as 25:10, is refused here.
-                if (strValue.Length == 5 && int.Parse(strValue.Substring(0, 1), CultureInfo.CurrentCulture) == 2 && int.Parse(strValue.Substring(1, 1), CultureInfo.CurrentCulture) > 3)
+                if (strValue.Length == 5 && strValue[0] == '2' && strValue[1] > '3' && strValue[1] <= '9')
                 {
                     return false;
                 }
@@ -259,7 +259,7 @@ namespace NAVIGATOR600DPV1
                 TimePattern = "^[0-2]?[0-9](:)[0-5]?[0-9](:)[0-5]?[0-9]$";
                 // The same hour check applies to eight-character values with seconds, such as
                 // 24:00:00.
-                if (strValue.Length == 8 && int.Parse(strValue.Substring(0, 1), CultureInfo.CurrentCulture) == 2 && int.Parse(strValue.Substring(1, 1), CultureInfo.CurrentCulture) > 3)
+                if (strValue.Length == 8 && strValue[0] == '2' && strValue[1] > '3' && strValue[1] <= '9')
                 {
                     return false;
                 }
@@ -292,7 +292,7 @@ namespace NAVIGATOR600DPV1
             TimePattern = "^[0-2]?[0-9](:)[0-5]?[0-9](:)[0-5]?[0-9]$";
             // A single-digit hour such as 9:05:07 is shorter than eight characters, so it skips
             // this check and is judged only by the pattern.
-            if (strValue.Length == 8 && int.Parse(strValue.Substring(0, 1), CultureInfo.CurrentCulture) == 2 && int.Parse(strValue.Substring(1, 1), CultureInfo.CurrentCulture) > 3)
+            if (strValue.Length == 8 && strValue[0] == '2' && strValue[1] > '3' && strValue[1] <= '9')
             {
                 return false;
             }
