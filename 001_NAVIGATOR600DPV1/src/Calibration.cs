@@ -565,17 +565,14 @@ namespace NAVIGATOR600DPV1
           case "&&private_Fdt&&Locked":
             this.blnFdtLocked = Convert.ToBoolean(obj, (IFormatProvider) this.objAlwaysView.CurrentFrameCulture);
             bool blnFdtLocked = this.blnFdtLocked;
-            if (blnFdtLocked)
-              this.IsFDTLocked(blnFdtLocked);
-            else
-              this.IsFDTLocked(blnFdtLocked);
-            // Notifications can arrive off the UI thread, so the button update is posted with
-            // BeginInvoke instead of touching controls directly.
+            // Notifications can arrive off the UI thread, so the lock and the button update are
+            // posted with BeginInvoke instead of touching controls directly.
             if (this.InvokeRequired)
             {
-              this.BeginInvoke((Delegate) new MethodInvoker(this.UpdateGuiForUserLevel));
+              this.BeginInvoke((Delegate) new MethodInvoker(() => { this.IsFDTLocked(blnFdtLocked); this.UpdateGuiForUserLevel(); }));
               break;
             }
+            this.IsFDTLocked(blnFdtLocked);
             this.UpdateGuiForUserLevel();
             break;
           case "&&private&&Connect":

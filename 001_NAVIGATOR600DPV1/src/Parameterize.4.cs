@@ -150,12 +150,14 @@ namespace NAVIGATOR600DPV1
                             // The lock state is applied first, then the user-level GUI refresh, so
                             // control enabling reflects both values.
                             blnFdtLocked = Convert.ToBoolean(objCurrentValue, objAlwaysView.CurrentFrameCulture);
-                            IsFDTLocked(blnFdtLocked);
 
                             if (this.InvokeRequired)
-                                this.BeginInvoke(new MethodInvoker(UpdateGuiForUserLevel));
+                                this.BeginInvoke(new MethodInvoker(() => { IsFDTLocked(blnFdtLocked); UpdateGuiForUserLevel(); }));
                             else
+                            {
+                                IsFDTLocked(blnFdtLocked);
                                 UpdateGuiForUserLevel();
+                            }
 
                             break;
                         }
