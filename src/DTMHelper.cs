@@ -49,7 +49,6 @@ namespace NAVIGATOR600DPV1
                     sFunc = sFunc.Substring(sFunc.LastIndexOf('.') + 1);
                 }
 
-                //fix for JIRA 862 starts
                 //add check for not null
                 foreach (string s in arrstr)
                 {
@@ -77,7 +76,6 @@ namespace NAVIGATOR600DPV1
                             objTnode.Nodes.Add(objSubnode);
                         }
                     }
-                    //fix for JIRA 862 ends
                 }
 
             }
@@ -132,7 +130,6 @@ namespace NAVIGATOR600DPV1
             }
             return iTemhandle;
         }
-        //fix for jira 842 
         /// <summary>
         /// This function is to validate date in Spec1
         /// </summary>
@@ -159,9 +156,8 @@ namespace NAVIGATOR600DPV1
                 DatePattern = "(0[1-9]|[12][0-9]|3[01])[./](0[1-9]|1[012])[./](19|20)\\d\\d";
                 try
                 {
-                    if (!string.IsNullOrEmpty(strValue))//fix for jira 881
+                    if (!string.IsNullOrEmpty(strValue))
                     {
-                        //Fix for JIRA 1120
                         char splitChar;
                         // The separator depends on the culture: a dot under de-DE and a slash
                         // otherwise, so the same text can split differently under another culture.
@@ -183,7 +179,6 @@ namespace NAVIGATOR600DPV1
                             // An impossible day such as 31.02 makes DateTime throw
                             // ArgumentOutOfRangeException, which the catch below handles.
                             DateTime objDateTime = new DateTime(iYear, iMonth, iDate);
-                            //fix for JIRA 881
                             strValue = objDateTime.ToString("MM/dd/yyyy", CultureInfo.CurrentCulture);
                             DatePattern = "(0[1-9]|1[012])[./](0[1-9]|[12][0-9]|3[01])[./](19|20)\\d\\d";
                         }
@@ -203,7 +198,7 @@ namespace NAVIGATOR600DPV1
             {
                 DatePattern = "(0[1-9]|1[012])[./](0[1-9]|[12][0-9]|3[01])[./](19|20)\\d\\d";
             }
-            //fix for JIRA 852 this is to handle month name in place of month in mm format
+            //this is to handle month name in place of month in mm format
             format = "MM/dd/yyyy";
             // Format 2 takes a month name without separators, for example 14Sep2014, parsed as
             // ddMMMyyyy.
@@ -229,13 +224,12 @@ namespace NAVIGATOR600DPV1
             }
         }
 
-        //fix for jira 842 
         /// <summary>
         /// This function is to validate time in Spec1
         /// </summary>
         /// <param name="strValue"></param>
         /// <returns></returns>
-        public static bool ValidateTime(string strValue)//Fix for JIRA 923, JIRA 930
+        public static bool ValidateTime(string strValue)
         {
             string TimePattern = "";
             
@@ -280,7 +274,7 @@ namespace NAVIGATOR600DPV1
         /// </summary>
         /// <param name="strValue"></param>
         /// <returns></returns>
-        public static bool ValidateTimeSecs(string strValue)//Fix for JIRA 923, JIRA 930
+        public static bool ValidateTimeSecs(string strValue)
         {
             string TimePattern = "";
 

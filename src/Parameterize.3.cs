@@ -48,7 +48,7 @@ namespace NAVIGATOR600DPV1
 
 
 
-            //SN275457 TMA With ATEX 
+            //TMA With ATEX
             if (Constants.intInstrumentType == 0)
             {
                 // For instrument type 0 the range limits are sent unscaled. Every other type sends
@@ -85,7 +85,7 @@ namespace NAVIGATOR600DPV1
                 ObjSvItems.PutItemValue("CURRENT_OUTPUT_6_RLOW", (float)(GetItemValue(intCurrentOutput6RLow) * 100F));
 
             }
-            //SN275457 TMA With ATEX
+            //TMA With ATEX
 
 			ObjSvItems.PutItemValue("BOTTLE_CAPACITY", (float)GetItemValue(intBottleCapacity) * 100F);
 
