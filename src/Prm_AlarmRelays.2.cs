@@ -13,7 +13,7 @@ namespace NAVIGATOR600DPV1
         /// limits, so every relay offers the same set of sources. A 255 entry marks a source as
         /// offered and a 0 entry hides it.
         /// </summary>
-        private void EnableCurrentOutputs(int Nostreams)
+        private void EnableAlarmSources(int Nostreams)
         {
             // Starts with every entry at 255. A stream count outside 1 to 6, including zero or a
             // negative value, matches no case and leaves all eight sources offered.

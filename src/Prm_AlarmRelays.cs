@@ -130,18 +130,18 @@ namespace NAVIGATOR600DPV1
                             intIndex = Convert.ToInt32(objDtgItems.GetItemCurrentValue("NO_STREAMS"), objAlwaysView.CurrentFrameCulture);
                             // NO_STREAMS can be delivered off the UI thread, so the update is
                             // marshalled to it. BeginInvoke does not wait, so this method returns
-                            // OK before EnableCurrentOutputs has run.
+                            // OK before EnableAlarmSources has run.
                             if (this.InvokeRequired)
                             {
                                 // The delegate captures the local intIndex, which is not assigned
                                 // again in this case. The queued call therefore sees the stream
                                 // count read just above.
-                                MethodInvoker Invoke = delegate { this.EnableCurrentOutputs(intIndex); };
+                                MethodInvoker Invoke = delegate { this.EnableAlarmSources(intIndex); };
                                 this.BeginInvoke(Invoke);
                             }
                             else
                             {
-                                this.EnableCurrentOutputs(intIndex);
+                                this.EnableAlarmSources(intIndex);
                             }
                         }
                         break;
@@ -528,7 +528,7 @@ namespace NAVIGATOR600DPV1
                 }
 
                 // NO_STREAMS is registered as Byte. Its value is passed on as the stream count to
-                // EnableCurrentOutputs.
+                // EnableAlarmSources.
                 if ((objDtgItems.Register(DRAVEVIO.DTM500.Library.DataTypeId.Byte, "NO_STREAMS", false, DRAVEVIO.DTM500.Library.DTGSVItemType.Direct)) == null)
                 {
                     DebugTrace.LogError(COMPONENT_NAME, "Failed to Register SVD Object NO_STREAMS");
