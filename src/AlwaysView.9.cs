@@ -383,16 +383,16 @@ namespace NAVIGATOR600DPV1
             DateTime dt3Time;
             DateTime dt1Time;
             DateTime dt2Time;
-            DateTime dtCal;
+            DateTime dtZeroCal;
             // Both placeholders are noon on 2000-01-01. They pre-fill every result slot, so a slot
             // with no collision still holds a real DateTime.
-            DateTime dtCols = new DateTime(2000, 01, 01, 12, 0, 0);
-            DateTime dtSecs = new DateTime(2000, 01, 01, 12, 0, 0);
+            DateTime dtClean = new DateTime(2000, 01, 01, 12, 0, 0);
+            DateTime dtSecondaryCal = new DateTime(2000, 01, 01, 12, 0, 0);
 
-            DateTime[] arrdt1CalMsg = new DateTime[4];
-            DateTime[] arrdtColorCal = new DateTime[2];
+            DateTime[] arrdtCleanTime = new DateTime[4];
+            DateTime[] arrdtSecondaryCal = new DateTime[2];
 
-            DateTime[] arrdtSecsCal = new DateTime[2];
+            DateTime[] arrdtZeroCal = new DateTime[2];
 
             // No warning is shown while a wait cursor is active, after a click (blnIsClick), or
             // while a date/time entry is in progress (blnTimeDateforWarning). The message box
@@ -409,11 +409,11 @@ namespace NAVIGATOR600DPV1
 
             for (int intins = 0; intins < 4; intins++)
             {
-                arrdt1CalMsg[intins] = dtCols;
+                arrdtCleanTime[intins] = dtClean;
 
                 if (intins < 2)
                 {
-                    arrdtColorCal[intins] = arrdtSecsCal[intins] = dtSecs;
+                    arrdtSecondaryCal[intins] = arrdtZeroCal[intins] = dtSecondaryCal;
                 }
             }
 
@@ -451,8 +451,8 @@ namespace NAVIGATOR600DPV1
 
             // The collision window is 5 h 59 min after each schedule-3 start. For example, a clean
             // at 08:00 flags a zero calibration at any time from 08:00 up to but not including
-            // 13:59. The name mentions UTC, but no time-zone offset is applied to this span.
-            System.TimeSpan tmDateADDUtc = new TimeSpan(0, 05, 59, 00);
+            // 13:59.
+            System.TimeSpan tmCollisionWindow = new TimeSpan(0, 05, 59, 00);
 
 
             // Only the first ten occurrences of each schedule are compared. With frequency code 9
@@ -473,9 +473,9 @@ namespace NAVIGATOR600DPV1
             int i1 = 0;
             int i2 = 0;
 
-            int intAutoSch1Index = 0;
-            int intAutoSch2Index = 0;
-            int intColorCalIndex = 0;
+            int intCleanCount = 0;
+            int intZeroCalCount = 0;
+            int intSecondaryCalCount = 0;
 
             if (blnAutoSch1FlagEnable)
             {
@@ -494,26 +494,26 @@ namespace NAVIGATOR600DPV1
                     for (i2 = 0; i2 < 10; i2++)
                     {
                         // At most two collisions per schedule are recorded, which keeps
-                        // arrdtSecsCal and arrdtColorCal (length 2) in range. The outer-loop check
+                        // arrdtZeroCal and arrdtSecondaryCal (length 2) in range. The outer-loop check
                         // repeats this so the outer loop ends as well.
-                        if (intAutoSch2Index > 1)
+                        if (intZeroCalCount > 1)
                             break;
 
 
                         // A calibration collides when it starts at or after the cleaning start and
                         // before the window closes. A calibration exactly at the window end is not
                         // flagged.
-                        if ((dttmAutoSch3Cal[i1] + tmDateADDUtc > dttmAutoSch1Cal[i2]) && (dttmAutoSch1Cal[i2] >= dttmAutoSch3Cal[i1]))
+                        if ((dttmAutoSch3Cal[i1] + tmCollisionWindow > dttmAutoSch1Cal[i2]) && (dttmAutoSch1Cal[i2] >= dttmAutoSch3Cal[i1]))
                         {
-                            arrdt1CalMsg[intAutoSch1Index] = dttmAutoSch3Cal[i1];
-                            intAutoSch1Index++;
+                            arrdtCleanTime[intCleanCount] = dttmAutoSch3Cal[i1];
+                            intCleanCount++;
 
-                            arrdtSecsCal[intAutoSch2Index] = dttmAutoSch1Cal[i2];
-                            intAutoSch2Index++;
+                            arrdtZeroCal[intZeroCalCount] = dttmAutoSch1Cal[i2];
+                            intZeroCalCount++;
                         }
                     }
 
-                    if (intAutoSch2Index > 1)
+                    if (intZeroCalCount > 1)
                         break;
                 }
             }
@@ -534,24 +534,24 @@ namespace NAVIGATOR600DPV1
                 {
                     for (i2 = 0; i2 < 10; i2++)
                     {
-                        if (intColorCalIndex > 1)
+                        if (intSecondaryCalCount > 1)
                             break;
 
 
-                        if ((dttmAutoSch3Cal[i1] + tmDateADDUtc > dttmAutoSch2Cal[i2]) && (dttmAutoSch2Cal[i2] >= dttmAutoSch3Cal[i1]))
+                        if ((dttmAutoSch3Cal[i1] + tmCollisionWindow > dttmAutoSch2Cal[i2]) && (dttmAutoSch2Cal[i2] >= dttmAutoSch3Cal[i1]))
                         {
-                            // arrdt1CalMsg holds the clean times for both schedules in order:
+                            // arrdtCleanTime holds the clean times for both schedules in order:
                             // schedule 1's hits first, then schedule 2's. Its size of 4 matches
                             // the two-per-schedule cap.
-                            arrdt1CalMsg[intAutoSch1Index] = dttmAutoSch3Cal[i1];
-                            intAutoSch1Index++;
+                            arrdtCleanTime[intCleanCount] = dttmAutoSch3Cal[i1];
+                            intCleanCount++;
 
-                            arrdtColorCal[intColorCalIndex] = dttmAutoSch2Cal[i2];
-                            intColorCalIndex++;
+                            arrdtSecondaryCal[intSecondaryCalCount] = dttmAutoSch2Cal[i2];
+                            intSecondaryCalCount++;
                         }
                     }
 
-                    if (intColorCalIndex > 1)
+                    if (intSecondaryCalCount > 1)
                         break;
 
                 }
@@ -563,32 +563,30 @@ namespace NAVIGATOR600DPV1
             int intSize = 0;
             // The header text is appended whenever any collision was found. The box is still shown
             // only when at least one line passed the filter and intSize grew.
-            if (intAutoSch1Index > 0)
+            if (intCleanCount > 0)
             {
                 sbMessageBuilder.Append(LoadResString("CAL_MESSAGE") + "\n" + LoadResString("CAL_MESSAGE1") + "\n");
-                for (int i = 0; i < intAutoSch2Index; i++)
+                for (int i = 0; i < intZeroCalCount; i++)
                 {
                     // Each collision is listed with the clean time recorded alongside it. A
                     // collision at exactly that clean start is listed as well.
-                    if (arrdtSecsCal[i] >= arrdt1CalMsg[i])
+                    if (arrdtZeroCal[i] >= arrdtCleanTime[i])
                     {
-                        TimeSpan tmDateToUTc = TimeZone.CurrentTimeZone.GetUtcOffset(DateTime.Now);
-                        dtCal = arrdtSecsCal[i];
+                        dtZeroCal = arrdtZeroCal[i];
                         // intSize counts the listed lines of both loops. The clean times stored
                         // for schedule 2 sit after schedule 1's entries.
-                        dtCols = arrdt1CalMsg[i];
-                        sbMessageBuilder.Append(" " + LoadResString("CAL_CLEAN") + " " + dtCols + "  & " + LoadResString("CAL_ZERO") + " " + dtCal + "\n");
+                        dtClean = arrdtCleanTime[i];
+                        sbMessageBuilder.Append(" " + LoadResString("CAL_CLEAN") + " " + dtClean + "  & " + LoadResString("CAL_ZERO") + " " + dtZeroCal + "\n");
                         intSize++;
                     }
                 }
-                for (int i = 0; i < intColorCalIndex; i++)
+                for (int i = 0; i < intSecondaryCalCount; i++)
                 {
-                    if (arrdtColorCal[i] >= arrdt1CalMsg[intAutoSch2Index + i])
+                    if (arrdtSecondaryCal[i] >= arrdtCleanTime[intZeroCalCount + i])
                     {
-                        TimeSpan tmDateToUTc = TimeZone.CurrentTimeZone.GetUtcOffset(DateTime.Now);
-                        dtSecs = arrdtColorCal[i];
-                        dtCols = arrdt1CalMsg[intAutoSch2Index + i];
-                        sbMessageBuilder.Append(" " + LoadResString("CAL_CLEAN") + " " + dtCols + "  & " + LoadResString("CAL_SEC") + " " + dtSecs + "\n");
+                        dtSecondaryCal = arrdtSecondaryCal[i];
+                        dtClean = arrdtCleanTime[intZeroCalCount + i];
+                        sbMessageBuilder.Append(" " + LoadResString("CAL_CLEAN") + " " + dtClean + "  & " + LoadResString("CAL_SEC") + " " + dtSecondaryCal + "\n");
                         intSize++;
                     }
                 }
