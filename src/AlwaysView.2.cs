@@ -401,12 +401,12 @@ namespace NAVIGATOR600DPV1
                         // All eleven dates are built before anything is written. Any invalid part,
                         // such as month 0 or day 31 in a 30-day month, makes the DateTime
                         // constructor throw, and then no display text is updated at all.
-                        var intADate1 = new DateTime(GetItemValue(intAutoSchTime1Year), GetItemValue(intAutoSchTime1Month), GetItemValue(intAutoSchTime1Day));
-                        var intADate2 = new DateTime(GetItemValue(intAutoSchTime2Year), GetItemValue(intAutoSchTime2Month), GetItemValue(intAutoSchTime2Day));
-                        var intADate3 = new DateTime(GetItemValue(intAutoSchTime3Year), GetItemValue(intAutoSchTime3Month), GetItemValue(intAutoSchTime3Day));
+                        var dtAutoSch1Date = new DateTime(GetItemValue(intAutoSchTime1Year), GetItemValue(intAutoSchTime1Month), GetItemValue(intAutoSchTime1Day));
+                        var dtAutoSch2Date = new DateTime(GetItemValue(intAutoSchTime2Year), GetItemValue(intAutoSchTime2Month), GetItemValue(intAutoSchTime2Day));
+                        var dtAutoSch3Date = new DateTime(GetItemValue(intAutoSchTime3Year), GetItemValue(intAutoSchTime3Month), GetItemValue(intAutoSchTime3Day));
                         var dtLZCDate = new DateTime(GetItemValue(intLZCYear), GetItemValue(intLZCMonth), Convert.ToInt32(objSVItems.GetItemCurrentValue("LAST_CALIBRATION_LZC_DAY"), objCurrentFrameCulture));
                         var dtLSCDate = new DateTime(GetItemValue(intLSCYear), GetItemValue(intLSCMonth), Convert.ToInt32(objSVItems.GetItemCurrentValue("LAST_CALIBRATION_LSC_DAY"), objCurrentFrameCulture));
-                        var intNxtservice_Date = new DateTime(GetItemValue(intNSerivceYear), GetItemValue(intNSerivceMonth), Convert.ToInt32(objSVItems.GetItemCurrentValue("NEXT_SERVICE_DAY"), objCurrentFrameCulture));
+                        var dtNextServiceDate = new DateTime(GetItemValue(intNSerivceYear), GetItemValue(intNSerivceMonth), Convert.ToInt32(objSVItems.GetItemCurrentValue("NEXT_SERVICE_DAY"), objCurrentFrameCulture));
                         var AW_TIME_READ_1 = new DateTime(GetItemValue(intAWTime1Year), GetItemValue(intAWTime1Month), GetItemValue(intAWTime1Day), GetItemValue(intAWTime1Hrs), Convert.ToInt32(objSVItems.GetItemCurrentValue("AW_TIME_OF_READING_1_MIN"), objCurrentFrameCulture), 0);
                         var AW_TIME_READ_2 = new DateTime(GetItemValue(intAWTime2Year), GetItemValue(intAWTime2Month), GetItemValue(intAWTime2Day), GetItemValue(intAWTime2Hrs), Convert.ToInt32(objSVItems.GetItemCurrentValue("AW_TIME_OF_READING_2_MIN"), objCurrentFrameCulture), 0);
                         var AW_TIME_READ_3 = new DateTime(GetItemValue(intAWTime3Year), GetItemValue(intAWTime3Month), GetItemValue(intAWTime3Day), GetItemValue(intAWTime3Hrs), Convert.ToInt32(objSVItems.GetItemCurrentValue("AW_TIME_OF_READING_3_MIN"), objCurrentFrameCulture), 0);
@@ -421,12 +421,12 @@ namespace NAVIGATOR600DPV1
                             // Day first with slashes. The reading and statistics fields add
                             // 24-hour HH:mm to the same date pattern.
                             string Dateformat = "dd/MM/yyyy";
-                            objSVItems.PutItemValue("AUTOMATIC_SCHEDULE_1_DATE", intADate1.ToString(Dateformat, objCurrentFrameCulture));
-                            objSVItems.PutItemValue("AUTOMATIC_SCHEDULE_2_DATE", intADate2.ToString(Dateformat, objCurrentFrameCulture));
-                            objSVItems.PutItemValue("AUTOMATIC_SCHEDULE_3_DATE", intADate3.ToString(Dateformat, objCurrentFrameCulture));
+                            objSVItems.PutItemValue("AUTOMATIC_SCHEDULE_1_DATE", dtAutoSch1Date.ToString(Dateformat, objCurrentFrameCulture));
+                            objSVItems.PutItemValue("AUTOMATIC_SCHEDULE_2_DATE", dtAutoSch2Date.ToString(Dateformat, objCurrentFrameCulture));
+                            objSVItems.PutItemValue("AUTOMATIC_SCHEDULE_3_DATE", dtAutoSch3Date.ToString(Dateformat, objCurrentFrameCulture));
                             objAppletItemManager.fncPutStringValue(intLZCDate, dtLZCDate.ToString(Dateformat, objCurrentFrameCulture));
                             objAppletItemManager.fncPutStringValue(intLSCDate, dtLSCDate.ToString(Dateformat, objCurrentFrameCulture));
-                            objAppletItemManager.fncPutStringValue(intNSerivceDate, intNxtservice_Date.ToString(Dateformat, objCurrentFrameCulture));
+                            objAppletItemManager.fncPutStringValue(intNSerivceDate, dtNextServiceDate.ToString(Dateformat, objCurrentFrameCulture));
                             objAppletItemManager.fncPutStringValue(intAWDateTime1, AW_TIME_READ_1.ToString(Dateformat + " HH:mm", objCurrentFrameCulture));
                             objAppletItemManager.fncPutStringValue(intAWDateTime2, AW_TIME_READ_2.ToString(Dateformat + " HH:mm", objCurrentFrameCulture));
                             objAppletItemManager.fncPutStringValue(intAWDateTime3, AW_TIME_READ_3.ToString(Dateformat + " HH:mm", objCurrentFrameCulture));
@@ -439,12 +439,12 @@ namespace NAVIGATOR600DPV1
                         {
                             // Month first with slashes. Otherwise identical to format 0.
                             string Dateformat = "MM/dd/yyyy";
-                            objSVItems.PutItemValue("AUTOMATIC_SCHEDULE_1_DATE", intADate1.ToString(Dateformat, objCurrentFrameCulture));
-                            objSVItems.PutItemValue("AUTOMATIC_SCHEDULE_2_DATE", intADate2.ToString(Dateformat, objCurrentFrameCulture));
-                            objSVItems.PutItemValue("AUTOMATIC_SCHEDULE_3_DATE", intADate3.ToString(Dateformat, objCurrentFrameCulture));
+                            objSVItems.PutItemValue("AUTOMATIC_SCHEDULE_1_DATE", dtAutoSch1Date.ToString(Dateformat, objCurrentFrameCulture));
+                            objSVItems.PutItemValue("AUTOMATIC_SCHEDULE_2_DATE", dtAutoSch2Date.ToString(Dateformat, objCurrentFrameCulture));
+                            objSVItems.PutItemValue("AUTOMATIC_SCHEDULE_3_DATE", dtAutoSch3Date.ToString(Dateformat, objCurrentFrameCulture));
                             objAppletItemManager.fncPutStringValue(intLZCDate, dtLZCDate.ToString(Dateformat, objCurrentFrameCulture));
                             objAppletItemManager.fncPutStringValue(intLSCDate, dtLSCDate.ToString(Dateformat, objCurrentFrameCulture));
-                            objAppletItemManager.fncPutStringValue(intNSerivceDate, intNxtservice_Date.ToString(Dateformat, objCurrentFrameCulture));
+                            objAppletItemManager.fncPutStringValue(intNSerivceDate, dtNextServiceDate.ToString(Dateformat, objCurrentFrameCulture));
                             objAppletItemManager.fncPutStringValue(intAWDateTime1, AW_TIME_READ_1.ToString(Dateformat + " HH:mm", objCurrentFrameCulture));
                             objAppletItemManager.fncPutStringValue(intAWDateTime2, AW_TIME_READ_2.ToString(Dateformat + " HH:mm", objCurrentFrameCulture));
                             objAppletItemManager.fncPutStringValue(intAWDateTime3, AW_TIME_READ_3.ToString(Dateformat + " HH:mm", objCurrentFrameCulture));
@@ -458,12 +458,12 @@ namespace NAVIGATOR600DPV1
                             // No separators, with the month as the frame culture's abbreviated
                             // name, so the text changes when the country code changes.
                             string Dateformat = "ddMMMyyyy";
-                            objSVItems.PutItemValue("AUTOMATIC_SCHEDULE_1_DATE", intADate1.ToString(Dateformat, objCurrentFrameCulture));
-                            objSVItems.PutItemValue("AUTOMATIC_SCHEDULE_2_DATE", intADate2.ToString(Dateformat, objCurrentFrameCulture));
-                            objSVItems.PutItemValue("AUTOMATIC_SCHEDULE_3_DATE", intADate3.ToString(Dateformat, objCurrentFrameCulture));
+                            objSVItems.PutItemValue("AUTOMATIC_SCHEDULE_1_DATE", dtAutoSch1Date.ToString(Dateformat, objCurrentFrameCulture));
+                            objSVItems.PutItemValue("AUTOMATIC_SCHEDULE_2_DATE", dtAutoSch2Date.ToString(Dateformat, objCurrentFrameCulture));
+                            objSVItems.PutItemValue("AUTOMATIC_SCHEDULE_3_DATE", dtAutoSch3Date.ToString(Dateformat, objCurrentFrameCulture));
                             objAppletItemManager.fncPutStringValue(intLZCDate, dtLZCDate.ToString(Dateformat, objCurrentFrameCulture));
                             objAppletItemManager.fncPutStringValue(intLSCDate, dtLSCDate.ToString(Dateformat, objCurrentFrameCulture));
-                            objAppletItemManager.fncPutStringValue(intNSerivceDate, intNxtservice_Date.ToString(Dateformat, objCurrentFrameCulture));
+                            objAppletItemManager.fncPutStringValue(intNSerivceDate, dtNextServiceDate.ToString(Dateformat, objCurrentFrameCulture));
                             objAppletItemManager.fncPutStringValue(intAWDateTime1, AW_TIME_READ_1.ToString(Dateformat + " HH:mm", objCurrentFrameCulture));
                             objAppletItemManager.fncPutStringValue(intAWDateTime2, AW_TIME_READ_2.ToString(Dateformat + " HH:mm", objCurrentFrameCulture));
                             objAppletItemManager.fncPutStringValue(intAWDateTime3, AW_TIME_READ_3.ToString(Dateformat + " HH:mm", objCurrentFrameCulture));

@@ -756,13 +756,13 @@ namespace NAVIGATOR600DPV1
         /// <summary>
         /// This method gets the Item Value for the given Item handle.
         /// </summary>
-        private int GetItemValue(int intItenhandleindex)
+        private int GetItemValue(int intItemHandle)
         {            
-            double dblDeviceRange = 0;
+            double dblItemValue = 0;
             // The device value arrives as a double and is converted with rounding. For example,
             // 2.5 becomes 2, because Convert.ToInt32 rounds halves to the even number.
-            objAppletItemManager.fncGetUIntValue(intItenhandleindex, ref dblDeviceRange);
-            return Convert.ToInt32(dblDeviceRange,objCurrentFrameCulture);
+            objAppletItemManager.fncGetUIntValue(intItemHandle, ref dblItemValue);
+            return Convert.ToInt32(dblItemValue,objCurrentFrameCulture);
         }     
         #endregion Private Methods
     }

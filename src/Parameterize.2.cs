@@ -762,22 +762,22 @@ namespace NAVIGATOR600DPV1
         /// <summary>
         /// Returns 0 when fncGetFloatValue does not write the ref argument.
         /// </summary>
-        float GetItemValue(int intItenhandleindex)
+        float GetItemValue(int intItemHandle)
         {
-            float GetItemValue = 0;
-            objAppManager.fncGetFloatValue(intItenhandleindex, ref GetItemValue);
-            return GetItemValue;
+            float fltValue = 0;
+            objAppManager.fncGetFloatValue(intItemHandle, ref fltValue);
+            return fltValue;
         }
 
         /// <summary>
         /// The unsigned integer value is read into a double, and it returns 0 when the call does
         /// not write it.
         /// </summary>
-        double GetItemValueInt(int intItenhandleindex)
+        double GetItemValueInt(int intItemHandle)
         {
-            double GetitemValueInt = 0;
-            objAppManager.fncGetUIntValue(intItenhandleindex, ref GetitemValueInt);
-            return GetitemValueInt;
+            double dblValue = 0;
+            objAppManager.fncGetUIntValue(intItemHandle, ref dblValue);
+            return dblValue;
         }
 
         #endregion

@@ -496,12 +496,12 @@ namespace NAVIGATOR600DPV1
         /// <summary>
         /// To round off the calculated value
         /// </summary>
-        static double ValueRoundoff(double fltTobeRoundoff)
+        static double ValueRoundoff(double dblToRoundOff)
         {
             string[] tmpstr;
             // The value is formatted with the current thread culture, so the split below must use
             // that culture's decimal mark.
-            string strValue = fltTobeRoundoff.ToString(CultureInfo.CurrentCulture);
+            string strValue = dblToRoundOff.ToString(CultureInfo.CurrentCulture);
             // Only de-DE is split on a comma. Every other culture is split on a period.
             if (CultureInfo.CurrentCulture.Name == "de-DE")
                 tmpstr = strValue.Split(',');
@@ -513,10 +513,10 @@ namespace NAVIGATOR600DPV1
                 // Only a fraction of exactly "01" or "99" is snapped to the nearest whole number.
                 // For example, 4.01 becomes 4 and 4.99 becomes 5, while 4.015 and 4.1 stay
                 // unchanged.
-                if (tmpstr[1] == "01") fltTobeRoundoff = Math.Floor(fltTobeRoundoff);
-                else if (tmpstr[1] == "99") fltTobeRoundoff = Math.Ceiling(fltTobeRoundoff);
+                if (tmpstr[1] == "01") dblToRoundOff = Math.Floor(dblToRoundOff);
+                else if (tmpstr[1] == "99") dblToRoundOff = Math.Ceiling(dblToRoundOff);
             }
-            return fltTobeRoundoff;
+            return dblToRoundOff;
         }
         #endregion
     }
