@@ -50,12 +50,12 @@ namespace NAVIGATOR600DPV1
         private bool m_blnconnected;
         private string m_strWindow;
         private RadTreeNode m_lastselectednode = new RadTreeNode();
-        private int intTmpOldvalue = 0;
+        private int intOldNoOfStreams = 0;
         #region IDtmActiveXControl Members
         private IView m_objIView;
         ObserveObject_struct[] observeobjects = null;
         bool m_blnReloadNeeded = false;
-        int intvaluestreams = 0;
+        int intReloadNoOfStreams = 0;
         bool blnstreamsforfirst = false;
 
         private IContainer components = null;
@@ -430,13 +430,13 @@ namespace NAVIGATOR600DPV1
                         // Children are counted from 1 and compared with NO_STREAMS. With 3 streams
                         // and 5 children, the first three stay visible and the 4th and 5th are
                         // hidden.
-                        int snpiperchindx = 1;
+                        int intStreamNumber = 1;
                         foreach (RadTreeNode child2 in child.Nodes)
                         {
                             // The stream count is read fresh for every child, not taken from the
                             // notification.
-                            int intvalue = Convert.ToInt32(m_objSvItems.GetItemCurrentValue("NO_STREAMS"), m_objAlwaysView.CurrentFrameCulture);
-                            if (snpiperchindx > intvalue)
+                            int intNoOfStreams = Convert.ToInt32(m_objSvItems.GetItemCurrentValue("NO_STREAMS"), m_objAlwaysView.CurrentFrameCulture);
+                            if (intStreamNumber > intNoOfStreams)
                             {
                                 child2.Visible = false;
                             }
@@ -444,7 +444,7 @@ namespace NAVIGATOR600DPV1
                             {
                                 child2.Visible = true;
                             }
-                            snpiperchindx = snpiperchindx + 1;
+                            intStreamNumber = intStreamNumber + 1;
                         }
                     }
                 }
@@ -628,19 +628,19 @@ namespace NAVIGATOR600DPV1
                         
                         break;
                     case "NO_STREAMS":
-                        int intTmp;
-                        intTmp = Convert.ToInt32(m_objSvItems.GetItemCurrentValue("NO_STREAMS"), m_objAlwaysView.CurrentFrameCulture);
+                        int intNoOfStreams;
+                        intNoOfStreams = Convert.ToInt32(m_objSvItems.GetItemCurrentValue("NO_STREAMS"), m_objAlwaysView.CurrentFrameCulture);
                         // Repeated values are dropped. The stored old value starts at 0, so a
                         // first report of 0 streams never reaches the tree or the reload.
-                        if (intTmpOldvalue == intTmp)
+                        if (intOldNoOfStreams == intNoOfStreams)
                         {
                             break;
                         }
                         else
                         {
-                            intTmpOldvalue = intTmp;
+                            intOldNoOfStreams = intNoOfStreams;
                         }
-                        intvaluestreams = intTmp;                        
+                        intReloadNoOfStreams = intNoOfStreams;                        
                         m_blnReloadNeeded = true;
                         if (this.InvokeRequired)
                         {
@@ -664,13 +664,13 @@ namespace NAVIGATOR600DPV1
                                 this.BeginInvoke(new MethodInvoker(delegate()
                                 {
                                    
-                                    ReloadOperate(intTmp);
+                                    ReloadOperate(intNoOfStreams);
                                 }));
                             }
                             else
                             {
                               
-                                ReloadOperate(intTmp);
+                                ReloadOperate(intNoOfStreams);
                             }
                         }
                         blnstreamsforfirst = true;
@@ -772,12 +772,12 @@ namespace NAVIGATOR600DPV1
                 {
                     this.BeginInvoke(new MethodInvoker(delegate()
                     {
-                        ReloadOperate(intvaluestreams);
+                        ReloadOperate(intReloadNoOfStreams);
                     }));
                 }
                 else
                 {
-                    ReloadOperate(intvaluestreams);
+                    ReloadOperate(intReloadNoOfStreams);
 
                 }
             }

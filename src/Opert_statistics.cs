@@ -182,14 +182,14 @@ namespace NAVIGATOR600DPV1
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
         private void btnReset_Click(object sender, EventArgs e)
         {
-            DownloadQMAX();
+            ResetStatistics();
         }
 
         /// <summary>
         /// Resets the statistics.
         /// </summary>
         /// <returns><see cref="DRAVEVIO.DTM500.Library.GeneralCodes"/></returns>
-        private GeneralCodes DownloadQMAX()
+        private GeneralCodes ResetStatistics()
         {
             // The result starts as failure and is then replaced by the result of the sequence
             // start. If StartSequence throws, no code is returned and the exception reaches the
@@ -261,7 +261,7 @@ namespace NAVIGATOR600DPV1
                         }
                         break;
                     case "NO_STREAMS":
-                        int intIndex = Convert.ToInt32(objDtgItems.GetItemCurrentValue("NO_STREAMS"), objAlwaysView.CurrentFrameCulture);
+                        int intNoOfStreams = Convert.ToInt32(objDtgItems.GetItemCurrentValue("NO_STREAMS"), objAlwaysView.CurrentFrameCulture);
                         // NotifyChanged can be called off the UI thread. Stream visibility and
                         // layout change controls, so the update is queued with BeginInvoke onto
                         // the thread that owns this control. The stream count is read here, before
@@ -270,14 +270,14 @@ namespace NAVIGATOR600DPV1
                         {
                             MethodInvoker mi = new MethodInvoker(() =>
                                 {
-                                    EnableStreams(intIndex);
+                                    EnableStreams(intNoOfStreams);
                                 }
                                 );
                             this.BeginInvoke(mi);
                         }
                         else
                         {
-                            EnableStreams(intIndex);
+                            EnableStreams(intNoOfStreams);
                         }
                         break;
                     default:

@@ -233,12 +233,12 @@ namespace NAVIGATOR600DPV1
                     case "NO_STREAMS":
                         // The stream count is read again from the item store rather than from
                         // objValue; it must fall in 1 to 6 to change the layout.
-                        int intIndex = System.Convert.ToInt32(ObjSvItems.GetItemCurrentValue("NO_STREAMS"),
+                        int intNoOfStreams = System.Convert.ToInt32(ObjSvItems.GetItemCurrentValue("NO_STREAMS"),
                         objAlwaysView.CurrentFrameCulture);
                         if (this.InvokeRequired)
-                            this.BeginInvoke(new MethodInvoker(() => { EnableStreams(intIndex); }));
+                            this.BeginInvoke(new MethodInvoker(() => { EnableStreams(intNoOfStreams); }));
                         else
-                            EnableStreams(intIndex);
+                            EnableStreams(intNoOfStreams);
                         break;
                 }
                 return ViewResult.ViewSuccess;
