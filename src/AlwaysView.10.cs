@@ -5,7 +5,6 @@ using System.IO.Ports;
 using DRAVEVIO.DTM500.Library;
 using System.Resources;
 using System.Threading;
-using t = System.Threading.Timer; 
 using Telerik.WinControls.UI;
 using Telerik.WinControls;
 using System.Security.Cryptography;

@@ -103,10 +103,10 @@ namespace NAVIGATOR600DPV1
                     case "&&Menu_State&&Connect":
                         // The menu state arrives as a number and is parsed with the frame culture,
                         // then truncated to int so that bit 2 can be tested.
-                        double dblconment = Convert.ToDouble(objSVItems.GetItemCurrentValue("&&Menu_State&&Connect"), objCurrentFrameCulture);
+                        double dblConnectMenuState = Convert.ToDouble(objSVItems.GetItemCurrentValue("&&Menu_State&&Connect"), objCurrentFrameCulture);
                         // Bit 2 means connected. Sequences and records are registered only on the
                         // first connected state, guarded by blnCheckRegistered.
-                        if (((int)dblconment & 2) != 0)
+                        if (((int)dblConnectMenuState & 2) != 0)
                         {
                             blnCheckConnected = true;
                             if (!blnCheckRegistered)

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Windows.Forms;
 
 
-using DTG = System.Collections.Generic;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 

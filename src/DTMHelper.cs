@@ -33,12 +33,11 @@ namespace NAVIGATOR600DPV1
         {
             try
             {
-                Hashtable _Namelist = new Hashtable();
-                _Namelist = objSvItems.GetNormalMenuData(strParam); //Name of sections 
+                Hashtable objMenuData = objSvItems.GetNormalMenuData(strParam); //Name of sections 
                 // A missing Sections or FunctionName entry throws a NullReferenceException, which
                 // the catch below logs, leaving the tree partly built.
-                string sSections = _Namelist["Sections"].ToString();
-                sFunc = _Namelist["FunctionName"].ToString();
+                string sSections = objMenuData["Sections"].ToString();
+                sFunc = objMenuData["FunctionName"].ToString();
 
                 string strTrimString = sSections.Trim();
                 string[] arrstr = strTrimString.Split(',');

@@ -230,12 +230,12 @@ namespace NAVIGATOR600DPV1
         void dtgHeaderBar1_PrintButtonClick(object sender, EventArgs e)
         {
             GeneralCodes objResult = GeneralCodes.Error;
-            IView objPrintws = new DTMPrintView();
+            IView objPrintView = new DTMPrintView();
             //Register With Applet Manager
-            objResult = objAppManager.fncRegisterView(objPrintws);
+            objResult = objAppManager.fncRegisterView(objPrintView);
             if (objResult == GeneralCodes.OK)
             {
-                objPrintws.Show();
+                objPrintView.Show();
             }
         }
 

@@ -616,9 +616,9 @@ namespace NAVIGATOR600DPV1
             // The pattern is a single character class from 0 to the stream count. For example, 4
             // streams gives "[0-4]{1}". IsMatch succeeds if the text contains that digit anywhere
             // in it.
-            String strstroRegex = "[0-" + intNoOfStreams + "]{1}";
+            String strStreamPattern = "[0-" + intNoOfStreams + "]{1}";
 
-            System.Text.RegularExpressions.Regex objRegex = new System.Text.RegularExpressions.Regex(strstroRegex);
+            System.Text.RegularExpressions.Regex objRegex = new System.Text.RegularExpressions.Regex(strStreamPattern);
             if (objRegex.IsMatch(objtxtBox.Text) == false)
             {
                 // On a failed match the item is registered for a moment, its old value is written
