@@ -312,7 +312,7 @@ namespace NAVIGATOR600DPV1
 		{
 
 			string sAdvLabel = "";
-			string sReal = "";
+			string strUserCaption = "";
 			string sLog = "";
 
 			// The reference is stored even when it is null; NotifyChanged later reads
@@ -324,25 +324,25 @@ namespace NAVIGATOR600DPV1
 			if (objIAlwaysView != null)
 			{
 				sAdvLabel = objAlwaysView.LoadResString ("PRM_ADVSECURITY_CAL_MANTAIN");
-				sReal = objAlwaysView.LoadResString ("PRM_SECURITY_USER");
+				strUserCaption = objAlwaysView.LoadResString ("PRM_SECURITY_USER");
 				sLog = objAlwaysView.LoadResString ("PRM_ADVSECURITY_LOGGING");
 			}
 
 			// The integer literal 01 turns into "1" when concatenated, so the titles read "User 1"
 			// through "User 12" with no leading zero. 08 and 09 are still valid decimal literals
 			// in C#.
-			grpUser1.Text                = sReal + " " + 01;
-			grpUser2.Text                = sReal + " " + 02;
-			grpUser3.Text                = sReal + " " + 03;
-			grpUser4.Text                = sReal + " " + 04;
-			grpUser5.Text                = sReal + " " + 05;
-			grpUser6.Text                = sReal + " " + 06;
-			grpUser7.Text                = sReal + " " + 07;
-			grpUser8.Text                = sReal + " " + 08;
-			grpUser9.Text                = sReal + " " + 09;
-			grpUser10.Text               = sReal + " " + 10;
-			grpUser11.Text               = sReal + " " + 11;
-			grpUser12.Text               = sReal + " " + 12;
+			grpUser1.Text                = strUserCaption + " " + 01;
+			grpUser2.Text                = strUserCaption + " " + 02;
+			grpUser3.Text                = strUserCaption + " " + 03;
+			grpUser4.Text                = strUserCaption + " " + 04;
+			grpUser5.Text                = strUserCaption + " " + 05;
+			grpUser6.Text                = strUserCaption + " " + 06;
+			grpUser7.Text                = strUserCaption + " " + 07;
+			grpUser8.Text                = strUserCaption + " " + 08;
+			grpUser9.Text                = strUserCaption + " " + 09;
+			grpUser10.Text               = strUserCaption + " " + 10;
+			grpUser11.Text               = strUserCaption + " " + 11;
+			grpUser12.Text               = strUserCaption + " " + 12;
 
 			// Every slot uses the same localized permission label; only the group box title tells
 			// the slots apart.

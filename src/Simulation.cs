@@ -823,10 +823,10 @@ namespace NAVIGATOR600DPV1
             {
                 // Invalid data is never downloaded. The user may only discard it; answering No
                 // keeps the invalid entries in the controls.
-                DataState temp= this.dtgCtrlItemHandler1.ControlDataModifiedStatus();
+                DataState objDataState= this.dtgCtrlItemHandler1.ControlDataModifiedStatus();
                 DialogResult result;
-                GeneralCodes startFormVal;
-                switch (temp)
+                GeneralCodes objResult;
+                switch (objDataState)
                 {
                     case DataState.Invalid:                        
                         result = objDlg.DTGMessageBox(objAlwaysView.LoadResString("DTM_MBOX_INVALIDDATA"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, objAlwaysView.LoadResString("DTM_INVALID_DATA"), "", 0);                        
@@ -842,8 +842,8 @@ namespace NAVIGATOR600DPV1
                         if (objAlwaysView.IsConnected)
                         {
                             this.dtgCtrlItemHandler1.CommitDataChanges();
-                            startFormVal = this.DownloadToDevice("SIMULATION_DOWNLOAD");
-                            if (startFormVal != GeneralCodes.FMC_ERR_NO_ERROR)
+                            objResult = this.DownloadToDevice("SIMULATION_DOWNLOAD");
+                            if (objResult != GeneralCodes.FMC_ERR_NO_ERROR)
                             {
                                 DebugTrace.LogError( this.strComponentName, " Error in Starting Sequence");
                             }
