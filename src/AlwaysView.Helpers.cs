@@ -32,7 +32,7 @@ namespace NAVIGATOR600DPV1
             {
                     // Items that are not yet registered are registered only for this check and
                     // unregistered at the end. If registration fails, Status is left unchanged.
-                    if (objSVItems.Register((DataTypeId)(enmDataTypeId), svdObject, false, DTGSVItemType.dtgSVItemTypeParameter) == null)
+                    if (objSVItems.Register(enmDataTypeId, svdObject, false, DTGSVItemType.dtgSVItemTypeParameter) == null)
                     {
                         return;
                     }

@@ -99,7 +99,7 @@ namespace NAVIGATOR600DPV1
     {
       this.InitializeComponent();
       this.AdjustSize();
-      this.objHelp = (IDlgHelp) new DlgHelp();
+      this.objHelp = new DlgHelp();
       this.dtgHeaderBar1.IdentficationToolStripMenuItem.Click += new EventHandler(this.dTMIdentficationToolStripMenuItem_Click);
       this.dtgHeaderBar1.NavigationToolStripMenuItem.Click += new EventHandler(this.dTMNaviagationToolStripMenuItem_Click);
       this.dtgHeaderBar1.NavigationToolStripMenuItem.Checked = true;
@@ -154,13 +154,13 @@ namespace NAVIGATOR600DPV1
       if (generalCodes != GeneralCodes.OK)
         this.objDlg.DTGErrorMsg(this.strComponentName, SeverityLevel.FATALERROR, "Registering appletitems inside ActiveX &&private_FDT&&FDT_InvokeId FAILED");
       else
-        this.objAppManager.fncUnRegisterViewAtAppletItem((object) viewHandle, this.intFDTInvokeIdHdl);
+        this.objAppManager.fncUnRegisterViewAtAppletItem(viewHandle, this.intFDTInvokeIdHdl);
       if ((generalCodes = this.objAppManager.fncRegisterViewAtAppletItem("&&private_FDT&&ActiveX_Viewname", false, viewHandle, ref this.intFDTActiveXViewNameHdl)) != GeneralCodes.OK)
         this.objDlg.DTGErrorMsg(this.strComponentName, SeverityLevel.FATALERROR, "Registering appletitems inside ActiveX &&private_FDT&&ActiveX_Viewname FAILED");
       else
-        this.objAppManager.fncUnRegisterViewAtAppletItem((object) viewHandle, this.intFDTActiveXViewNameHdl);
+        this.objAppManager.fncUnRegisterViewAtAppletItem(viewHandle, this.intFDTActiveXViewNameHdl);
       if ((generalCodes = this.objAppManager.fncRegisterViewAtAppletItem("&&private_FDT&&FDT_Operation", false, viewHandle, ref this.intFDTOperationHdl)) == GeneralCodes.OK)
-        this.objAppManager.fncUnRegisterViewAtAppletItem((object) viewHandle, this.intFDTOperationHdl);
+        this.objAppManager.fncUnRegisterViewAtAppletItem(viewHandle, this.intFDTOperationHdl);
       else
         this.objDlg.DTGErrorMsg(this.strComponentName, SeverityLevel.FATALERROR, "Registering appletitems inside ActiveX &&private_FDT&&FDT_Operation FAILED");
     }
@@ -269,7 +269,7 @@ namespace NAVIGATOR600DPV1
       }
       else
       {
-        this.objHelp.ShowHelp((Control) this, this.objAlwaysView.GetCountryCode, strFileName);
+        this.objHelp.ShowHelp(this, this.objAlwaysView.GetCountryCode, strFileName);
       }
     }
 
@@ -278,7 +278,7 @@ namespace NAVIGATOR600DPV1
     /// </summary>
     private void PrintData()
     {
-      IView view = (IView) new DTMPrintView();
+      IView view = new DTMPrintView();
       if (this.objAppManager.fncRegisterView(view) != GeneralCodes.OK)
         return;
       view.Show();
@@ -309,13 +309,13 @@ namespace NAVIGATOR600DPV1
       // is not saved.
       if (this.objSvItems.Register(DataTypeId.Int16, "CLEAN_DURATIONS_1_DISP", false) != null)
       {
-        this.objSvItems.PutItemValue("CLEAN_DURATIONS_1", (object) AlwaysView.GetValueDuration(int.Parse(this.objSvItems.GetItemCurrentValue("CLEAN_DURATIONS_1_DISP").ToString(), (IFormatProvider) this.objAlwaysView.CurrentFrameCulture)));
+        this.objSvItems.PutItemValue("CLEAN_DURATIONS_1", AlwaysView.GetValueDuration(int.Parse(this.objSvItems.GetItemCurrentValue("CLEAN_DURATIONS_1_DISP").ToString(), this.objAlwaysView.CurrentFrameCulture)));
         ((DTGIntermediateComboBox) this.cboScheduledDuration).SetIcon = ComboParameterIcon.None;
         this.objSvItems.UnRegister(this.objSvItems.GetItemByName("CLEAN_DURATIONS_1_DISP"));
       }
       if (this.objSvItems.Register(DataTypeId.Int16, "CLEAN_DURATIONS_2_DISP", false) != null)
       {
-        this.objSvItems.PutItemValue("CLEAN_DURATIONS_2", (object) AlwaysView.GetValueDuration(int.Parse(this.objSvItems.GetItemCurrentValue("CLEAN_DURATIONS_2_DISP").ToString(), (IFormatProvider) this.objAlwaysView.CurrentFrameCulture)));
+        this.objSvItems.PutItemValue("CLEAN_DURATIONS_2", AlwaysView.GetValueDuration(int.Parse(this.objSvItems.GetItemCurrentValue("CLEAN_DURATIONS_2_DISP").ToString(), this.objAlwaysView.CurrentFrameCulture)));
         ((DTGIntermediateComboBox) this.cboManualDuration).SetIcon = ComboParameterIcon.None;
         this.objSvItems.UnRegister(this.objSvItems.GetItemByName("CLEAN_DURATIONS_2_DISP"));
       }
@@ -403,12 +403,12 @@ namespace NAVIGATOR600DPV1
           return;
         if (this.dtgCtrlItemHandler1 != null)
           this.dtgCtrlItemHandler1.UnRegister();
-        this.objFDTManagerRef = (IFDTManagerCallback) null;
-        this.objAlwaysView = (IAlwaysView) null;
-        this.dtgCtrlItemHandler1 = (DTGCtrlItemHandler) null;
+        this.objFDTManagerRef = null;
+        this.objAlwaysView = null;
+        this.dtgCtrlItemHandler1 = null;
         this.blnDisposed = true;
-        this.objAppManager = (IAppletItemManager) null;
-        this.objDlg = (IDlg) null;
+        this.objAppManager = null;
+        this.objDlg = null;
       }
       catch (NullReferenceException ex)
       {
@@ -418,9 +418,9 @@ namespace NAVIGATOR600DPV1
       {
         if (this.objSvItems != null)
         {
-          this.objSvItems.AppletItemManager.fncUnRegisterView((IView) this);
+          this.objSvItems.AppletItemManager.fncUnRegisterView(this);
           this.objSvItems.Dispose();
-          this.objSvItems = (DTGSVItems) null;
+          this.objSvItems = null;
         }
       }
     }
@@ -434,7 +434,7 @@ namespace NAVIGATOR600DPV1
     private void CloseOnError(NullReferenceException ex, string messageID)
     {
       this.objDlg.DTGErrorMsg(this.objAlwaysView.LoadResString("DTM_CALIBRATION"), SeverityLevel.ERROR, this.objAlwaysView.LoadResString(messageID));
-      this.dtgButtonControl1_CancelButtonClick((object) new object(), new EventArgs());
+      this.dtgButtonControl1_CancelButtonClick(new object(), new EventArgs());
       DebugTrace.LogError(this.strComponentName, "NullReferenceException:" + ex.Message);
       DebugTrace.LogError(this.strComponentName, "Stack Trace :" + ex.StackTrace);
     }
@@ -442,7 +442,7 @@ namespace NAVIGATOR600DPV1
     private void CloseOnError(NullReferenceException ex)
     {
       this.objDlg.DTGErrorMsg(this.objAlwaysView.LoadResString("DTM_CALIBRATION"), SeverityLevel.ERROR, this.objAlwaysView.LoadResString("DTM_FATAL_ERROR"));
-      this.dtgButtonControl1_CancelButtonClick((object) new object(), new EventArgs());
+      this.dtgButtonControl1_CancelButtonClick(new object(), new EventArgs());
       DebugTrace.LogError(this.strComponentName, "NullReferenceException:" + ex.Message);
       DebugTrace.LogError(this.strComponentName, "Stack Trace :" + ex.StackTrace);
     }
@@ -469,7 +469,7 @@ namespace NAVIGATOR600DPV1
     {
       if (this.objSvItems == null || this.objAlwaysView == null)
         return;
-      this.objSvItems.PutItemValue("CAL_BASELINE", (object) 1);
+      this.objSvItems.PutItemValue("CAL_BASELINE", 1);
       this.DownloadToDevice("CALIBRATION_BASELINE_DOWNLOAD");
       this.EnableDisableGUI = false;
     }
@@ -478,7 +478,7 @@ namespace NAVIGATOR600DPV1
     {
       if (this.objSvItems == null || this.objAlwaysView == null)
         return;
-      this.objSvItems.PutItemValue("CAL_2POINT", (object) 1);
+      this.objSvItems.PutItemValue("CAL_2POINT", 1);
       this.DownloadToDevice("CALIBRATION_ZEROSECONDARY_DOWNLOAD");
       this.EnableDisableGUI = false;
     }
@@ -487,7 +487,7 @@ namespace NAVIGATOR600DPV1
     {
       if (this.objSvItems == null || this.objAlwaysView == null)
         return;
-      this.objSvItems.PutItemValue("CAL_ZERO", (object) 1);
+      this.objSvItems.PutItemValue("CAL_ZERO", 1);
       this.DownloadToDevice("CALIBRATION_ZERO_DOWNLOAD");
       this.EnableDisableGUI = false;
     }
@@ -496,7 +496,7 @@ namespace NAVIGATOR600DPV1
     {
       if (this.objSvItems == null || this.objAlwaysView == null)
         return;
-      this.objSvItems.PutItemValue("CAL_SEC", (object) 1);
+      this.objSvItems.PutItemValue("CAL_SEC", 1);
       this.DownloadToDevice("CALIBRATION_SECONDARY_DOWNLOAD");
       this.EnableDisableGUI = false;
     }
@@ -508,7 +508,7 @@ namespace NAVIGATOR600DPV1
     {
       if (this.objSvItems == null || this.objAlwaysView == null)
         return;
-      this.objSvItems.PutItemValue("RESET_CAL", (object) 1);
+      this.objSvItems.PutItemValue("RESET_CAL", 1);
       this.DownloadToDevice("CALIBRATION_RESETCALFACT_DOWNLOAD");
     }
 
@@ -537,7 +537,7 @@ namespace NAVIGATOR600DPV1
             // the outer catch logs it and leaves every button as it was. Status 0 or 16 enables
             // the four start buttons and disables abort. Status 1 enables only abort. Any other
             // status disables all five.
-            int status = (int) Convert.ToUInt16(obj, (IFormatProvider) this.objAlwaysView.CurrentFrameCulture);
+            int status = Convert.ToUInt16(obj, this.objAlwaysView.CurrentFrameCulture);
             if (status == 0 || status == 16)
             {
               this.btnZeroCalibrationEnable.Enabled = true;
@@ -563,13 +563,13 @@ namespace NAVIGATOR600DPV1
             this.btnEnable1.Enabled = false;
             break;
           case "&&private_Fdt&&Locked":
-            this.blnFdtLocked = Convert.ToBoolean(obj, (IFormatProvider) this.objAlwaysView.CurrentFrameCulture);
+            this.blnFdtLocked = Convert.ToBoolean(obj, this.objAlwaysView.CurrentFrameCulture);
             bool blnFdtLocked = this.blnFdtLocked;
             // Notifications can arrive off the UI thread, so the lock and the button update are
             // posted with BeginInvoke instead of touching controls directly.
             if (this.InvokeRequired)
             {
-              this.BeginInvoke((Delegate) new MethodInvoker(() => { this.IsFDTLocked(blnFdtLocked); this.UpdateGuiForUserLevel(); }));
+              this.BeginInvoke(new MethodInvoker(() => { this.IsFDTLocked(blnFdtLocked); this.UpdateGuiForUserLevel(); }));
               break;
             }
             this.IsFDTLocked(blnFdtLocked);
@@ -578,8 +578,8 @@ namespace NAVIGATOR600DPV1
           case "&&private&&Connect":
             // Connect goes through double before bool, so any nonzero value counts as connected.
             // For example, 1.0 gives true and 0.0 gives false.
-            object obj1 = (object) Convert.ToDouble(obj, (IFormatProvider) this.objAlwaysView.CurrentFrameCulture);
-            this.blnConnected = Convert.ToBoolean(obj1, (IFormatProvider) this.objAlwaysView.CurrentFrameCulture);
+            object obj1 = Convert.ToDouble(obj, this.objAlwaysView.CurrentFrameCulture);
+            this.blnConnected = Convert.ToBoolean(obj1, this.objAlwaysView.CurrentFrameCulture);
             if (this.blnConnected)
             {
               this.Enabled = true;
@@ -595,12 +595,12 @@ namespace NAVIGATOR600DPV1
               this.dtgHeaderBar1.EnableToDeviceButton = false;
               // On disconnect the current source is forced to database. That fires the
               // CurrentSource branch below and turns the duration icons back on.
-              this.objSvItems.PutItemValue("&&private&&CurrentSource", (object) DataSource.DataBase);
+              this.objSvItems.PutItemValue("&&private&&CurrentSource", DataSource.DataBase);
             }
             this.ApplyResources();
             break;
           case "&&private&&CurrentSource":
-            this.dblDataSet = Convert.ToDouble(obj, (IFormatProvider) this.objAlwaysView.CurrentFrameCulture);
+            this.dblDataSet = Convert.ToDouble(obj, this.objAlwaysView.CurrentFrameCulture);
             // 2.0 is the value OnDVCClicked writes for device data, and 1.0 is the value
             // OnDBClicked writes for database data. The duration combos show their icons for every
             // source except device.
@@ -616,7 +616,7 @@ namespace NAVIGATOR600DPV1
           case "&&private&&UserLevel":
             // User level is parsed with the current culture, not the frame culture. The cast
             // through int drops any fraction, so 2.7 becomes level 2.
-            double doubleValue = Convert.ToDouble(obj, (IFormatProvider) CultureInfo.CurrentCulture.NumberFormat);
+            double doubleValue = Convert.ToDouble(obj, CultureInfo.CurrentCulture.NumberFormat);
             this.enumUserLevel = (SV4USER) (int) doubleValue;
             // Only maintenance and service engineer levels may edit. Every other level, including
             // an unknown value, gets the read-only button set.
@@ -626,7 +626,7 @@ namespace NAVIGATOR600DPV1
               this.blnUserlevel = false;
             if (this.InvokeRequired)
             {
-              this.BeginInvoke((Delegate) new MethodInvoker(this.UpdateGuiForUserLevel));
+              this.BeginInvoke(new MethodInvoker(this.UpdateGuiForUserLevel));
               break;
             }
             this.UpdateGuiForUserLevel();
@@ -635,7 +635,7 @@ namespace NAVIGATOR600DPV1
           case "&&private&&PreparetoReleaseComm":
             // Either release item closes the view only when its value is true. A false value is
             // ignored.
-            if (Convert.ToBoolean(obj, (IFormatProvider) this.objAlwaysView.CurrentFrameCulture))
+            if (Convert.ToBoolean(obj, this.objAlwaysView.CurrentFrameCulture))
             {
               this.objSvItems.CloseActivex(this.strInvokeID);
               break;
@@ -660,7 +660,7 @@ namespace NAVIGATOR600DPV1
         ViewResult viewResult = ViewResult.FAILED;
         this.objAppManager = clsAppletItemManager;
         this.objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
-        this.dtgCtrlItemHandler1.Register(clsAppletItemManager, (IResource) this);
+        this.dtgCtrlItemHandler1.Register(clsAppletItemManager, this);
         this.objDlg = this.objSvItems.Dialog;
         // Registration failures here return FAILED: FDT items, user level, current source and both
         // release items. Connect and FDT locked only log and go on, so the view can still open
@@ -684,7 +684,7 @@ namespace NAVIGATOR600DPV1
           DebugTrace.LogError(this.strComponentName, "Failed to Register SVD_CLEAN_DURATIONS_2");
         // SYSTEM_STATUS is the only item registered with the extra arguments. Its notifications
         // drive the start and abort buttons in NotifyChanged.
-        if (this.objSvItems.Register(DataTypeId.Int16, "SYSTEM_STATUS", true, 2, (short) 10) == null)
+        if (this.objSvItems.Register(DataTypeId.Int16, "SYSTEM_STATUS", true, 2, 10) == null)
           DebugTrace.LogError(this.strComponentName, "Failed to Register SVD_SYSTEM_STATUS");
         if (this.objSvItems.Register(DataTypeId.Int16, "CAL_BASELINE") == null)
           DebugTrace.LogError(this.strComponentName, "Failed to Register SVD_CAL_BASELINE");
@@ -702,8 +702,8 @@ namespace NAVIGATOR600DPV1
         // change.
         if (this.InvokeRequired)
         {
-          this.BeginInvoke((Delegate) new MethodInvoker(this.RegisterEvent));
-          this.BeginInvoke((Delegate) new MethodInvoker(this.ApplyResources));
+          this.BeginInvoke(new MethodInvoker(this.RegisterEvent));
+          this.BeginInvoke(new MethodInvoker(this.ApplyResources));
         }
         else
         {
@@ -741,7 +741,7 @@ namespace NAVIGATOR600DPV1
           return;
         this.dtgHeaderBar1.HeaderBarMenuStrip.Items.Clear();
         this.dtgHeaderBar1.EnableIdentificationButton = false;
-        ((Control) this.dtgStatusBar1).Visible = false;
+        this.dtgStatusBar1.Visible = false;
         this.dtgHeaderBar1.ShowOnlyToolBar = true;
         this.dtgHeaderBar1.CheckNavigationButton = true;
         this.dtgHeaderBar1.NavigationToolStripMenuItem.Checked = false;
@@ -766,9 +766,9 @@ namespace NAVIGATOR600DPV1
     /// <summary>
     /// With no view set, no image is returned, and the same holds for icons.
     /// </summary>
-    Image IResource.GetImageFromResource(string ResourceId) => this.objAlwaysView == null ? (Image) null : ((IResource) this.objAlwaysView).GetImageFromResource(ResourceId);
+    Image IResource.GetImageFromResource(string ResourceId) => this.objAlwaysView == null ? null : ((IResource) this.objAlwaysView).GetImageFromResource(ResourceId);
 
-    System.Drawing.Icon IResource.GetIconFromResource(string ResourceId) => this.objAlwaysView == null ? (System.Drawing.Icon) null : ((IResource) this.objAlwaysView).GetIconFromResource(ResourceId);
+    System.Drawing.Icon IResource.GetIconFromResource(string ResourceId) => this.objAlwaysView == null ? null : ((IResource) this.objAlwaysView).GetIconFromResource(ResourceId);
 
     void IResource.IsLaunchedFromEasySetUp()
     {
@@ -793,7 +793,7 @@ namespace NAVIGATOR600DPV1
         this.Visible = false;
         this.objFDTManagerRef = dtm as IFDTManagerCallback;
         this.objAlwaysView = (IAlwaysView) this.objFDTManagerRef.FetchStartAlwaysView();
-        this.objIView = (IView) this;
+        this.objIView = this;
         if (!this.objFDTManagerRef.InvokeSVAppletRegisterView(ref this.objIView, invokeId, functionCall))
         {
           DebugTrace.LogError(this.strComponentName, "Returning since not registered.");
@@ -812,7 +812,7 @@ namespace NAVIGATOR600DPV1
         // MakeTree touches controls, so it is posted to the UI thread when Init runs elsewhere.
         // The size is set only on the UI thread.
         if (this.InvokeRequired)
-          this.BeginInvoke((Delegate) new MethodInvoker(this.MakeTree));
+          this.BeginInvoke(new MethodInvoker(this.MakeTree));
         else
           this.MakeTree();
         if (!this.InvokeRequired)
@@ -850,11 +850,11 @@ namespace NAVIGATOR600DPV1
         RegistryKey registryKey = Registry.ClassesRoot.OpenSubKey("CLSID\\" + type.GUID.ToString("B"), true);
         registryKey.CreateSubKey("Control");
         registryKey.CreateSubKey("Implemented Categories\\{40FC6ED4-2438-11CF-A3DB-080036F12502}");
-        registryKey.CreateSubKey("MiscStatus").SetValue("", (object) "131457");
-        registryKey.CreateSubKey("TypeLib").SetValue("", (object) Marshal.GetTypeLibGuidForAssembly(type.Assembly).ToString("B"));
+        registryKey.CreateSubKey("MiscStatus").SetValue("", "131457");
+        registryKey.CreateSubKey("TypeLib").SetValue("", Marshal.GetTypeLibGuidForAssembly(type.Assembly).ToString("B"));
         CultureInfo invariantCulture = CultureInfo.InvariantCulture;
         Version version = type.Assembly.GetName().Version;
-        registryKey.CreateSubKey("Version").SetValue("", (object) (version.Major.ToString((IFormatProvider) invariantCulture) + "." + version.Minor.ToString((IFormatProvider) invariantCulture)));
+        registryKey.CreateSubKey("Version").SetValue("", version.Major.ToString(invariantCulture) + "." + version.Minor.ToString(invariantCulture));
         registryKey.Close();
       }
       catch (SecurityException)
@@ -892,7 +892,7 @@ namespace NAVIGATOR600DPV1
       {
         if (this.dblDataSet == 1.0 || this.objSvItems.LoadFromDatabase("") != GeneralCodes.OK)
           return;
-        if (this.objSvItems.PutItemValue("&&private&&CurrentSource", (object) 1.0) == GeneralCodes.OK)
+        if (this.objSvItems.PutItemValue("&&private&&CurrentSource", 1.0) == GeneralCodes.OK)
         {
           this.objDlg.DTGErrorMsg(this.objAlwaysView.LoadResString("DTM_CALIBRATION"), SeverityLevel.INFORMATION, this.objAlwaysView.LoadResString("DTM_EBOX_S"));
           this.dtgHeaderBar1.CheckDevice = false;
@@ -916,7 +916,7 @@ namespace NAVIGATOR600DPV1
       {
         if (this.dblDataSet == 2.0 || this.objSvItems.LoadFromDevice("") != GeneralCodes.OK)
           return;
-        if (this.objSvItems.PutItemValue("&&private&&CurrentSource", (object) 2.0) == GeneralCodes.OK)
+        if (this.objSvItems.PutItemValue("&&private&&CurrentSource", 2.0) == GeneralCodes.OK)
         {
           this.objDlg.DTGErrorMsg(this.objAlwaysView.LoadResString("DTM_CALIBRATION"), SeverityLevel.INFORMATION, this.objAlwaysView.LoadResString("DTM_EBOX_S"));
           this.dtgHeaderBar1.CheckDevice = true;
@@ -1018,10 +1018,10 @@ namespace NAVIGATOR600DPV1
     {
       if (this.objDlg.DTGMessageBox(this.objAlwaysView.LoadResString("CAL_ONPROGRESS"), MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, 0, this.objAlwaysView.LoadResString("DTM_CHANGED_DATA"), "", 0L) != DialogResult.Yes)
         return;
-      this.objSvItems.PutItemValue("CAL_2POINT", (object) 0);
-      this.objSvItems.PutItemValue("CAL_SEC", (object) 0);
-      this.objSvItems.PutItemValue("CAL_ZERO", (object) 0);
-      this.objSvItems.PutItemValue("CAL_BASELINE", (object) 0);
+      this.objSvItems.PutItemValue("CAL_2POINT", 0);
+      this.objSvItems.PutItemValue("CAL_SEC", 0);
+      this.objSvItems.PutItemValue("CAL_ZERO", 0);
+      this.objSvItems.PutItemValue("CAL_BASELINE", 0);
       this.DownloadToDevice("ALLRESET_CALIBRATION_SECONDARY_DOWNLOAD");
       this.EnableDisableGUI = true;
       this.btnZeroCalibrationEnable.Enabled = false;
@@ -1044,7 +1044,7 @@ namespace NAVIGATOR600DPV1
 
     private void InitializeComponent()
     {
-      this.components = (IContainer) new Container();
+      this.components = new Container();
       ComponentResourceManager resources = new ComponentResourceManager(typeof (Calibration));
       this.dtgCtrlItemHandler1 = new DTGCtrlItemHandler();
       this.dtgHeaderBar1 = new DTGHeaderBar();
@@ -1216,17 +1216,17 @@ namespace NAVIGATOR600DPV1
       this.splitContainer1.Location = new Point(0, 117);
       this.splitContainer1.Margin = new Padding(0);
       this.splitContainer1.Name = "splitContainer1";
-      this.splitContainer1.Panel1.Controls.Add((Control) this.panel1);
+      this.splitContainer1.Panel1.Controls.Add(this.panel1);
       this.splitContainer1.Panel1.Margin = new Padding(0, 0, 0, 2);
-      this.splitContainer1.Panel2.Controls.Add((Control) this.dtgButtonControl1);
-      this.splitContainer1.Panel2.Controls.Add((Control) this.pnlMain);
-      this.splitContainer1.Panel2.Controls.Add((Control) this.panel2);
+      this.splitContainer1.Panel2.Controls.Add(this.dtgButtonControl1);
+      this.splitContainer1.Panel2.Controls.Add(this.pnlMain);
+      this.splitContainer1.Panel2.Controls.Add(this.panel2);
       this.splitContainer1.Size = new Size(758, 505);
       this.splitContainer1.SplitterDistance = 161;
       this.splitContainer1.TabIndex = 7;
       this.panel1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
       this.panel1.BorderStyle = BorderStyle.FixedSingle;
-      this.panel1.Controls.Add((Control) this.radTreeView1);
+      this.panel1.Controls.Add(this.radTreeView1);
       this.panel1.Location = new Point(0, 0);
       this.panel1.Margin = new Padding(0, 0, 0, 4);
       this.panel1.Name = "panel1";
@@ -1276,18 +1276,18 @@ namespace NAVIGATOR600DPV1
       this.pnlMain.AutoScroll = true;
       this.pnlMain.BackColor = Color.FromArgb(240, 240, 240);
       this.pnlMain.BorderStyle = BorderStyle.FixedSingle;
-      this.pnlMain.Controls.Add((Control) this.grpSecondryCal);
-      this.pnlMain.Controls.Add((Control) this.grpPerformCalibration);
-      this.pnlMain.Controls.Add((Control) this.grpCleaning);
-      this.pnlMain.Controls.Add((Control) this.grpSecondaryCalibration);
-      this.pnlMain.Controls.Add((Control) this.grpZeroCalibration);
+      this.pnlMain.Controls.Add(this.grpSecondryCal);
+      this.pnlMain.Controls.Add(this.grpPerformCalibration);
+      this.pnlMain.Controls.Add(this.grpCleaning);
+      this.pnlMain.Controls.Add(this.grpSecondaryCalibration);
+      this.pnlMain.Controls.Add(this.grpZeroCalibration);
       this.pnlMain.Location = new Point(0, 29);
       this.pnlMain.Margin = new Padding(4, 0, 0, 4);
       this.pnlMain.Name = "pnlMain";
       this.pnlMain.Size = new Size(593, 434);
       this.pnlMain.TabIndex = 2;
-      this.grpSecondryCal.Controls.Add((Control) this.txtCalibrationState);
-      this.grpSecondryCal.Controls.Add((Control) this.txtInstrumentState);
+      this.grpSecondryCal.Controls.Add(this.txtCalibrationState);
+      this.grpSecondryCal.Controls.Add(this.txtInstrumentState);
       this.grpSecondryCal.Location = new Point(317, 294);
       this.grpSecondryCal.Name = "grpSecondryCal";
       this.grpSecondryCal.Size = new Size(443, 84);
@@ -1302,10 +1302,10 @@ namespace NAVIGATOR600DPV1
       this.txtCalibrationState.BackColorControl = SystemColors.Window;
       this.txtCalibrationState.BorderStyle = BorderStyle.Fixed3D;
       this.txtCalibrationState.CaptionLabel = "CAL_STATE";
-      this.txtCalibrationState.CaptionUnit = (string) null;
+      this.txtCalibrationState.CaptionUnit = null;
       this.txtCalibrationState.CharacterCasing = CharacterCasing.Normal;
-      this.txtCalibrationState.CycleTimeText = (short) 10;
-      this.txtCalibrationState.CycleTimeUnit = (short) 0;
+      this.txtCalibrationState.CycleTimeText = 10;
+      this.txtCalibrationState.CycleTimeUnit = 0;
       this.txtCalibrationState.HideSelection = true;
       this.txtCalibrationState.LabelTextId = "CAL_STATE";
       this.txtCalibrationState.LeftLabel = 0;
@@ -1334,7 +1334,7 @@ namespace NAVIGATOR600DPV1
       this.txtCalibrationState.TabIndex = 20;
       this.txtCalibrationState.TextAlign = HorizontalAlignment.Left;
       this.txtCalibrationState.TextWidth = 260;
-      this.txtCalibrationState.ToolTipIcon = (string) null;
+      this.txtCalibrationState.ToolTipIcon = null;
       this.txtCalibrationState.ToolTipText = "";
       this.txtCalibrationState.UnitTextId = "";
       this.txtCalibrationState.UseSystemPasswordChar = false;
@@ -1352,10 +1352,10 @@ namespace NAVIGATOR600DPV1
       this.txtInstrumentState.BackColorControl = SystemColors.Window;
       this.txtInstrumentState.BorderStyle = BorderStyle.Fixed3D;
       this.txtInstrumentState.CaptionLabel = "CAL_INSTRUMNT_STATE";
-      this.txtInstrumentState.CaptionUnit = (string) null;
+      this.txtInstrumentState.CaptionUnit = null;
       this.txtInstrumentState.CharacterCasing = CharacterCasing.Normal;
-      this.txtInstrumentState.CycleTimeText = (short) 10;
-      this.txtInstrumentState.CycleTimeUnit = (short) 0;
+      this.txtInstrumentState.CycleTimeText = 10;
+      this.txtInstrumentState.CycleTimeUnit = 0;
       this.txtInstrumentState.HideSelection = true;
       this.txtInstrumentState.LabelTextId = "CAL_INSTRUMNT_STATE";
       this.txtInstrumentState.LeftLabel = 0;
@@ -1384,7 +1384,7 @@ namespace NAVIGATOR600DPV1
       this.txtInstrumentState.TabIndex = 19;
       this.txtInstrumentState.TextAlign = HorizontalAlignment.Left;
       this.txtInstrumentState.TextWidth = 260;
-      this.txtInstrumentState.ToolTipIcon = (string) null;
+      this.txtInstrumentState.ToolTipIcon = null;
       this.txtInstrumentState.ToolTipText = "";
       this.txtInstrumentState.UnitTextId = "";
       this.txtInstrumentState.UseSystemPasswordChar = false;
@@ -1393,15 +1393,15 @@ namespace NAVIGATOR600DPV1
       this.txtInstrumentState.WidthLabel = 120;
       this.txtInstrumentState.WidthUnit = 50;
       this.txtInstrumentState.WordWrap = true;
-      this.grpPerformCalibration.Controls.Add((Control) this.btnEnable1);
-      this.grpPerformCalibration.Controls.Add((Control) this.txtCalibrationOffset);
-      this.grpPerformCalibration.Controls.Add((Control) this.txtCalibrationFactor);
-      this.grpPerformCalibration.Controls.Add((Control) this.txtSecondaryCalirationValue);
-      this.grpPerformCalibration.Controls.Add((Control) this.btnResetCalOffsetFactor);
-      this.grpPerformCalibration.Controls.Add((Control) this.btnSecondaryCalibrationEnable);
-      this.grpPerformCalibration.Controls.Add((Control) this.btnZeroCalibrationEnable);
-      this.grpPerformCalibration.Controls.Add((Control) this.btnZeroSecondaryCalibrationEnable);
-      this.grpPerformCalibration.Controls.Add((Control) this.btnBaselineCalibrationEnable);
+      this.grpPerformCalibration.Controls.Add(this.btnEnable1);
+      this.grpPerformCalibration.Controls.Add(this.txtCalibrationOffset);
+      this.grpPerformCalibration.Controls.Add(this.txtCalibrationFactor);
+      this.grpPerformCalibration.Controls.Add(this.txtSecondaryCalirationValue);
+      this.grpPerformCalibration.Controls.Add(this.btnResetCalOffsetFactor);
+      this.grpPerformCalibration.Controls.Add(this.btnSecondaryCalibrationEnable);
+      this.grpPerformCalibration.Controls.Add(this.btnZeroCalibrationEnable);
+      this.grpPerformCalibration.Controls.Add(this.btnZeroSecondaryCalibrationEnable);
+      this.grpPerformCalibration.Controls.Add(this.btnBaselineCalibrationEnable);
       this.grpPerformCalibration.Location = new Point(317, 13);
       this.grpPerformCalibration.Name = "grpPerformCalibration";
       this.grpPerformCalibration.Size = new Size(443, 280);
@@ -1425,10 +1425,10 @@ namespace NAVIGATOR600DPV1
       this.txtCalibrationOffset.BackColorControl = SystemColors.Window;
       this.txtCalibrationOffset.BorderStyle = BorderStyle.Fixed3D;
       this.txtCalibrationOffset.CaptionLabel = "CAL_OFFSET";
-      this.txtCalibrationOffset.CaptionUnit = (string) null;
+      this.txtCalibrationOffset.CaptionUnit = null;
       this.txtCalibrationOffset.CharacterCasing = CharacterCasing.Normal;
-      this.txtCalibrationOffset.CycleTimeText = (short) 0;
-      this.txtCalibrationOffset.CycleTimeUnit = (short) 0;
+      this.txtCalibrationOffset.CycleTimeText = 0;
+      this.txtCalibrationOffset.CycleTimeUnit = 0;
       this.txtCalibrationOffset.HideSelection = true;
       this.txtCalibrationOffset.LabelTextId = "CAL_OFFSET";
       this.txtCalibrationOffset.LeftLabel = 0;
@@ -1457,7 +1457,7 @@ namespace NAVIGATOR600DPV1
       this.txtCalibrationOffset.TabIndex = 13;
       this.txtCalibrationOffset.TextAlign = HorizontalAlignment.Right;
       this.txtCalibrationOffset.TextWidth = 270;
-      this.txtCalibrationOffset.ToolTipIcon = (string) null;
+      this.txtCalibrationOffset.ToolTipIcon = null;
       this.txtCalibrationOffset.ToolTipText = "";
       this.txtCalibrationOffset.UnitTextId = "";
       this.txtCalibrationOffset.UseSystemPasswordChar = false;
@@ -1475,10 +1475,10 @@ namespace NAVIGATOR600DPV1
       this.txtCalibrationFactor.BackColorControl = SystemColors.Window;
       this.txtCalibrationFactor.BorderStyle = BorderStyle.Fixed3D;
       this.txtCalibrationFactor.CaptionLabel = "CAL_FACTOR";
-      this.txtCalibrationFactor.CaptionUnit = (string) null;
+      this.txtCalibrationFactor.CaptionUnit = null;
       this.txtCalibrationFactor.CharacterCasing = CharacterCasing.Normal;
-      this.txtCalibrationFactor.CycleTimeText = (short) 0;
-      this.txtCalibrationFactor.CycleTimeUnit = (short) 0;
+      this.txtCalibrationFactor.CycleTimeText = 0;
+      this.txtCalibrationFactor.CycleTimeUnit = 0;
       this.txtCalibrationFactor.HideSelection = true;
       this.txtCalibrationFactor.LabelTextId = "CAL_FACTOR";
       this.txtCalibrationFactor.LeftLabel = 0;
@@ -1507,7 +1507,7 @@ namespace NAVIGATOR600DPV1
       this.txtCalibrationFactor.TabIndex = 12;
       this.txtCalibrationFactor.TextAlign = HorizontalAlignment.Right;
       this.txtCalibrationFactor.TextWidth = 270;
-      this.txtCalibrationFactor.ToolTipIcon = (string) null;
+      this.txtCalibrationFactor.ToolTipIcon = null;
       this.txtCalibrationFactor.ToolTipText = "";
       this.txtCalibrationFactor.UnitTextId = "";
       this.txtCalibrationFactor.UseSystemPasswordChar = false;
@@ -1525,10 +1525,10 @@ namespace NAVIGATOR600DPV1
       this.txtSecondaryCalirationValue.BackColorControl = SystemColors.Window;
       this.txtSecondaryCalirationValue.BorderStyle = BorderStyle.Fixed3D;
       this.txtSecondaryCalirationValue.CaptionLabel = "PRM_MESMNT_SECNDRY_CAL";
-      this.txtSecondaryCalirationValue.CaptionUnit = (string) null;
+      this.txtSecondaryCalirationValue.CaptionUnit = null;
       this.txtSecondaryCalirationValue.CharacterCasing = CharacterCasing.Normal;
-      this.txtSecondaryCalirationValue.CycleTimeText = (short) 0;
-      this.txtSecondaryCalirationValue.CycleTimeUnit = (short) 0;
+      this.txtSecondaryCalirationValue.CycleTimeText = 0;
+      this.txtSecondaryCalirationValue.CycleTimeUnit = 0;
       this.txtSecondaryCalirationValue.HideSelection = true;
       this.txtSecondaryCalirationValue.LabelTextId = "PRM_MESMNT_SECNDRY_CAL";
       this.txtSecondaryCalirationValue.LeftLabel = 0;
@@ -1557,7 +1557,7 @@ namespace NAVIGATOR600DPV1
       this.txtSecondaryCalirationValue.TabIndex = 11;
       this.txtSecondaryCalirationValue.TextAlign = HorizontalAlignment.Right;
       this.txtSecondaryCalirationValue.TextWidth = 192;
-      this.txtSecondaryCalirationValue.ToolTipIcon = (string) null;
+      this.txtSecondaryCalirationValue.ToolTipIcon = null;
       this.txtSecondaryCalirationValue.ToolTipText = "";
       this.txtSecondaryCalirationValue.UnitTextId = "";
       this.txtSecondaryCalirationValue.UseSystemPasswordChar = false;
@@ -1606,11 +1606,11 @@ namespace NAVIGATOR600DPV1
       this.btnBaselineCalibrationEnable.Text = "CAL_BASLINE_ENBL";
       this.btnBaselineCalibrationEnable.UseVisualStyleBackColor = true;
       this.btnBaselineCalibrationEnable.Click += new EventHandler(this.btnBaselineCalibrationEnable_Click);
-      this.grpCleaning.Controls.Add((Control) this.cboManualDuration);
-      this.grpCleaning.Controls.Add((Control) this.cboScheduledDuration);
-      this.grpCleaning.Controls.Add((Control) this.txtDate3);
-      this.grpCleaning.Controls.Add((Control) this.txtTime3);
-      this.grpCleaning.Controls.Add((Control) this.cboFrequency3);
+      this.grpCleaning.Controls.Add(this.cboManualDuration);
+      this.grpCleaning.Controls.Add(this.cboScheduledDuration);
+      this.grpCleaning.Controls.Add(this.txtDate3);
+      this.grpCleaning.Controls.Add(this.txtTime3);
+      this.grpCleaning.Controls.Add(this.cboFrequency3);
       this.grpCleaning.Location = new Point(18, 223);
       this.grpCleaning.Name = "grpCleaning";
       this.grpCleaning.Size = new Size(291, 155);
@@ -1623,17 +1623,17 @@ namespace NAVIGATOR600DPV1
       this.cboManualDuration.AutoCompleteSource = AutoCompleteSource.None;
       this.cboManualDuration.BackColorControl = SystemColors.Window;
       this.cboManualDuration.CaptionLabel = "PRM_MESMNT_MANUL_DURTN";
-      this.cboManualDuration.CaptionUnit = (string) null;
+      this.cboManualDuration.CaptionUnit = null;
       this.cboManualDuration.ComboWidth = 240;
       this.cboManualDuration.CycleTimeCombo = 0;
-      this.cboManualDuration.DataSource = (object) null;
+      this.cboManualDuration.DataSource = null;
       this.cboManualDuration.DrawMode = DrawMode.Normal;
       this.cboManualDuration.DropDownHeight = 106;
       this.cboManualDuration.DropDownStyle = ComboBoxStyle.DropDownList;
       this.cboManualDuration.DropDownWidth = 100;
       this.cboManualDuration.Editable = true;
       this.cboManualDuration.FlatStyle = FlatStyle.Standard;
-      this.cboManualDuration.FormatInfo = (IFormatProvider) null;
+      this.cboManualDuration.FormatInfo = null;
       this.cboManualDuration.FormattingEnabled = true;
       this.cboManualDuration.IntegralHeight = true;
       this.cboManualDuration.ItemHeight = 13;
@@ -1650,15 +1650,15 @@ namespace NAVIGATOR600DPV1
       this.cboManualDuration.RegisterStatusCombo = false;
       this.cboManualDuration.RegisterStatusUnit = false;
       this.cboManualDuration.SelectedIndex = -1;
-      this.cboManualDuration.SelectedItem = (object) null;
-      this.cboManualDuration.SelectedValue = (object) null;
+      this.cboManualDuration.SelectedItem = null;
+      this.cboManualDuration.SelectedValue = null;
       this.cboManualDuration.SetIcon = ComboParameterIcon.None;
       this.cboManualDuration.ShowIcon = true;
       this.cboManualDuration.Size = new Size(390, 21);
       this.cboManualDuration.Sorted = false;
       this.cboManualDuration.SuppressResize = true;
       this.cboManualDuration.TabIndex = 10;
-      this.cboManualDuration.ToolTipIcon = (string) null;
+      this.cboManualDuration.ToolTipIcon = null;
       this.cboManualDuration.ToolTipText = "";
       this.cboManualDuration.UnitTextId = "";
       this.cboManualDuration.VisibleLabel = true;
@@ -1671,17 +1671,17 @@ namespace NAVIGATOR600DPV1
       this.cboScheduledDuration.AutoCompleteSource = AutoCompleteSource.None;
       this.cboScheduledDuration.BackColorControl = SystemColors.Window;
       this.cboScheduledDuration.CaptionLabel = "PRM_MESMNT_SCHUDLD_DURTN";
-      this.cboScheduledDuration.CaptionUnit = (string) null;
+      this.cboScheduledDuration.CaptionUnit = null;
       this.cboScheduledDuration.ComboWidth = 240;
       this.cboScheduledDuration.CycleTimeCombo = 0;
-      this.cboScheduledDuration.DataSource = (object) null;
+      this.cboScheduledDuration.DataSource = null;
       this.cboScheduledDuration.DrawMode = DrawMode.Normal;
       this.cboScheduledDuration.DropDownHeight = 106;
       this.cboScheduledDuration.DropDownStyle = ComboBoxStyle.DropDownList;
       this.cboScheduledDuration.DropDownWidth = 100;
       this.cboScheduledDuration.Editable = true;
       this.cboScheduledDuration.FlatStyle = FlatStyle.Standard;
-      this.cboScheduledDuration.FormatInfo = (IFormatProvider) null;
+      this.cboScheduledDuration.FormatInfo = null;
       this.cboScheduledDuration.FormattingEnabled = true;
       this.cboScheduledDuration.IntegralHeight = true;
       this.cboScheduledDuration.ItemHeight = 13;
@@ -1698,15 +1698,15 @@ namespace NAVIGATOR600DPV1
       this.cboScheduledDuration.RegisterStatusCombo = false;
       this.cboScheduledDuration.RegisterStatusUnit = false;
       this.cboScheduledDuration.SelectedIndex = -1;
-      this.cboScheduledDuration.SelectedItem = (object) null;
-      this.cboScheduledDuration.SelectedValue = (object) null;
+      this.cboScheduledDuration.SelectedItem = null;
+      this.cboScheduledDuration.SelectedValue = null;
       this.cboScheduledDuration.SetIcon = ComboParameterIcon.None;
       this.cboScheduledDuration.ShowIcon = true;
       this.cboScheduledDuration.Size = new Size(390, 21);
       this.cboScheduledDuration.Sorted = false;
       this.cboScheduledDuration.SuppressResize = true;
       this.cboScheduledDuration.TabIndex = 9;
-      this.cboScheduledDuration.ToolTipIcon = (string) null;
+      this.cboScheduledDuration.ToolTipIcon = null;
       this.cboScheduledDuration.ToolTipText = "";
       this.cboScheduledDuration.UnitTextId = "";
       this.cboScheduledDuration.VisibleLabel = true;
@@ -1722,10 +1722,10 @@ namespace NAVIGATOR600DPV1
       this.txtDate3.BackColorControl = SystemColors.Window;
       this.txtDate3.BorderStyle = BorderStyle.Fixed3D;
       this.txtDate3.CaptionLabel = "PRM_MESMNT_DATE";
-      this.txtDate3.CaptionUnit = (string) null;
+      this.txtDate3.CaptionUnit = null;
       this.txtDate3.CharacterCasing = CharacterCasing.Normal;
-      this.txtDate3.CycleTimeText = (short) 0;
-      this.txtDate3.CycleTimeUnit = (short) 0;
+      this.txtDate3.CycleTimeText = 0;
+      this.txtDate3.CycleTimeUnit = 0;
       this.txtDate3.HideSelection = true;
       this.txtDate3.LabelTextId = "PRM_MESMNT_DATE";
       this.txtDate3.LeftLabel = 0;
@@ -1754,7 +1754,7 @@ namespace NAVIGATOR600DPV1
       this.txtDate3.TabIndex = 8;
       this.txtDate3.TextAlign = HorizontalAlignment.Left;
       this.txtDate3.TextWidth = 249;
-      this.txtDate3.ToolTipIcon = (string) null;
+      this.txtDate3.ToolTipIcon = null;
       this.txtDate3.ToolTipText = "";
       this.txtDate3.UnitTextId = "";
       this.txtDate3.UseSystemPasswordChar = false;
@@ -1772,10 +1772,10 @@ namespace NAVIGATOR600DPV1
       this.txtTime3.BackColorControl = SystemColors.Window;
       this.txtTime3.BorderStyle = BorderStyle.Fixed3D;
       this.txtTime3.CaptionLabel = "PRM_MESMNT_TIME";
-      this.txtTime3.CaptionUnit = (string) null;
+      this.txtTime3.CaptionUnit = null;
       this.txtTime3.CharacterCasing = CharacterCasing.Normal;
-      this.txtTime3.CycleTimeText = (short) 0;
-      this.txtTime3.CycleTimeUnit = (short) 0;
+      this.txtTime3.CycleTimeText = 0;
+      this.txtTime3.CycleTimeUnit = 0;
       this.txtTime3.HideSelection = true;
       this.txtTime3.LabelTextId = "PRM_MESMNT_TIME";
       this.txtTime3.LeftLabel = 0;
@@ -1804,7 +1804,7 @@ namespace NAVIGATOR600DPV1
       this.txtTime3.TabIndex = 7;
       this.txtTime3.TextAlign = HorizontalAlignment.Left;
       this.txtTime3.TextWidth = 249;
-      this.txtTime3.ToolTipIcon = (string) null;
+      this.txtTime3.ToolTipIcon = null;
       this.txtTime3.ToolTipText = "";
       this.txtTime3.UnitTextId = "";
       this.txtTime3.UseSystemPasswordChar = false;
@@ -1819,17 +1819,17 @@ namespace NAVIGATOR600DPV1
       this.cboFrequency3.AutoCompleteSource = AutoCompleteSource.None;
       this.cboFrequency3.BackColorControl = SystemColors.Window;
       this.cboFrequency3.CaptionLabel = "PRM_MESMNT_FREQUNCY";
-      this.cboFrequency3.CaptionUnit = (string) null;
+      this.cboFrequency3.CaptionUnit = null;
       this.cboFrequency3.ComboWidth = 240;
       this.cboFrequency3.CycleTimeCombo = 0;
-      this.cboFrequency3.DataSource = (object) null;
+      this.cboFrequency3.DataSource = null;
       this.cboFrequency3.DrawMode = DrawMode.Normal;
       this.cboFrequency3.DropDownHeight = 106;
       this.cboFrequency3.DropDownStyle = ComboBoxStyle.DropDownList;
       this.cboFrequency3.DropDownWidth = 100;
       this.cboFrequency3.Editable = true;
       this.cboFrequency3.FlatStyle = FlatStyle.Standard;
-      this.cboFrequency3.FormatInfo = (IFormatProvider) null;
+      this.cboFrequency3.FormatInfo = null;
       this.cboFrequency3.FormattingEnabled = true;
       this.cboFrequency3.IntegralHeight = true;
       this.cboFrequency3.ItemHeight = 13;
@@ -1846,24 +1846,24 @@ namespace NAVIGATOR600DPV1
       this.cboFrequency3.RegisterStatusCombo = false;
       this.cboFrequency3.RegisterStatusUnit = false;
       this.cboFrequency3.SelectedIndex = -1;
-      this.cboFrequency3.SelectedItem = (object) null;
-      this.cboFrequency3.SelectedValue = (object) null;
+      this.cboFrequency3.SelectedItem = null;
+      this.cboFrequency3.SelectedValue = null;
       this.cboFrequency3.SetIcon = ComboParameterIcon.None;
       this.cboFrequency3.ShowIcon = true;
       this.cboFrequency3.Size = new Size(390, 21);
       this.cboFrequency3.Sorted = false;
       this.cboFrequency3.SuppressResize = true;
       this.cboFrequency3.TabIndex = 6;
-      this.cboFrequency3.ToolTipIcon = (string) null;
+      this.cboFrequency3.ToolTipIcon = null;
       this.cboFrequency3.ToolTipText = "";
       this.cboFrequency3.UnitTextId = "";
       this.cboFrequency3.VisibleLabel = true;
       this.cboFrequency3.VisibleUnit = false;
       this.cboFrequency3.WidthLabel = 120;
       this.cboFrequency3.WidthUnit = 35;
-      this.grpSecondaryCalibration.Controls.Add((Control) this.txtDate2);
-      this.grpSecondaryCalibration.Controls.Add((Control) this.txtTime2);
-      this.grpSecondaryCalibration.Controls.Add((Control) this.cboFrequency2);
+      this.grpSecondaryCalibration.Controls.Add(this.txtDate2);
+      this.grpSecondaryCalibration.Controls.Add(this.txtTime2);
+      this.grpSecondaryCalibration.Controls.Add(this.cboFrequency2);
       this.grpSecondaryCalibration.Location = new Point(18, 119);
       this.grpSecondaryCalibration.Name = "grpSecondaryCalibration";
       this.grpSecondaryCalibration.Size = new Size(291, 101);
@@ -1879,10 +1879,10 @@ namespace NAVIGATOR600DPV1
       this.txtDate2.BackColorControl = SystemColors.Window;
       this.txtDate2.BorderStyle = BorderStyle.Fixed3D;
       this.txtDate2.CaptionLabel = "PRM_MESMNT_DATE";
-      this.txtDate2.CaptionUnit = (string) null;
+      this.txtDate2.CaptionUnit = null;
       this.txtDate2.CharacterCasing = CharacterCasing.Normal;
-      this.txtDate2.CycleTimeText = (short) 0;
-      this.txtDate2.CycleTimeUnit = (short) 0;
+      this.txtDate2.CycleTimeText = 0;
+      this.txtDate2.CycleTimeUnit = 0;
       this.txtDate2.HideSelection = true;
       this.txtDate2.LabelTextId = "PRM_MESMNT_DATE";
       this.txtDate2.LeftLabel = 0;
@@ -1911,7 +1911,7 @@ namespace NAVIGATOR600DPV1
       this.txtDate2.TabIndex = 5;
       this.txtDate2.TextAlign = HorizontalAlignment.Left;
       this.txtDate2.TextWidth = 249;
-      this.txtDate2.ToolTipIcon = (string) null;
+      this.txtDate2.ToolTipIcon = null;
       this.txtDate2.ToolTipText = "";
       this.txtDate2.UnitTextId = "";
       this.txtDate2.UseSystemPasswordChar = false;
@@ -1929,10 +1929,10 @@ namespace NAVIGATOR600DPV1
       this.txtTime2.BackColorControl = SystemColors.Window;
       this.txtTime2.BorderStyle = BorderStyle.Fixed3D;
       this.txtTime2.CaptionLabel = "PRM_MESMNT_TIME";
-      this.txtTime2.CaptionUnit = (string) null;
+      this.txtTime2.CaptionUnit = null;
       this.txtTime2.CharacterCasing = CharacterCasing.Normal;
-      this.txtTime2.CycleTimeText = (short) 0;
-      this.txtTime2.CycleTimeUnit = (short) 0;
+      this.txtTime2.CycleTimeText = 0;
+      this.txtTime2.CycleTimeUnit = 0;
       this.txtTime2.HideSelection = true;
       this.txtTime2.LabelTextId = "PRM_MESMNT_TIME";
       this.txtTime2.LeftLabel = 0;
@@ -1961,7 +1961,7 @@ namespace NAVIGATOR600DPV1
       this.txtTime2.TabIndex = 4;
       this.txtTime2.TextAlign = HorizontalAlignment.Left;
       this.txtTime2.TextWidth = 249;
-      this.txtTime2.ToolTipIcon = (string) null;
+      this.txtTime2.ToolTipIcon = null;
       this.txtTime2.ToolTipText = "";
       this.txtTime2.UnitTextId = "";
       this.txtTime2.UseSystemPasswordChar = false;
@@ -1976,17 +1976,17 @@ namespace NAVIGATOR600DPV1
       this.cboFrequency2.AutoCompleteSource = AutoCompleteSource.None;
       this.cboFrequency2.BackColorControl = SystemColors.Window;
       this.cboFrequency2.CaptionLabel = "PRM_MESMNT_FREQUNCY";
-      this.cboFrequency2.CaptionUnit = (string) null;
+      this.cboFrequency2.CaptionUnit = null;
       this.cboFrequency2.ComboWidth = 240;
       this.cboFrequency2.CycleTimeCombo = 0;
-      this.cboFrequency2.DataSource = (object) null;
+      this.cboFrequency2.DataSource = null;
       this.cboFrequency2.DrawMode = DrawMode.Normal;
       this.cboFrequency2.DropDownHeight = 106;
       this.cboFrequency2.DropDownStyle = ComboBoxStyle.DropDownList;
       this.cboFrequency2.DropDownWidth = 100;
       this.cboFrequency2.Editable = true;
       this.cboFrequency2.FlatStyle = FlatStyle.Standard;
-      this.cboFrequency2.FormatInfo = (IFormatProvider) null;
+      this.cboFrequency2.FormatInfo = null;
       this.cboFrequency2.FormattingEnabled = true;
       this.cboFrequency2.IntegralHeight = true;
       this.cboFrequency2.ItemHeight = 13;
@@ -2003,24 +2003,24 @@ namespace NAVIGATOR600DPV1
       this.cboFrequency2.RegisterStatusCombo = false;
       this.cboFrequency2.RegisterStatusUnit = false;
       this.cboFrequency2.SelectedIndex = -1;
-      this.cboFrequency2.SelectedItem = (object) null;
-      this.cboFrequency2.SelectedValue = (object) null;
+      this.cboFrequency2.SelectedItem = null;
+      this.cboFrequency2.SelectedValue = null;
       this.cboFrequency2.SetIcon = ComboParameterIcon.None;
       this.cboFrequency2.ShowIcon = true;
       this.cboFrequency2.Size = new Size(390, 21);
       this.cboFrequency2.Sorted = false;
       this.cboFrequency2.SuppressResize = true;
       this.cboFrequency2.TabIndex = 3;
-      this.cboFrequency2.ToolTipIcon = (string) null;
+      this.cboFrequency2.ToolTipIcon = null;
       this.cboFrequency2.ToolTipText = "";
       this.cboFrequency2.UnitTextId = "";
       this.cboFrequency2.VisibleLabel = true;
       this.cboFrequency2.VisibleUnit = false;
       this.cboFrequency2.WidthLabel = 120;
       this.cboFrequency2.WidthUnit = 35;
-      this.grpZeroCalibration.Controls.Add((Control) this.txtDate1);
-      this.grpZeroCalibration.Controls.Add((Control) this.txtTime1);
-      this.grpZeroCalibration.Controls.Add((Control) this.cboFrequency1);
+      this.grpZeroCalibration.Controls.Add(this.txtDate1);
+      this.grpZeroCalibration.Controls.Add(this.txtTime1);
+      this.grpZeroCalibration.Controls.Add(this.cboFrequency1);
       this.grpZeroCalibration.Location = new Point(18, 13);
       this.grpZeroCalibration.Name = "grpZeroCalibration";
       this.grpZeroCalibration.Size = new Size(291, 101);
@@ -2036,10 +2036,10 @@ namespace NAVIGATOR600DPV1
       this.txtDate1.BackColorControl = SystemColors.Window;
       this.txtDate1.BorderStyle = BorderStyle.Fixed3D;
       this.txtDate1.CaptionLabel = "PRM_MESMNT_DATE";
-      this.txtDate1.CaptionUnit = (string) null;
+      this.txtDate1.CaptionUnit = null;
       this.txtDate1.CharacterCasing = CharacterCasing.Normal;
-      this.txtDate1.CycleTimeText = (short) 0;
-      this.txtDate1.CycleTimeUnit = (short) 0;
+      this.txtDate1.CycleTimeText = 0;
+      this.txtDate1.CycleTimeUnit = 0;
       this.txtDate1.HideSelection = true;
       this.txtDate1.LabelTextId = "PRM_MESMNT_DATE";
       this.txtDate1.LeftLabel = 0;
@@ -2068,7 +2068,7 @@ namespace NAVIGATOR600DPV1
       this.txtDate1.TabIndex = 2;
       this.txtDate1.TextAlign = HorizontalAlignment.Left;
       this.txtDate1.TextWidth = 249;
-      this.txtDate1.ToolTipIcon = (string) null;
+      this.txtDate1.ToolTipIcon = null;
       this.txtDate1.ToolTipText = "";
       this.txtDate1.UnitTextId = "";
       this.txtDate1.UseSystemPasswordChar = false;
@@ -2086,10 +2086,10 @@ namespace NAVIGATOR600DPV1
       this.txtTime1.BackColorControl = SystemColors.Window;
       this.txtTime1.BorderStyle = BorderStyle.Fixed3D;
       this.txtTime1.CaptionLabel = "PRM_MESMNT_TIME";
-      this.txtTime1.CaptionUnit = (string) null;
+      this.txtTime1.CaptionUnit = null;
       this.txtTime1.CharacterCasing = CharacterCasing.Normal;
-      this.txtTime1.CycleTimeText = (short) 0;
-      this.txtTime1.CycleTimeUnit = (short) 0;
+      this.txtTime1.CycleTimeText = 0;
+      this.txtTime1.CycleTimeUnit = 0;
       this.txtTime1.HideSelection = true;
       this.txtTime1.LabelTextId = "PRM_MESMNT_TIME";
       this.txtTime1.LeftLabel = 0;
@@ -2118,7 +2118,7 @@ namespace NAVIGATOR600DPV1
       this.txtTime1.TabIndex = 1;
       this.txtTime1.TextAlign = HorizontalAlignment.Left;
       this.txtTime1.TextWidth = 249;
-      this.txtTime1.ToolTipIcon = (string) null;
+      this.txtTime1.ToolTipIcon = null;
       this.txtTime1.ToolTipText = "";
       this.txtTime1.UnitTextId = "";
       this.txtTime1.UseSystemPasswordChar = false;
@@ -2133,17 +2133,17 @@ namespace NAVIGATOR600DPV1
       this.cboFrequency1.AutoCompleteSource = AutoCompleteSource.None;
       this.cboFrequency1.BackColorControl = SystemColors.Window;
       this.cboFrequency1.CaptionLabel = "PRM_MESMNT_FREQUNCY";
-      this.cboFrequency1.CaptionUnit = (string) null;
+      this.cboFrequency1.CaptionUnit = null;
       this.cboFrequency1.ComboWidth = 240;
       this.cboFrequency1.CycleTimeCombo = 0;
-      this.cboFrequency1.DataSource = (object) null;
+      this.cboFrequency1.DataSource = null;
       this.cboFrequency1.DrawMode = DrawMode.Normal;
       this.cboFrequency1.DropDownHeight = 106;
       this.cboFrequency1.DropDownStyle = ComboBoxStyle.DropDownList;
       this.cboFrequency1.DropDownWidth = 100;
       this.cboFrequency1.Editable = true;
       this.cboFrequency1.FlatStyle = FlatStyle.Standard;
-      this.cboFrequency1.FormatInfo = (IFormatProvider) null;
+      this.cboFrequency1.FormatInfo = null;
       this.cboFrequency1.FormattingEnabled = true;
       this.cboFrequency1.IntegralHeight = true;
       this.cboFrequency1.ItemHeight = 13;
@@ -2160,15 +2160,15 @@ namespace NAVIGATOR600DPV1
       this.cboFrequency1.RegisterStatusCombo = false;
       this.cboFrequency1.RegisterStatusUnit = false;
       this.cboFrequency1.SelectedIndex = -1;
-      this.cboFrequency1.SelectedItem = (object) null;
-      this.cboFrequency1.SelectedValue = (object) null;
+      this.cboFrequency1.SelectedItem = null;
+      this.cboFrequency1.SelectedValue = null;
       this.cboFrequency1.SetIcon = ComboParameterIcon.None;
       this.cboFrequency1.ShowIcon = true;
       this.cboFrequency1.Size = new Size(390, 21);
       this.cboFrequency1.Sorted = false;
       this.cboFrequency1.SuppressResize = true;
       this.cboFrequency1.TabIndex = 0;
-      this.cboFrequency1.ToolTipIcon = (string) null;
+      this.cboFrequency1.ToolTipIcon = null;
       this.cboFrequency1.ToolTipText = "";
       this.cboFrequency1.UnitTextId = "";
       this.cboFrequency1.VisibleLabel = true;
@@ -2177,7 +2177,7 @@ namespace NAVIGATOR600DPV1
       this.cboFrequency1.WidthUnit = 35;
       this.panel2.BackColor = Color.FromArgb(240, 240, 240);
       this.panel2.BorderStyle = BorderStyle.FixedSingle;
-      this.panel2.Controls.Add((Control) this.lblWindowTextName);
+      this.panel2.Controls.Add(this.lblWindowTextName);
       this.panel2.Dock = DockStyle.Top;
       this.panel2.Location = new Point(0, 0);
       this.panel2.Margin = new Padding(4, 4, 0, 4);
@@ -2194,10 +2194,10 @@ namespace NAVIGATOR600DPV1
       this.AutoScaleDimensions = new SizeF(6f, 13f);
       this.AutoScaleMode = AutoScaleMode.Font;
       this.BackColor = Color.FromArgb(250, 250, 250);
-      this.Controls.Add((Control) this.splitContainer1);
-      this.Controls.Add((Control) this.dtgStatusBar1);
-      this.Controls.Add((Control) this.dtgHeaderBar1);
-      this.Controls.Add((Control) this.dtgCtrlItemHandler1);
+      this.Controls.Add(this.splitContainer1);
+      this.Controls.Add(this.dtgStatusBar1);
+      this.Controls.Add(this.dtgHeaderBar1);
+      this.Controls.Add(this.dtgCtrlItemHandler1);
       this.Name = nameof (Calibration);
       this.Size = new Size(758, 644);
       this.splitContainer1.Panel1.ResumeLayout(false);

@@ -689,11 +689,11 @@ namespace NAVIGATOR600DPV1
                         {
                             if (!discard)
                             {
-                                this.objDtgItems.PutItemValue(diagProperties.objSvItemEnable.ItemName, (object)node.Checked);
+                                this.objDtgItems.PutItemValue(diagProperties.objSvItemEnable.ItemName, node.Checked);
                             }
                             else
                             {
-                                this.objDtgItems.PutItemValue(diagProperties.objSvItemEnable.ItemName, (object)diagProperties.InitialCheckState);
+                                this.objDtgItems.PutItemValue(diagProperties.objSvItemEnable.ItemName, diagProperties.InitialCheckState);
                             }
                         }
 
@@ -843,11 +843,11 @@ namespace NAVIGATOR600DPV1
                         if (this.InvokeRequired)
                         {
                             this.BeginInvoke(
-                                (MethodInvoker)(() => item.RaiseEvent(objValue, (int)lStateInfo, bShadowValue)));
+                                (MethodInvoker)(() => item.RaiseEvent(objValue, lStateInfo, bShadowValue)));
                         }
                         else
                         {
-                            item.RaiseEvent(objValue, (int)lStateInfo, bShadowValue);
+                            item.RaiseEvent(objValue, lStateInfo, bShadowValue);
                         }
                 }
 

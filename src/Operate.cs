@@ -903,7 +903,7 @@ namespace NAVIGATOR600DPV1
                 m_objDTMStartAlwaysCallback = m_objFDTManagerRef.FetchStartAlwaysView();
                 m_objAlwaysView = m_objDTMStartAlwaysCallback as IAlwaysView;
                 //init cookie
-                m_objIView = this as IView;
+                m_objIView = this;
                 // The view must be registered with the invoke id before the applet item manager is
                 // fetched. If registration fails, Init returns false without touching any item.
                 bRetval = m_objFDTManagerRef.InvokeSVAppletRegisterView(ref m_objIView, invokeId, functionCall);
@@ -913,7 +913,7 @@ namespace NAVIGATOR600DPV1
                     return false;
                 }
                 m_objappletItemManager = m_objFDTManagerRef.FetchAppletItemmanager();
-                dtgCtrlItemHandler1.Register(m_objappletItemManager, (IResource)this);
+                dtgCtrlItemHandler1.Register(m_objappletItemManager, this);
                 // The form start result decides success. Everything after it assumes a valid item
                 // manager.
                 GeneralCodes gcRetVal = m_objappletItemManager.fncStartFormbyRef(ref m_objIView, "NAVIGATOR600DPV1.Operate");
@@ -1023,7 +1023,7 @@ namespace NAVIGATOR600DPV1
                 observeobjects = new ObserveObject_struct[intObj.Length];
                 for (int intsetval = 0; intsetval < intObj.Length; intsetval++)
                 {
-                    observeobjects.SetValue(allObserveObjects.GetValue((int)(intObj.GetValue((int)intsetval))), intsetval);
+                    observeobjects.SetValue(allObserveObjects.GetValue((int)(intObj.GetValue(intsetval))), intsetval);
                 }
             }
             else
@@ -1056,7 +1056,7 @@ namespace NAVIGATOR600DPV1
             }
             if (dtgCtrlItemHandler1 != null)
             {
-                dtgCtrlItemHandler1.Register(m_objappletItemManager, (IResource)this);
+                dtgCtrlItemHandler1.Register(m_objappletItemManager, this);
             }
         }
         /// <summary>
@@ -1408,7 +1408,7 @@ namespace NAVIGATOR600DPV1
             // 
             // panel1
             // 
-            this.panel1.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.panel1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.panel1.BorderStyle = BorderStyle.FixedSingle;
             this.panel1.Controls.Add(this.radTreeView1);
             this.panel1.Location = new Point(0, 0);
@@ -1439,7 +1439,7 @@ namespace NAVIGATOR600DPV1
             // 
             // dtgButtonControl1
             // 
-            this.dtgButtonControl1.Anchor = ((AnchorStyles)(((AnchorStyles.Bottom | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.dtgButtonControl1.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.dtgButtonControl1.BackColor = Color.FromArgb(240, 240, 240);
             this.dtgButtonControl1.BorderStyle = BorderStyle.FixedSingle;
             this.dtgButtonControl1.Button1Enabled = false;
@@ -1463,7 +1463,7 @@ namespace NAVIGATOR600DPV1
             // 
             // pnlMain
             // 
-            this.pnlMain.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.pnlMain.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.pnlMain.AutoScroll = true;
             this.pnlMain.BackColor = Color.FromArgb(240, 240, 240);
             this.pnlMain.BorderStyle = BorderStyle.FixedSingle;

@@ -25,7 +25,7 @@ namespace NAVIGATOR600DPV1
                 ViewResult failure = ViewResult.Failure;
                 objAppManager = clsAppletItemManager;
                 ObjSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
-                dtgCtrlItemHandler1.Register(clsAppletItemManager, (IResource)this);
+                dtgCtrlItemHandler1.Register(clsAppletItemManager, this);
                 objDlg = ObjSvItems.Dialog;
                 // This must run before the private items below, and it must succeed. Any failure
                 // up to the UserLevel and CurrentSource items returns Failure without calling
@@ -209,7 +209,7 @@ namespace NAVIGATOR600DPV1
                 {
                     dtgHeaderBar1.HeaderBarMenuStrip.Items.Clear();
                     dtgHeaderBar1.EnableIdentificationButton = false;
-                    ((Control)dtgStatusBar1).Visible = false;
+                    dtgStatusBar1.Visible = false;
                     dtgHeaderBar1.ShowOnlyToolBar = true;
                     dtgHeaderBar1.CheckNavigationButton = true;
                     dtgHeaderBar1.NavigationToolStripMenuItem.Checked = false;

@@ -326,7 +326,7 @@ namespace NAVIGATOR600DPV1
                         {
                             v = Convert.ToInt32((ObjSvItems.GetItemCurrentValue("CURRENT_OUTPUT_1_RHIGH")), objAlwaysView.CurrentFrameCulture);
                             if (Constants.intInstrumentType == (int)InstrumentType.CarbPro)
-                                objAppManager.fncPutFloatValue(intCurrentOutput1RHigh, (float)v);
+                                objAppManager.fncPutFloatValue(intCurrentOutput1RHigh, v);
                             else
                                 objAppManager.fncPutFloatValue(intCurrentOutput1RHigh, (float)v / 100);
                             break;
@@ -335,7 +335,7 @@ namespace NAVIGATOR600DPV1
                         {
                             v = Convert.ToInt32((ObjSvItems.GetItemCurrentValue("CURRENT_OUTPUT_2_RHIGH")), objAlwaysView.CurrentFrameCulture);
                             if (Constants.intInstrumentType == (int)InstrumentType.CarbPro)
-                                objAppManager.fncPutFloatValue(intCurrentOutput2RHigh, (float)v);
+                                objAppManager.fncPutFloatValue(intCurrentOutput2RHigh, v);
                             else
                                 objAppManager.fncPutFloatValue(intCurrentOutput2RHigh, (float)v / 100);
                             break;
@@ -344,7 +344,7 @@ namespace NAVIGATOR600DPV1
                         {
                             v = Convert.ToInt32((ObjSvItems.GetItemCurrentValue("CURRENT_OUTPUT_3_RHIGH")), objAlwaysView.CurrentFrameCulture);
                             if (Constants.intInstrumentType == (int)InstrumentType.CarbPro)
-                                objAppManager.fncPutFloatValue(intCurrentOutput3RHigh, (float)v);
+                                objAppManager.fncPutFloatValue(intCurrentOutput3RHigh, v);
                             else
                                 objAppManager.fncPutFloatValue(intCurrentOutput3RHigh, (float)v / 100);
                             break;
@@ -353,7 +353,7 @@ namespace NAVIGATOR600DPV1
                         {
                             v = Convert.ToInt32((ObjSvItems.GetItemCurrentValue("CURRENT_OUTPUT_4_RHIGH")), objAlwaysView.CurrentFrameCulture);
                             if (Constants.intInstrumentType == (int)InstrumentType.CarbPro)
-                                objAppManager.fncPutFloatValue(intCurrentOutput4RHigh, (float)v);
+                                objAppManager.fncPutFloatValue(intCurrentOutput4RHigh, v);
                             else
                                 objAppManager.fncPutFloatValue(intCurrentOutput4RHigh, (float)v / 100);
                             break;
@@ -361,14 +361,14 @@ namespace NAVIGATOR600DPV1
                     case "CURRENT_OUTPUT_5_RHIGH":
                         {
                             v = Convert.ToInt32((ObjSvItems.GetItemCurrentValue("CURRENT_OUTPUT_5_RHIGH")), objAlwaysView.CurrentFrameCulture);
-                            if (Constants.intInstrumentType == (int)InstrumentType.CarbPro) objAppManager.fncPutFloatValue(intCurrentOutput5RHigh, (float)v);
+                            if (Constants.intInstrumentType == (int)InstrumentType.CarbPro) objAppManager.fncPutFloatValue(intCurrentOutput5RHigh, v);
                             else objAppManager.fncPutFloatValue(intCurrentOutput5RHigh, (float)v / 100);
                             break;
                         }
                     case "CURRENT_OUTPUT_6_RHIGH":
                         {
                             v = Convert.ToInt32((ObjSvItems.GetItemCurrentValue("CURRENT_OUTPUT_6_RHIGH")), objAlwaysView.CurrentFrameCulture);
-                            if (Constants.intInstrumentType == (int)InstrumentType.CarbPro) objAppManager.fncPutFloatValue(intCurrentOutput6RHigh, (float)v);
+                            if (Constants.intInstrumentType == (int)InstrumentType.CarbPro) objAppManager.fncPutFloatValue(intCurrentOutput6RHigh, v);
                             else objAppManager.fncPutFloatValue(intCurrentOutput6RHigh, (float)v / 100);
                             break;
                         }
@@ -376,7 +376,7 @@ namespace NAVIGATOR600DPV1
                         {
                             v = Convert.ToInt32((ObjSvItems.GetItemCurrentValue("CURRENT_OUTPUT_1_RLOW")), objAlwaysView.CurrentFrameCulture);
                             if (Constants.intInstrumentType == (int)InstrumentType.CarbPro)
-                                objAppManager.fncPutFloatValue(intCurrentOutput1RLow, (float)v);
+                                objAppManager.fncPutFloatValue(intCurrentOutput1RLow, v);
                             else
                                 objAppManager.fncPutFloatValue(intCurrentOutput1RLow, (float)v / 100);
                             break;
@@ -385,7 +385,7 @@ namespace NAVIGATOR600DPV1
                         {
                             v = Convert.ToInt32((ObjSvItems.GetItemCurrentValue("CURRENT_OUTPUT_2_RLOW")), objAlwaysView.CurrentFrameCulture);
                             if (Constants.intInstrumentType == (int)InstrumentType.CarbPro)
-                                objAppManager.fncPutFloatValue(intCurrentOutput2RLow, (float)v);
+                                objAppManager.fncPutFloatValue(intCurrentOutput2RLow, v);
                             else
                                 objAppManager.fncPutFloatValue(intCurrentOutput2RLow, (float)v / 100);
                             break;
@@ -393,28 +393,28 @@ namespace NAVIGATOR600DPV1
                     case "CURRENT_OUTPUT_3_RLOW":
                         {
                             v = Convert.ToInt32((ObjSvItems.GetItemCurrentValue("CURRENT_OUTPUT_3_RLOW")), objAlwaysView.CurrentFrameCulture);
-                            if (Constants.intInstrumentType == (int)InstrumentType.CarbPro) objAppManager.fncPutFloatValue(intCurrentOutput3RLow, (float)v);
+                            if (Constants.intInstrumentType == (int)InstrumentType.CarbPro) objAppManager.fncPutFloatValue(intCurrentOutput3RLow, v);
                             else objAppManager.fncPutFloatValue(intCurrentOutput3RLow, (float)v / 100);
                             break;
                         }
                     case "CURRENT_OUTPUT_4_RLOW":
                         {
                             v = Convert.ToInt32((ObjSvItems.GetItemCurrentValue("CURRENT_OUTPUT_4_RLOW")), objAlwaysView.CurrentFrameCulture);
-                            if (Constants.intInstrumentType == (int)InstrumentType.CarbPro) objAppManager.fncPutFloatValue(intCurrentOutput4RLow, (float)v);
+                            if (Constants.intInstrumentType == (int)InstrumentType.CarbPro) objAppManager.fncPutFloatValue(intCurrentOutput4RLow, v);
                             else objAppManager.fncPutFloatValue(intCurrentOutput4RLow, (float)v / 100);
                             break;
                         }
                     case "CURRENT_OUTPUT_5_RLOW":
                         {
                             v = Convert.ToInt32((ObjSvItems.GetItemCurrentValue("CURRENT_OUTPUT_5_RLOW")), objAlwaysView.CurrentFrameCulture);
-                            if (Constants.intInstrumentType == (int)InstrumentType.CarbPro) objAppManager.fncPutFloatValue(intCurrentOutput5RLow, (float)v);
+                            if (Constants.intInstrumentType == (int)InstrumentType.CarbPro) objAppManager.fncPutFloatValue(intCurrentOutput5RLow, v);
                             else objAppManager.fncPutFloatValue(intCurrentOutput5RLow, (float)v / 100);
                             break;
                         }
                     case "CURRENT_OUTPUT_6_RLOW":
                         {
                             v = Convert.ToInt32((ObjSvItems.GetItemCurrentValue("CURRENT_OUTPUT_6_RLOW")), objAlwaysView.CurrentFrameCulture);
-                            if (Constants.intInstrumentType == (int)InstrumentType.CarbPro) objAppManager.fncPutFloatValue(intCurrentOutput6RLow, (float)v);
+                            if (Constants.intInstrumentType == (int)InstrumentType.CarbPro) objAppManager.fncPutFloatValue(intCurrentOutput6RLow, v);
                             else objAppManager.fncPutFloatValue(intCurrentOutput6RLow, (float)v / 100);
                             break;
                         }

@@ -42,7 +42,7 @@ namespace NAVIGATOR600DPV1
             this.txtPassword9.RegisterStatusUnit = false;
             this.txtPassword9.ScrollBars = System.Windows.Forms.ScrollBars.None;
             this.txtPassword9.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
-            this.txtPassword9.SetPrecision = ((short)(0));
+            this.txtPassword9.SetPrecision = 0;
             this.txtPassword9.ShowIcon = true;
             this.txtPassword9.Size = new System.Drawing.Size(280, 20);
             this.txtPassword9.SuppressResize = true;
@@ -75,8 +75,8 @@ namespace NAVIGATOR600DPV1
             this.txtName9.CaptionLabel = "PRM_SECURITY_NAME";
             this.txtName9.CaptionUnit = null;
             this.txtName9.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
-            this.txtName9.CycleTimeText = ((short)(0));
-            this.txtName9.CycleTimeUnit = ((short)(0));
+            this.txtName9.CycleTimeText = 0;
+            this.txtName9.CycleTimeUnit = 0;
             this.txtName9.HideSelection = true;
             this.txtName9.LabelTextId = "PRM_SECURITY_NAME";
             this.txtName9.LeftLabel = 0;
@@ -98,7 +98,7 @@ namespace NAVIGATOR600DPV1
             this.txtName9.RegisterStatusUnit = false;
             this.txtName9.ScrollBars = System.Windows.Forms.ScrollBars.None;
             this.txtName9.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
-            this.txtName9.SetPrecision = ((short)(0));
+            this.txtName9.SetPrecision = 0;
             this.txtName9.ShowIcon = true;
             this.txtName9.Size = new System.Drawing.Size(280, 20);
             this.txtName9.SuppressResize = true;
@@ -125,7 +125,7 @@ namespace NAVIGATOR600DPV1
             this.chkLogging9.CheckAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.chkLogging9.CheckBoxText = "PRM_ADVSECURITY_LOGGING";
             this.chkLogging9.CheckState = System.Windows.Forms.CheckState.Unchecked;
-            this.chkLogging9.CycleTimeCheck = ((short)(0));
+            this.chkLogging9.CycleTimeCheck = 0;
             this.chkLogging9.Image = null;
             this.chkLogging9.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.chkLogging9.ImageList = null;
@@ -156,7 +156,7 @@ namespace NAVIGATOR600DPV1
             this.cboUser12Config.CaptionLabel = "PRM_ADVSECURITY_CONF_ACES";
             this.cboUser12Config.CaptionUnit = null;
             this.cboUser12Config.ComboWidth = 160;
-            this.cboUser12Config.CycleTimeCombo = ((short)(0));
+            this.cboUser12Config.CycleTimeCombo = 0;
             this.cboUser12Config.DataSource = null;
             this.cboUser12Config.DrawMode = System.Windows.Forms.DrawMode.Normal;
             this.cboUser12Config.DropDownHeight = 106;
@@ -173,7 +173,7 @@ namespace NAVIGATOR600DPV1
             this.cboUser12Config.LeftLabel = 0;
             this.cboUser12Config.LeftUnit = 276;
             this.cboUser12Config.Location = new System.Drawing.Point(5, 74);
-            this.cboUser12Config.MaxDropDownItems = ((short)(8));
+            this.cboUser12Config.MaxDropDownItems = 8;
             this.cboUser12Config.MaxLength = 0;
             this.cboUser12Config.Name = "cboUser12Config";
             this.cboUser12Config.ObjectNameCombo = "USER_12_ACCESS_1";
@@ -205,7 +205,7 @@ namespace NAVIGATOR600DPV1
             this.chkCalibrationMaintenance12.CheckAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.chkCalibrationMaintenance12.CheckBoxText = "PRM_ADVSECURITY_CAL_MANTAIN";
             this.chkCalibrationMaintenance12.CheckState = System.Windows.Forms.CheckState.Unchecked;
-            this.chkCalibrationMaintenance12.CycleTimeCheck = ((short)(0));
+            this.chkCalibrationMaintenance12.CycleTimeCheck = 0;
             this.chkCalibrationMaintenance12.Image = null;
             this.chkCalibrationMaintenance12.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.chkCalibrationMaintenance12.ImageList = null;
@@ -234,8 +234,8 @@ namespace NAVIGATOR600DPV1
             this.txtPassword12.CaptionLabel = "PRM_SECURITY_PASSWD";
             this.txtPassword12.CaptionUnit = null;
             this.txtPassword12.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
-            this.txtPassword12.CycleTimeText = ((short)(0));
-            this.txtPassword12.CycleTimeUnit = ((short)(0));
+            this.txtPassword12.CycleTimeText = 0;
+            this.txtPassword12.CycleTimeUnit = 0;
             this.txtPassword12.HideSelection = true;
             this.txtPassword12.LabelTextId = "PRM_SECURITY_PASSWD";
             this.txtPassword12.LeftLabel = 0;
@@ -257,7 +257,7 @@ namespace NAVIGATOR600DPV1
             this.txtPassword12.RegisterStatusUnit = false;
             this.txtPassword12.ScrollBars = System.Windows.Forms.ScrollBars.None;
             this.txtPassword12.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
-            this.txtPassword12.SetPrecision = ((short)(0));
+            this.txtPassword12.SetPrecision = 0;
             this.txtPassword12.ShowIcon = true;
             this.txtPassword12.Size = new System.Drawing.Size(280, 20);
             this.txtPassword12.SuppressResize = true;
@@ -287,8 +287,8 @@ namespace NAVIGATOR600DPV1
             this.txtName12.CaptionLabel = "PRM_SECURITY_NAME";
             this.txtName12.CaptionUnit = null;
             this.txtName12.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
-            this.txtName12.CycleTimeText = ((short)(0));
-            this.txtName12.CycleTimeUnit = ((short)(0));
+            this.txtName12.CycleTimeText = 0;
+            this.txtName12.CycleTimeUnit = 0;
             this.txtName12.HideSelection = true;
             this.txtName12.LabelTextId = "PRM_SECURITY_NAME";
             this.txtName12.LeftLabel = 0;
@@ -310,7 +310,7 @@ namespace NAVIGATOR600DPV1
             this.txtName12.RegisterStatusUnit = false;
             this.txtName12.ScrollBars = System.Windows.Forms.ScrollBars.None;
             this.txtName12.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
-            this.txtName12.SetPrecision = ((short)(0));
+            this.txtName12.SetPrecision = 0;
             this.txtName12.ShowIcon = true;
             this.txtName12.Size = new System.Drawing.Size(280, 20);
             this.txtName12.SuppressResize = true;
@@ -335,7 +335,7 @@ namespace NAVIGATOR600DPV1
             this.chkLogging12.CheckAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.chkLogging12.CheckBoxText = "PRM_ADVSECURITY_LOGGING";
             this.chkLogging12.CheckState = System.Windows.Forms.CheckState.Unchecked;
-            this.chkLogging12.CycleTimeCheck = ((short)(0));
+            this.chkLogging12.CycleTimeCheck = 0;
             this.chkLogging12.Image = null;
             this.chkLogging12.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.chkLogging12.ImageList = null;
@@ -389,7 +389,7 @@ namespace NAVIGATOR600DPV1
             this.cboUser11Config.CaptionLabel = "PRM_ADVSECURITY_CONF_ACES";
             this.cboUser11Config.CaptionUnit = null;
             this.cboUser11Config.ComboWidth = 160;
-            this.cboUser11Config.CycleTimeCombo = ((short)(0));
+            this.cboUser11Config.CycleTimeCombo = 0;
             this.cboUser11Config.DataSource = null;
             this.cboUser11Config.DrawMode = System.Windows.Forms.DrawMode.Normal;
             this.cboUser11Config.DropDownHeight = 106;
@@ -406,7 +406,7 @@ namespace NAVIGATOR600DPV1
             this.cboUser11Config.LeftLabel = 0;
             this.cboUser11Config.LeftUnit = 276;
             this.cboUser11Config.Location = new System.Drawing.Point(5, 74);
-            this.cboUser11Config.MaxDropDownItems = ((short)(8));
+            this.cboUser11Config.MaxDropDownItems = 8;
             this.cboUser11Config.MaxLength = 0;
             this.cboUser11Config.Name = "cboUser11Config";
             this.cboUser11Config.ObjectNameCombo = "USER_11_ACCESS_1";
@@ -438,7 +438,7 @@ namespace NAVIGATOR600DPV1
             this.chkCalibrationMaintenance11.CheckAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.chkCalibrationMaintenance11.CheckBoxText = "PRM_ADVSECURITY_CAL_MANTAIN";
             this.chkCalibrationMaintenance11.CheckState = System.Windows.Forms.CheckState.Unchecked;
-            this.chkCalibrationMaintenance11.CycleTimeCheck = ((short)(0));
+            this.chkCalibrationMaintenance11.CycleTimeCheck = 0;
             this.chkCalibrationMaintenance11.Image = null;
             this.chkCalibrationMaintenance11.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.chkCalibrationMaintenance11.ImageList = null;
@@ -467,8 +467,8 @@ namespace NAVIGATOR600DPV1
             this.txtPassword11.CaptionLabel = "PRM_SECURITY_PASSWD";
             this.txtPassword11.CaptionUnit = null;
             this.txtPassword11.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
-            this.txtPassword11.CycleTimeText = ((short)(0));
-            this.txtPassword11.CycleTimeUnit = ((short)(0));
+            this.txtPassword11.CycleTimeText = 0;
+            this.txtPassword11.CycleTimeUnit = 0;
             this.txtPassword11.HideSelection = true;
             this.txtPassword11.LabelTextId = "PRM_SECURITY_PASSWD";
             this.txtPassword11.LeftLabel = 0;
@@ -490,7 +490,7 @@ namespace NAVIGATOR600DPV1
             this.txtPassword11.RegisterStatusUnit = false;
             this.txtPassword11.ScrollBars = System.Windows.Forms.ScrollBars.None;
             this.txtPassword11.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
-            this.txtPassword11.SetPrecision = ((short)(0));
+            this.txtPassword11.SetPrecision = 0;
             this.txtPassword11.ShowIcon = true;
             this.txtPassword11.Size = new System.Drawing.Size(280, 20);
             this.txtPassword11.SuppressResize = true;
@@ -520,8 +520,8 @@ namespace NAVIGATOR600DPV1
             this.txtName11.CaptionLabel = "PRM_SECURITY_NAME";
             this.txtName11.CaptionUnit = null;
             this.txtName11.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
-            this.txtName11.CycleTimeText = ((short)(0));
-            this.txtName11.CycleTimeUnit = ((short)(0));
+            this.txtName11.CycleTimeText = 0;
+            this.txtName11.CycleTimeUnit = 0;
             this.txtName11.HideSelection = true;
             this.txtName11.LabelTextId = "PRM_SECURITY_NAME";
             this.txtName11.LeftLabel = 0;
@@ -543,7 +543,7 @@ namespace NAVIGATOR600DPV1
             this.txtName11.RegisterStatusUnit = false;
             this.txtName11.ScrollBars = System.Windows.Forms.ScrollBars.None;
             this.txtName11.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.None;
-            this.txtName11.SetPrecision = ((short)(0));
+            this.txtName11.SetPrecision = 0;
             this.txtName11.ShowIcon = true;
             this.txtName11.Size = new System.Drawing.Size(280, 20);
             this.txtName11.SuppressResize = true;
@@ -568,7 +568,7 @@ namespace NAVIGATOR600DPV1
             this.chkLogging11.CheckAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.chkLogging11.CheckBoxText = "PRM_ADVSECURITY_LOGGING";
             this.chkLogging11.CheckState = System.Windows.Forms.CheckState.Unchecked;
-            this.chkLogging11.CycleTimeCheck = ((short)(0));
+            this.chkLogging11.CycleTimeCheck = 0;
             this.chkLogging11.Image = null;
             this.chkLogging11.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.chkLogging11.ImageList = null;

@@ -662,32 +662,32 @@ namespace NAVIGATOR600DPV1
             // the remaining outputs are still written and that one output keeps its previous
             // limit.
             rc = objDtgItems.PutItemValue("&&ObjectLimit&&CURRENT_OUTPUT_1_SOUR", values);
-            if ((GeneralCodes)rc != GeneralCodes.OK)
+            if (rc != GeneralCodes.OK)
             {
                 DebugTrace.LogError("fncAllowPrimaryUnits" + "&&ObjectLimit&&CURRENT_OUTPUT_1_SOUR", "--Failed");
             }
             rc = objDtgItems.PutItemValue("&&ObjectLimit&&CURRENT_OUTPUT_2_SOUR", values);
-            if ((GeneralCodes)rc != GeneralCodes.OK)
+            if (rc != GeneralCodes.OK)
             {
                 DebugTrace.LogError("fncAllowPrimaryUnits" + "&&ObjectLimit&&CURRENT_OUTPUT_2_SOUR", "--Failed");
             }
             rc = objDtgItems.PutItemValue("&&ObjectLimit&&CURRENT_OUTPUT_3_SOUR", values);
-            if ((GeneralCodes)rc != GeneralCodes.OK)
+            if (rc != GeneralCodes.OK)
             {
                 DebugTrace.LogError("fncAllowPrimaryUnits" + "&&ObjectLimit&&CURRENT_OUTPUT_3_SOUR", "--Failed");
             }
             rc = objDtgItems.PutItemValue("&&ObjectLimit&&CURRENT_OUTPUT_4_SOUR", values);
-            if ((GeneralCodes)rc != GeneralCodes.OK)
+            if (rc != GeneralCodes.OK)
             {
                 DebugTrace.LogError("fncAllowPrimaryUnits" + "&&ObjectLimit&&CURRENT_OUTPUT_4_SOUR", "--Failed");
             }
             rc = objDtgItems.PutItemValue("&&ObjectLimit&&CURRENT_OUTPUT_5_SOUR", values);
-            if ((GeneralCodes)rc != GeneralCodes.OK)
+            if (rc != GeneralCodes.OK)
             {
                 DebugTrace.LogError("fncAllowPrimaryUnits" + "&&ObjectLimit&&CURRENT_OUTPUT_5_SOUR", "--Failed");
             }
             rc = objDtgItems.PutItemValue("&&ObjectLimit&&CURRENT_OUTPUT_6_SOUR", values);
-            if ((GeneralCodes)rc != GeneralCodes.OK)
+            if (rc != GeneralCodes.OK)
             {
                 DebugTrace.LogError("fncAllowPrimaryUnits" + "&&ObjectLimit&&CURRENT_OUTPUT_6_SOUR", "--Failed");
             }

@@ -644,8 +644,8 @@ namespace NAVIGATOR600DPV1
             this.txtSampleRate.CaptionLabel = "PRM_LOGING_SAMPL_RATE";
             this.txtSampleRate.CaptionUnit = "PRM_COMMISSION_SECS";
             this.txtSampleRate.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
-            this.txtSampleRate.CycleTimeText = ((short)(0));
-            this.txtSampleRate.CycleTimeUnit = ((short)(0));
+            this.txtSampleRate.CycleTimeText = 0;
+            this.txtSampleRate.CycleTimeUnit = 0;
             this.txtSampleRate.HideSelection = true;
             this.txtSampleRate.LabelTextId = "PRM_LOGING_SAMPL_RATE";
             this.txtSampleRate.LeftLabel = 0;
@@ -765,8 +765,8 @@ namespace NAVIGATOR600DPV1
             this.dtgLTUMinorChartDivisions.CaptionLabel = "PRM_LOGING_MIN_CHART_DIV";
             this.dtgLTUMinorChartDivisions.CaptionUnit = "";
             this.dtgLTUMinorChartDivisions.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
-            this.dtgLTUMinorChartDivisions.CycleTimeText = ((short)(0));
-            this.dtgLTUMinorChartDivisions.CycleTimeUnit = ((short)(0));
+            this.dtgLTUMinorChartDivisions.CycleTimeText = 0;
+            this.dtgLTUMinorChartDivisions.CycleTimeUnit = 0;
             this.dtgLTUMinorChartDivisions.HideSelection = true;
             this.dtgLTUMinorChartDivisions.LabelTextId = "PRM_LOGING_MIN_CHART_DIV";
             this.dtgLTUMinorChartDivisions.LeftLabel = 0;
@@ -818,8 +818,8 @@ namespace NAVIGATOR600DPV1
             this.dtgLTUMajorChartDivisions.CaptionLabel = "PRM_LOGING_MAJ_CHART_DIV";
             this.dtgLTUMajorChartDivisions.CaptionUnit = "";
             this.dtgLTUMajorChartDivisions.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
-            this.dtgLTUMajorChartDivisions.CycleTimeText = ((short)(0));
-            this.dtgLTUMajorChartDivisions.CycleTimeUnit = ((short)(0));
+            this.dtgLTUMajorChartDivisions.CycleTimeText = 0;
+            this.dtgLTUMajorChartDivisions.CycleTimeUnit = 0;
             this.dtgLTUMajorChartDivisions.HideSelection = true;
             this.dtgLTUMajorChartDivisions.LabelTextId = "PRM_LOGING_MAJ_CHART_DIV";
             this.dtgLTUMajorChartDivisions.LeftLabel = 0;
