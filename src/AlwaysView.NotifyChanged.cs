@@ -28,9 +28,9 @@ namespace NAVIGATOR600DPV1
                 // A user value of 36 with bit 8 clear signals an item list change. With bit 16
                 // also set, the refresh is not run now but recorded in blnFDTOnItemChangeCall so
                 // it can be done later.
-                if (lUserlong == 36 && (lStateInfo & 8) <= 0)
+                if (lUserlong == 36 && (lStateInfo & (int)ItemChangeInfo.Local) <= 0)
                 {
-                    if ((lStateInfo & 16) <= 0)
+                    if ((lStateInfo & (int)ItemChangeInfo.Value) <= 0)
                     {
                         CallFDTItemListChanged();
                     }
@@ -43,7 +43,7 @@ namespace NAVIGATOR600DPV1
                 // Bit 16 is checked after the item-list handling on purpose. A deferred refresh
                 // still gets recorded, but nothing else in this method runs for such a
                 // notification.
-                if ((lStateInfo & 16) > 0)
+                if ((lStateInfo & (int)ItemChangeInfo.Value) > 0)
                     return ViewResult.S_OK;
 
                 // Without the item collection no handle can be resolved, so this is the only case
@@ -210,7 +210,7 @@ namespace NAVIGATOR600DPV1
                                         dblActualValue = 6000;
                                     break;
                                 case 1:
-                                    if (Constants.intChemcialType == 0)
+                                    if (Constants.intChemcialType == (int)CHEMICAL_UNITS.ppm)
                                     {
                                         if (dblActualValue > 21)
                                             dblActualValue = 21;
@@ -240,7 +240,7 @@ namespace NAVIGATOR600DPV1
                                         dblActualValue = 6000;
                                     break;
                                 case 1:
-                                    if (Constants.intChemcialType == 0)
+                                    if (Constants.intChemcialType == (int)CHEMICAL_UNITS.ppm)
                                     {
                                         if (dblActualValue > 21)
                                             dblActualValue = 21;
@@ -268,7 +268,7 @@ namespace NAVIGATOR600DPV1
                                         dblActualValue = 6000;
                                     break;
                                 case 1:
-                                    if (Constants.intChemcialType == 0)
+                                    if (Constants.intChemcialType == (int)CHEMICAL_UNITS.ppm)
                                     {
                                         if (dblActualValue > 21)
                                             dblActualValue = 21;
@@ -296,7 +296,7 @@ namespace NAVIGATOR600DPV1
                                         dblActualValue = 6000;
                                     break;
                                 case 1:
-                                    if (Constants.intChemcialType == 0)
+                                    if (Constants.intChemcialType == (int)CHEMICAL_UNITS.ppm)
                                     {
                                         if (dblActualValue > 21)
                                             dblActualValue = 21;
@@ -323,7 +323,7 @@ namespace NAVIGATOR600DPV1
                                         dblActualValue = 6000;
                                     break;
                                 case 1:
-                                    if (Constants.intChemcialType == 0)
+                                    if (Constants.intChemcialType == (int)CHEMICAL_UNITS.ppm)
                                     {
                                         if (dblActualValue > 21)
                                             dblActualValue = 21;
@@ -350,7 +350,7 @@ namespace NAVIGATOR600DPV1
                                         dblActualValue = 6000;
                                     break;
                                 case 1:
-                                    if (Constants.intChemcialType == 0)
+                                    if (Constants.intChemcialType == (int)CHEMICAL_UNITS.ppm)
                                     {
                                         if (dblActualValue > 21)
                                             dblActualValue = 21;
@@ -807,11 +807,11 @@ namespace NAVIGATOR600DPV1
                         {
                             // Limit by type: 5000 for instrument type 0. Otherwise 4.89 for
                             // chemical type 1 and 15 for any other chemical type.
-                            if (intInstTypeValue == 0)
+                            if (intInstTypeValue == (int)InstrumentType.CarbPro)
                                 objSVItems.PutItemValue("OUT_SCALE_HIGH_LIMIT", 5000);
                             else
                             {
-                                if (intChemTypeValue == 1)
+                                if (intChemTypeValue == (int)CHEMICAL_UNITS.ppb)
                                     objSVItems.PutItemValue("OUT_SCALE_HIGH_LIMIT", 4.89);
                                 else
                                     objSVItems.PutItemValue("OUT_SCALE_HIGH_LIMIT", 15d);
@@ -827,7 +827,7 @@ namespace NAVIGATOR600DPV1
                     case "&&private_PM&&Descriptor":
                         // Mirroring runs only when bit 8 is clear, so a write that itself arrives
                         // flagged with bit 8 is not copied back.
-                        if ((lStateInfo & 8) == 0)
+                        if ((lStateInfo & (int)ItemChangeInfo.Local) == 0)
                         {
                             switch (gSVItem.ItemName)
                             {

@@ -604,7 +604,7 @@ namespace NAVIGATOR600DPV1
             // 2.0 is the value OnDVCClicked writes for device data, and 1.0 is the value
             // OnDBClicked writes for database data. The duration combos show their icons for every
             // source except device.
-            if (this.dblDataSet != 2.0)
+            if (this.dblDataSet != (double) DataSet.Device)
             {
               ((DTGIntermediateComboBox) this.cboManualDuration).ShowIcon = true;
               ((DTGIntermediateComboBox) this.cboScheduledDuration).ShowIcon = true;
@@ -890,9 +890,9 @@ namespace NAVIGATOR600DPV1
     {
       try
       {
-        if (this.dblDataSet == 1.0 || this.objSvItems.LoadFromDatabase("") != GeneralCodes.OK)
+        if (this.dblDataSet == (double) DataSet.Database || this.objSvItems.LoadFromDatabase("") != GeneralCodes.OK)
           return;
-        if (this.objSvItems.PutItemValue("&&private&&CurrentSource", 1.0) == GeneralCodes.OK)
+        if (this.objSvItems.PutItemValue("&&private&&CurrentSource", (double) DataSet.Database) == GeneralCodes.OK)
         {
           this.objDlg.DTGErrorMsg(this.objAlwaysView.LoadResString("DTM_CALIBRATION"), SeverityLevel.INFORMATION, this.objAlwaysView.LoadResString("DTM_EBOX_S"));
           this.dtgHeaderBar1.CheckDevice = false;
@@ -914,9 +914,9 @@ namespace NAVIGATOR600DPV1
     {
       try
       {
-        if (this.dblDataSet == 2.0 || this.objSvItems.LoadFromDevice("") != GeneralCodes.OK)
+        if (this.dblDataSet == (double) DataSet.Device || this.objSvItems.LoadFromDevice("") != GeneralCodes.OK)
           return;
-        if (this.objSvItems.PutItemValue("&&private&&CurrentSource", 2.0) == GeneralCodes.OK)
+        if (this.objSvItems.PutItemValue("&&private&&CurrentSource", (double) DataSet.Device) == GeneralCodes.OK)
         {
           this.objDlg.DTGErrorMsg(this.objAlwaysView.LoadResString("DTM_CALIBRATION"), SeverityLevel.INFORMATION, this.objAlwaysView.LoadResString("DTM_EBOX_S"));
           this.dtgHeaderBar1.CheckDevice = true;

@@ -354,15 +354,15 @@ namespace NAVIGATOR600DPV1
             // Create Different View for Simulation, OverView , and other diag screen
             if (this.ObjcontrolType == DiagnosisControlType.OverviewSimulation)
             {
-                this.rootNode.ImageIndex = 4;
+                this.rootNode.ImageIndex = (int)ImageListIconIndex.Test;
                 // The image indexes refer to imglstIcons: 0 is blank, 1 is user-changed, 2 is ok,
                 // and 4 is under test.
-                rootNode.SelectedImageIndex = 4;
+                rootNode.SelectedImageIndex = (int)ImageListIconIndex.Test;
             }
             else if (this.ObjcontrolType == DiagnosisControlType.Overview)
             {
-                this.rootNode.ImageIndex = 2;
-                this.rootNode.SelectedImageIndex = 2;
+                this.rootNode.ImageIndex = (int)ImageListIconIndex.Ok;
+                this.rootNode.SelectedImageIndex = (int)ImageListIconIndex.Ok;
                 rootNode.Text = this.objAlwaysView.LoadResString("DTM_HEALTH") + " : " + this.objAlwaysView.LoadResString("DTM_NAMUR_OK");
             }
             else
@@ -444,8 +444,8 @@ namespace NAVIGATOR600DPV1
             {
                 foreach (RadTreeNode node in this.tvwDiagnosisSettings.Nodes[0].Nodes)
                 {
-                    node.SelectedImageIndex = 2;
-                    node.ImageIndex = 2;
+                    node.SelectedImageIndex = (int)ImageListIconIndex.Ok;
+                    node.ImageIndex = (int)ImageListIconIndex.Ok;
                 }
             }
 
@@ -524,8 +524,8 @@ namespace NAVIGATOR600DPV1
                         //To Set the Image Index For the Parent and child Nodes
                         if (this.ObjcontrolType == DiagnosisControlType.Overview || this.ObjcontrolType == DiagnosisControlType.OverviewSimulation)
                         {
-                            objTreeNode.ImageIndex = 2;
-                            objTreeNode.SelectedImageIndex = 2;
+                            objTreeNode.ImageIndex = (int)ImageListIconIndex.Ok;
+                            objTreeNode.SelectedImageIndex = (int)ImageListIconIndex.Ok;
                             objTreeNode.ToolTipText = string.Empty;
                         }
                         else
@@ -671,10 +671,10 @@ namespace NAVIGATOR600DPV1
                         // On commit, a node showing the user-changed icon (1) is reset to the ok
                         // icon (2) and its initial state becomes false. The output variants also
                         // uncheck it, so the write below sends false.
-                        if (!discard && node.ImageIndex == 1)
+                        if (!discard && node.ImageIndex == (int)ImageListIconIndex.Modified)
                         {
-                            node.ImageIndex = 2;
-                            node.SelectedImageIndex = 2;
+                            node.ImageIndex = (int)ImageListIconIndex.Ok;
+                            node.SelectedImageIndex = (int)ImageListIconIndex.Ok;
                             diagProperties.InitialCheckState = false; // DTM_GAP535
 
                             if (this.ObjcontrolType == DiagnosisControlType.DiagOutput1 || this.ObjcontrolType == DiagnosisControlType.DiagOutput2)
@@ -829,7 +829,7 @@ namespace NAVIGATOR600DPV1
             try
             {
                 // Bit 8 of the state info ends the call early with success, and no value is read.
-                if ((lStateInfo & 8) > 0)
+                if ((lStateInfo & (int)ItemChangeInfo.Local) > 0)
                 {
                     return ViewResult.Succeeded;
                 }

@@ -49,7 +49,7 @@ namespace NAVIGATOR600DPV1
 
 
             //TMA With ATEX
-            if (Constants.intInstrumentType == 0)
+            if (Constants.intInstrumentType == (int)InstrumentType.CarbPro)
             {
                 // For instrument type 0 the range limits are sent unscaled. Every other type sends
                 // them at 100 times the entered value, so 20 is sent as 2000. Both branches write

@@ -329,14 +329,14 @@ namespace NAVIGATOR600DPV1
 
                         case Enum_Caller.Apply:
                             //sync with device in case of device data
-                            if (dblDataSet == 1)
+                            if (dblDataSet == (Double)DataSet.Database)
                             {
                                 ObjSvItems.CompareDeviceAndInstanceDataset();
                                 objAlwaysView.IsClick = false;
                             }
 
                             //Operation needs to be performed on the Dataset
-                            if (objAlwaysView.IsConnected == true && (dblDataSet == 2))
+                            if (objAlwaysView.IsConnected == true && (dblDataSet == (Double)DataSet.Device))
                             {
                                 var result1 = ObjSvItems.StartSequence(sequanceName);
                                 if (result1 != GeneralCodes.OK)
@@ -390,7 +390,7 @@ namespace NAVIGATOR600DPV1
             dtgCtrlItemHandler1.CommitDataChanges();//change state of database to unchanged
 
             //sync with device in case of device data
-            if (dblDataSet == 1)
+            if (dblDataSet == (Double)DataSet.Database)
             {
                 ObjSvItems.CompareDeviceAndInstanceDataset();
                 objAlwaysView.IsClick = false;
@@ -416,7 +416,7 @@ namespace NAVIGATOR600DPV1
                 if (result == DialogResult.Yes)
                 {
                     //Operation needs to be performed on the Device
-                    if (dblDataSet == 1)
+                    if (dblDataSet == (Double)DataSet.Database)
                     {
 
                         Boolean result1 = objFDTManagerRef.NormalSequenceRequest(Guid.NewGuid().ToString(), sequanceName);
@@ -428,7 +428,7 @@ namespace NAVIGATOR600DPV1
                         }
                     }
                     //Operation needs to be performed on the Dataset
-                    else if (dblDataSet == 2)
+                    else if (dblDataSet == (Double)DataSet.Device)
                     {
                         // The sequence starts only if SaveToDatabase succeeds; a failed save is
                         // logged below with its result.
@@ -451,7 +451,7 @@ namespace NAVIGATOR600DPV1
                     //no operation on device and its database is identical
 
                     //Operation needs to be performed on the Device, even though Database has been chosen and its identical with the device.
-                    if (dblDataSet == 2)
+                    if (dblDataSet == (Double)DataSet.Device)
                     {
 
                         Boolean result1 = objFDTManagerRef.NormalSequenceRequest(Guid.NewGuid().ToString(), sequanceName);

@@ -102,7 +102,7 @@ namespace NAVIGATOR600DPV1
             {
                 // A set 16 bit in lStateInfo makes the notification return at once, before any
                 // item lookup, so no control state changes for it.
-                if ((lStateInfo & 16) > 0)
+                if ((lStateInfo & (int)ItemChangeInfo.Value) > 0)
                 {
                     return DRAVEVIO.DTM500.Library.ViewResult.OK;
                 }

@@ -116,7 +116,7 @@ namespace NAVIGATOR600DPV1
 			{
 				// Bit 16 of the state flags ends the call early and returns OK, so the password
 				// limit is left as it was for that notification.
-				if ((lStateInfo & 16) > 0)
+				if ((lStateInfo & (int)ItemChangeInfo.Value) > 0)
 				{	
 					return ViewResult.DTGS_OK;
 				}

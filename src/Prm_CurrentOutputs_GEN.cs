@@ -125,7 +125,7 @@ namespace NAVIGATOR600DPV1
             {
                 // Any notification whose state flags have bit 0x10 set is dropped before the item
                 // is looked up, so none of the groups change for it.
-                if ((lStateInfo & 0x10) > 0)
+                if ((lStateInfo & (int)ItemChangeInfo.Value) > 0)
                     return ViewResult.OK;
 
                 DTGSVItem item = objDtgItems.GetItemByHandle(lAppletItemHandle);

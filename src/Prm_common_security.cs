@@ -84,7 +84,7 @@ namespace NAVIGATOR600DPV1
             try
             {
                 // A change of the shadow value alone changes nothing on the page.
-                if ((lStateInfo & 16) > 0)
+                if ((lStateInfo & (int)ItemChangeInfo.Value) > 0)
                 {
                     return ViewResult.OK;
                 }

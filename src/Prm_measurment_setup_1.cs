@@ -129,7 +129,7 @@ namespace NAVIGATOR600DPV1
             {
                 // Bit 16 of the state info ends handling early with success, so updates carrying
                 // that flag never touch the controls.
-                if ((lStateInfo & 16) > 0)
+                if ((lStateInfo & (int)ItemChangeInfo.Value) > 0)
                 {
                     return ViewResult.DtgOk;
                 }
