@@ -685,15 +685,15 @@ namespace NAVIGATOR600DPV1
             // In DATE_FORMAT, 0 means day/month/year and 1 means month/day/year. 2 is parsed by
             // Convert.ToDateTime with the frame culture. Any other value leaves Date at its
             // default, 0001-01-01, and that date is written.
-            if (Convert.ToInt32(objSVItems.GetItemCurrentValue("DATE_FORMAT"), objCurrentFrameCulture) == 0)
+            if (Convert.ToInt32(objSVItems.GetItemCurrentValue("DATE_FORMAT"), objCurrentFrameCulture) == (int)Constants.DATEFORMATVALUE.DDMMYYYY)
             {
                 Date = new DateTime(int.Parse(strDate.Split(charSeperator)[2], objCurrentFrameCulture), int.Parse(strDate.Split(charSeperator)[1], objCurrentFrameCulture), int.Parse(strDate.Split(charSeperator)[0], objCurrentFrameCulture));
             }
-            else if (Convert.ToInt32(objSVItems.GetItemCurrentValue("DATE_FORMAT"), objCurrentFrameCulture) == 1)
+            else if (Convert.ToInt32(objSVItems.GetItemCurrentValue("DATE_FORMAT"), objCurrentFrameCulture) == (int)Constants.DATEFORMATVALUE.MMDDYYYY)
             {
                 Date = new DateTime(int.Parse(strDate.Split(charSeperator)[2], objCurrentFrameCulture), int.Parse(strDate.Split(charSeperator)[0], objCurrentFrameCulture), int.Parse(strDate.Split(charSeperator)[1], objCurrentFrameCulture));
             }
-            else if (Convert.ToInt32(objSVItems.GetItemCurrentValue("DATE_FORMAT"), objCurrentFrameCulture) == 2)
+            else if (Convert.ToInt32(objSVItems.GetItemCurrentValue("DATE_FORMAT"), objCurrentFrameCulture) == (int)Constants.DATEFORMATVALUE.DDMMMYYYY)
             {
                 Date = Convert.ToDateTime((strDate), objCurrentFrameCulture);
             }
@@ -715,15 +715,15 @@ namespace NAVIGATOR600DPV1
 
             string strSetValuetoSvd = "";
 
-            if (Convert.ToInt32(objSVItems.GetItemCurrentValue("DATE_FORMAT"), objCurrentFrameCulture) == 0)
+            if (Convert.ToInt32(objSVItems.GetItemCurrentValue("DATE_FORMAT"), objCurrentFrameCulture) == (int)Constants.DATEFORMATVALUE.DDMMYYYY)
             {
                 strSetValuetoSvd = datetimevarCyclic.ToString("dd/MM/yyyy HH:mm", objCurrentFrameCulture);
             }
-            else if (Convert.ToInt32(objSVItems.GetItemCurrentValue("DATE_FORMAT"), objCurrentFrameCulture) == 1)
+            else if (Convert.ToInt32(objSVItems.GetItemCurrentValue("DATE_FORMAT"), objCurrentFrameCulture) == (int)Constants.DATEFORMATVALUE.MMDDYYYY)
             {
                 strSetValuetoSvd = datetimevarCyclic.ToString("MM/dd/yyyy HH:mm", objCurrentFrameCulture);
             }
-            else if (Convert.ToInt32(objSVItems.GetItemCurrentValue("DATE_FORMAT"), objCurrentFrameCulture) == 2)
+            else if (Convert.ToInt32(objSVItems.GetItemCurrentValue("DATE_FORMAT"), objCurrentFrameCulture) == (int)Constants.DATEFORMATVALUE.DDMMMYYYY)
             {
                 // "MMM" produces the frame culture's abbreviated month name, so format 2 output
                 // depends on the language. For example, 05Mar2024 14:30.
@@ -741,15 +741,15 @@ namespace NAVIGATOR600DPV1
 
             string strSetValuetoSvd = "";
 
-            if (Convert.ToInt32(objSVItems.GetItemCurrentValue("DATE_FORMAT"), objCurrentFrameCulture) == 0)
+            if (Convert.ToInt32(objSVItems.GetItemCurrentValue("DATE_FORMAT"), objCurrentFrameCulture) == (int)Constants.DATEFORMATVALUE.DDMMYYYY)
             {
                 strSetValuetoSvd = datetimevarCyclic.ToString("dd/MM/yyyy", objCurrentFrameCulture);
             }
-            else if (Convert.ToInt32(objSVItems.GetItemCurrentValue("DATE_FORMAT"), objCurrentFrameCulture) == 1)
+            else if (Convert.ToInt32(objSVItems.GetItemCurrentValue("DATE_FORMAT"), objCurrentFrameCulture) == (int)Constants.DATEFORMATVALUE.MMDDYYYY)
             {
                 strSetValuetoSvd = datetimevarCyclic.ToString("MM/dd/yyyy", objCurrentFrameCulture);
             }
-            else if (Convert.ToInt32(objSVItems.GetItemCurrentValue("DATE_FORMAT"), objCurrentFrameCulture) == 2)
+            else if (Convert.ToInt32(objSVItems.GetItemCurrentValue("DATE_FORMAT"), objCurrentFrameCulture) == (int)Constants.DATEFORMATVALUE.DDMMMYYYY)
             {
                 strSetValuetoSvd = datetimevarCyclic.ToString("ddMMMyyyy", objCurrentFrameCulture);
             }

@@ -28,7 +28,7 @@ namespace NAVIGATOR600DPV1
                 // A user value of 36 with bit 8 clear signals an item list change. With bit 16
                 // also set, the refresh is not run now but recorded in blnFDTOnItemChangeCall so
                 // it can be done later.
-                if (lUserlong == 36 && (lStateInfo & (int)ItemChangeInfo.Local) <= 0)
+                if (lUserlong == Constants.SVDGROUP_SINGLEDATAACCESS && (lStateInfo & (int)ItemChangeInfo.Local) <= 0)
                 {
                     if ((lStateInfo & (int)ItemChangeInfo.Value) <= 0)
                     {
@@ -808,13 +808,13 @@ namespace NAVIGATOR600DPV1
                             // Limit by type: 5000 for instrument type 0. Otherwise 4.89 for
                             // chemical type 1 and 15 for any other chemical type.
                             if (intInstTypeValue == (int)InstrumentType.CarbPro)
-                                objSVItems.PutItemValue("OUT_SCALE_HIGH_LIMIT", 5000);
+                                objSVItems.PutItemValue("OUT_SCALE_HIGH_LIMIT", Constants.INTSO2);
                             else
                             {
                                 if (intChemTypeValue == (int)CHEMICAL_UNITS.ppb)
-                                    objSVItems.PutItemValue("OUT_SCALE_HIGH_LIMIT", 4.89);
+                                    objSVItems.PutItemValue("OUT_SCALE_HIGH_LIMIT", Constants.DBLP);
                                 else
-                                    objSVItems.PutItemValue("OUT_SCALE_HIGH_LIMIT", 15d);
+                                    objSVItems.PutItemValue("OUT_SCALE_HIGH_LIMIT", Constants.DBLPO4);
                             }
                             // Unregistered again right after the write, so the limit is never kept
                             // as a lasting item.

@@ -93,7 +93,7 @@ namespace NAVIGATOR600DPV1
       }
     }
 
-    int IContextHelp.ContextHelpID => 1071;
+    int IContextHelp.ContextHelpID => Constants.CALIBRATION_HELP_INDEX;
 
     public Calibration()
     {

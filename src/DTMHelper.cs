@@ -147,7 +147,7 @@ namespace NAVIGATOR600DPV1
             // device strings.
             strValue = strValue.Split('\0')[0];
             //spec1 date format is different here we need to convert and make it same as PC i.e dd.MM.yyyy
-            if (Constants.intDateFormatValue == 0)
+            if (Constants.intDateFormatValue == (int)Constants.DATEFORMATVALUE.DDMMYYYY)
             {
 
                 // Format 0 is day first; the date is rebuilt in month-first form, checked against
@@ -193,7 +193,7 @@ namespace NAVIGATOR600DPV1
                     return false;
                 }
             }
-            if (Constants.intDateFormatValue == 1)
+            if (Constants.intDateFormatValue == (int)Constants.DATEFORMATVALUE.MMDDYYYY)
             {
                 DatePattern = "(0[1-9]|1[012])[./](0[1-9]|[12][0-9]|3[01])[./](19|20)\\d\\d";
             }
@@ -201,7 +201,7 @@ namespace NAVIGATOR600DPV1
             format = "MM/dd/yyyy";
             // Format 2 takes a month name without separators, for example 14Sep2014, parsed as
             // ddMMMyyyy.
-            if (Constants.intDateFormatValue == 2)
+            if (Constants.intDateFormatValue == (int)Constants.DATEFORMATVALUE.DDMMMYYYY)
             {
                 //14Sep2014
                 DatePattern = "^[0-3]?[0-9][A-Z][a-z][a-z][1-2][0-9][0-9][0-9]$";
@@ -237,7 +237,7 @@ namespace NAVIGATOR600DPV1
                 return false;
             }
             strValue = strValue.Split('\0')[0];
-            if (Constants.intTimeFormatValue == 0)
+            if (Constants.intTimeFormatValue == (int)Constants.TIMEFORMATVALUE.HHMM)
             {
                 TimePattern = "^[0-2]?[0-9](:)[0-5]?[0-9]$";
                 // The pattern allows hours up to 29, so a five-character value starting with 2 and
@@ -247,7 +247,7 @@ namespace NAVIGATOR600DPV1
                     return false;
                 }
             }
-            if (Constants.intTimeFormatValue == 1)
+            if (Constants.intTimeFormatValue == (int)Constants.TIMEFORMATVALUE.HHMMSS)
             {
                 TimePattern = "^[0-2]?[0-9](:)[0-5]?[0-9](:)[0-5]?[0-9]$";
                 // The same hour check applies to eight-character values with seconds, such as

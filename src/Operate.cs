@@ -1216,7 +1216,7 @@ namespace NAVIGATOR600DPV1
 
     int IContextHelp.ContextHelpID
     {
-      get { return 1062; }
+      get { return Constants.OPERATE_HELP_INDEX; }
     }
 
     #endregion IContextHelp Members

@@ -343,7 +343,7 @@ namespace NAVIGATOR600DPV1
         {
             get
             {
-                return 1048;
+                return Constants.PARAMETERIZE_HELP_INDEX;
             }
         }
 

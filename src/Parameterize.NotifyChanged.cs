@@ -442,7 +442,7 @@ namespace NAVIGATOR600DPV1
                                 {                                   
                                     // CarbPro gets a fixed limit of 5000, whatever the chemical
                                     // unit. No unit conversion is triggered for it.
-                                    ObjSvItems.PutItemValue("OUT_SCALE_HIGH_LIMIT", 5000);                              
+                                    ObjSvItems.PutItemValue("OUT_SCALE_HIGH_LIMIT", Constants.INTSO2);
                                   
                                     //Device type is CarbPro
                                 }
@@ -452,7 +452,7 @@ namespace NAVIGATOR600DPV1
                                     {
                                         // For ppb the limit is 4.89, and for other units it is
                                         // 15.0.
-                                        ObjSvItems.PutItemValue("OUT_SCALE_HIGH_LIMIT", 4.89);
+                                        ObjSvItems.PutItemValue("OUT_SCALE_HIGH_LIMIT", Constants.DBLP);
                                         // Only changes that did not originate locally start a
                                         // conversion. This keeps a user edit from converting twice
                                         // while a conversion is already in progress.
@@ -465,7 +465,7 @@ namespace NAVIGATOR600DPV1
                                     }
                                     else
                                     {
-                                        ObjSvItems.PutItemValue("OUT_SCALE_HIGH_LIMIT", 15.0);
+                                        ObjSvItems.PutItemValue("OUT_SCALE_HIGH_LIMIT", Constants.DBLPO4);
                                         if ((lStateInfo & (int)ItemChangeInfo.Local) == 0 && objAlwaysView.IsChemicalConversion == false)
                                         {
                                             // For any unit other than ppb, the conversion target

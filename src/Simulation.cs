@@ -1504,7 +1504,7 @@ namespace NAVIGATOR600DPV1
             get
             {
                 // Fixed context help id for this screen.
-                return (1073);
+                return Constants.SIMULATION_HELP_INDEX;
             }
         }
     }//class Simulation
