@@ -133,14 +133,11 @@ namespace NAVIGATOR600DPV1
       // Invoke id and view name are written before the operation item. The operation item names
       // the request that uses those two values. Each failed write shows a minor error, and the
       // later writes still run.
-      GeneralCodes generalCodes1 = this.objAppManager.fncPutStringValue(this.intFDTInvokeIdHdl, this.strInvokeID);
-      if (generalCodes1 != GeneralCodes.OK)
+      if (this.objAppManager.fncPutStringValue(this.intFDTInvokeIdHdl, this.strInvokeID) != GeneralCodes.OK)
         this.objDlg.DTGErrorMsg(this.Name, SeverityLevel.MINOR, this.objAlwaysView.LoadResString("FDTInvokeIdHdl_FAILED"));
-      GeneralCodes generalCodes2 = this.objAppManager.fncPutStringValue(this.intFDTActiveXViewNameHdl, "DRAVEVIO.DTM500.Library.DTGAbout");
-      if (generalCodes2 != GeneralCodes.OK)
+      if (this.objAppManager.fncPutStringValue(this.intFDTActiveXViewNameHdl, "DRAVEVIO.DTM500.Library.DTGAbout") != GeneralCodes.OK)
         this.objDlg.DTGErrorMsg(this.Name, SeverityLevel.MINOR, this.objAlwaysView.LoadResString("FDTActiveXViewNameHdl_FAILED"));
-      GeneralCodes generalCodes3 = this.objAppManager.fncPutStringValue(this.intFDTOperationHdl, "IFdtActiveX::OpenActiveXControlRequest");
-      if (generalCodes3 != GeneralCodes.OK)
+      if (this.objAppManager.fncPutStringValue(this.intFDTOperationHdl, "IFdtActiveX::OpenActiveXControlRequest") != GeneralCodes.OK)
         this.objDlg.DTGErrorMsg(this.Name, SeverityLevel.MINOR, this.objAlwaysView.LoadResString("FDTOperationHdl_FAILED"));
     }
 
@@ -578,8 +575,7 @@ namespace NAVIGATOR600DPV1
           case "&&private&&Connect":
             // Connect goes through double before bool, so any nonzero value counts as connected.
             // For example, 1.0 gives true and 0.0 gives false.
-            object obj1 = Convert.ToDouble(obj, this.objAlwaysView.CurrentFrameCulture);
-            this.blnConnected = Convert.ToBoolean(obj1, this.objAlwaysView.CurrentFrameCulture);
+            this.blnConnected = Convert.ToBoolean(Convert.ToDouble(obj, this.objAlwaysView.CurrentFrameCulture), this.objAlwaysView.CurrentFrameCulture);
             if (this.blnConnected)
             {
               this.Enabled = true;
@@ -616,8 +612,7 @@ namespace NAVIGATOR600DPV1
           case "&&private&&UserLevel":
             // User level is parsed with the current culture, not the frame culture. The cast
             // through int drops any fraction, so 2.7 becomes level 2.
-            double doubleValue = Convert.ToDouble(obj, CultureInfo.CurrentCulture.NumberFormat);
-            this.enumUserLevel = (SV4USER) (int) doubleValue;
+            this.enumUserLevel = (SV4USER) (int) Convert.ToDouble(obj, CultureInfo.CurrentCulture.NumberFormat);
             // Only maintenance and service engineer levels may edit. Every other level, including
             // an unknown value, gets the read-only button set.
             if (this.enumUserLevel == SV4USER.SV_MAINTANENCE || this.enumUserLevel == SV4USER.SV_SVCENGINEER)
@@ -942,8 +937,7 @@ namespace NAVIGATOR600DPV1
       try
       {
         this.dtgCtrlItemHandler1.CommitDataChanges();
-        GeneralCodes generalCodes = this.objAlwaysView.StartSequence("CALIBRATION_DOWNLOAD", false);
-        if (generalCodes == GeneralCodes.OK)
+        if (this.objAlwaysView.StartSequence("CALIBRATION_DOWNLOAD", false) == GeneralCodes.OK)
           return;
         DebugTrace.LogError(this.strComponentName, " Error in Starting Sequence");
       }
@@ -961,8 +955,7 @@ namespace NAVIGATOR600DPV1
       try
       {
         this.dtgCtrlItemHandler1.CommitDataChanges();
-        GeneralCodes generalCodes = this.objAlwaysView.StartSequence("CALIBRATION_UPLOAD", false);
-        if (generalCodes == GeneralCodes.OK)
+        if (this.objAlwaysView.StartSequence("CALIBRATION_UPLOAD", false) == GeneralCodes.OK)
           return;
         DebugTrace.LogError(this.strComponentName, " Error in Starting Sequence");
       }
