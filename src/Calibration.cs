@@ -213,23 +213,23 @@ namespace NAVIGATOR600DPV1
     /// </summary>
     private void AdjustSize()
     {
-      int num = 100;
-      ((DTGIntermediateComboBox) this.cboFrequency1).ComboWidth = num;
-      ((DTGIntermediateComboBox) this.cboFrequency2).ComboWidth = num;
-      ((DTGIntermediateComboBox) this.cboFrequency3).ComboWidth = num;
-      ((DTGIntermediateComboBox) this.cboManualDuration).ComboWidth = num;
-      ((DTGIntermediateComboBox) this.cboScheduledDuration).ComboWidth = num;
+      int intFieldWidth = 100;
+      ((DTGIntermediateComboBox) this.cboFrequency1).ComboWidth = intFieldWidth;
+      ((DTGIntermediateComboBox) this.cboFrequency2).ComboWidth = intFieldWidth;
+      ((DTGIntermediateComboBox) this.cboFrequency3).ComboWidth = intFieldWidth;
+      ((DTGIntermediateComboBox) this.cboManualDuration).ComboWidth = intFieldWidth;
+      ((DTGIntermediateComboBox) this.cboScheduledDuration).ComboWidth = intFieldWidth;
       ((DTGIntermediateTextBox) this.txtCalibrationFactor).TextWidth = 220;
       ((DTGIntermediateTextBox) this.txtCalibrationOffset).TextWidth = 220;
       ((DTGIntermediateTextBox) this.txtCalibrationState).TextWidth = 250;
-      ((DTGIntermediateTextBox) this.txtDate1).TextWidth = num;
-      ((DTGIntermediateTextBox) this.txtDate2).TextWidth = num;
-      ((DTGIntermediateTextBox) this.txtDate3).TextWidth = num;
+      ((DTGIntermediateTextBox) this.txtDate1).TextWidth = intFieldWidth;
+      ((DTGIntermediateTextBox) this.txtDate2).TextWidth = intFieldWidth;
+      ((DTGIntermediateTextBox) this.txtDate3).TextWidth = intFieldWidth;
       ((DTGIntermediateTextBox) this.txtInstrumentState).TextWidth = 250;
       ((DTGIntermediateTextBox) this.txtSecondaryCalirationValue).TextWidth = 220;
-      ((DTGIntermediateTextBox) this.txtTime1).TextWidth = num;
-      ((DTGIntermediateTextBox) this.txtTime2).TextWidth = num;
-      ((DTGIntermediateTextBox) this.txtTime3).TextWidth = num;
+      ((DTGIntermediateTextBox) this.txtTime1).TextWidth = intFieldWidth;
+      ((DTGIntermediateTextBox) this.txtTime2).TextWidth = intFieldWidth;
+      ((DTGIntermediateTextBox) this.txtTime3).TextWidth = intFieldWidth;
     }
 
     /// <summary>
@@ -526,7 +526,7 @@ namespace NAVIGATOR600DPV1
       try
       {
         DTGSVItem itemByHandle = this.objSvItems.GetItemByHandle(lAppletItemHandle);
-        object obj = this.objSvItems.GetItemCurrentValue(itemByHandle);
+        object objCurrentValue = this.objSvItems.GetItemCurrentValue(itemByHandle);
         switch (itemByHandle.ItemName)
         {
           case "SYSTEM_STATUS":
@@ -534,7 +534,7 @@ namespace NAVIGATOR600DPV1
             // the outer catch logs it and leaves every button as it was. Status 0 or 16 enables
             // the four start buttons and disables abort. Status 1 enables only abort. Any other
             // status disables all five.
-            int status = Convert.ToUInt16(obj, this.objAlwaysView.CurrentFrameCulture);
+            int status = Convert.ToUInt16(objCurrentValue, this.objAlwaysView.CurrentFrameCulture);
             if (status == 0 || status == 16)
             {
               this.btnZeroCalibrationEnable.Enabled = true;
@@ -560,7 +560,7 @@ namespace NAVIGATOR600DPV1
             this.btnEnable1.Enabled = false;
             break;
           case "&&private_Fdt&&Locked":
-            this.blnFdtLocked = Convert.ToBoolean(obj, this.objAlwaysView.CurrentFrameCulture);
+            this.blnFdtLocked = Convert.ToBoolean(objCurrentValue, this.objAlwaysView.CurrentFrameCulture);
             bool blnFdtLocked = this.blnFdtLocked;
             // Notifications can arrive off the UI thread, so the lock and the button update are
             // posted with BeginInvoke instead of touching controls directly.
@@ -575,7 +575,7 @@ namespace NAVIGATOR600DPV1
           case "&&private&&Connect":
             // Connect goes through double before bool, so any nonzero value counts as connected.
             // For example, 1.0 gives true and 0.0 gives false.
-            this.blnConnected = Convert.ToBoolean(Convert.ToDouble(obj, this.objAlwaysView.CurrentFrameCulture), this.objAlwaysView.CurrentFrameCulture);
+            this.blnConnected = Convert.ToBoolean(Convert.ToDouble(objCurrentValue, this.objAlwaysView.CurrentFrameCulture), this.objAlwaysView.CurrentFrameCulture);
             if (this.blnConnected)
             {
               this.Enabled = true;
@@ -596,7 +596,7 @@ namespace NAVIGATOR600DPV1
             this.ApplyResources();
             break;
           case "&&private&&CurrentSource":
-            this.dblDataSet = Convert.ToDouble(obj, this.objAlwaysView.CurrentFrameCulture);
+            this.dblDataSet = Convert.ToDouble(objCurrentValue, this.objAlwaysView.CurrentFrameCulture);
             // 2.0 is the value OnDVCClicked writes for device data, and 1.0 is the value
             // OnDBClicked writes for database data. The duration combos show their icons for every
             // source except device.
@@ -612,7 +612,7 @@ namespace NAVIGATOR600DPV1
           case "&&private&&UserLevel":
             // User level is parsed with the current culture, not the frame culture. The cast
             // through int drops any fraction, so 2.7 becomes level 2.
-            this.enumUserLevel = (SV4USER) (int) Convert.ToDouble(obj, CultureInfo.CurrentCulture.NumberFormat);
+            this.enumUserLevel = (SV4USER) (int) Convert.ToDouble(objCurrentValue, CultureInfo.CurrentCulture.NumberFormat);
             // Only maintenance and service engineer levels may edit. Every other level, including
             // an unknown value, gets the read-only button set.
             if (this.enumUserLevel == SV4USER.SV_MAINTANENCE || this.enumUserLevel == SV4USER.SV_SVCENGINEER)
@@ -630,7 +630,7 @@ namespace NAVIGATOR600DPV1
           case "&&private&&PreparetoReleaseComm":
             // Either release item closes the view only when its value is true. A false value is
             // ignored.
-            if (Convert.ToBoolean(obj, this.objAlwaysView.CurrentFrameCulture))
+            if (Convert.ToBoolean(objCurrentValue, this.objAlwaysView.CurrentFrameCulture))
             {
               this.objSvItems.CloseActivex(this.strInvokeID);
               break;
