@@ -267,7 +267,7 @@ namespace NAVIGATOR600DPV1
                 // Registered so that NotifyChanged receives the device value of the sample rate,
                 // which is what limits the screen intervals. The text box itself is bound to
                 // SAMPLE_RATE_DISP.
-                if (objDtgItems.Register((DataTypeId)DTGDataTypes.TYPE_UCHAR, "SAMPLE_RATE", false, DTGSVItemType.ReadWrite) == null)
+                if (objDtgItems.Register(DataTypeId.Integer, "SAMPLE_RATE", false, DTGSVItemType.ReadWrite) == null)
                 {
                     DebugTrace.LogError(COMPONENT_NAME, "Failed to Register SVD Object SVD_SAMPLE_RATE");
                 }
