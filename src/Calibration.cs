@@ -401,6 +401,8 @@ namespace NAVIGATOR600DPV1
         if (this.dtgCtrlItemHandler1 != null)
           this.dtgCtrlItemHandler1.UnRegister();
         this.objFDTManagerRef = null;
+        this.objAlwaysView.CultureChangedEventHandler -= new EventHandler<CustomEventArgs>(this.objAlwaysView_CultureChanged);
+        this.objAlwaysView.CultureChangedEventHandler -= new EventHandler<CustomEventArgs>(this.objAlwaysView_OnCultureChanged);
         this.objAlwaysView = null;
         this.dtgCtrlItemHandler1 = null;
         this.blnDisposed = true;

@@ -345,6 +345,8 @@ namespace NAVIGATOR600DPV1
                 // A NullReferenceException here, for example when Init never reached the always
                 // view, is only logged. The item manager is still released in the finally block.
                 m_objAlwaysView.unRegisteredObjectsToNotifyCyclic();
+                m_objAlwaysView.CultureChangedEventHandler -= new EventHandler<CustomEventArgs>(objAlwaysView_CultureChanged);
+                m_objAlwaysView.OnDoReload -= new EventHandler<EventArgs>(m_objAlwaysView_OnDoReload);
                 m_objFDTManagerRef = null;
                 m_objAlwaysView = null;
                 dtgCtrlItemHandler1 = null;

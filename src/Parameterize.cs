@@ -655,6 +655,7 @@ namespace NAVIGATOR600DPV1
                 }
 
                 objFDTManagerRef = null;
+                objAlwaysView.CultureChangedEventHandler -= new EventHandler<CustomEventArgs>(objAlwaysView_CultureChanged);
                 objAlwaysView = null;
                 dtgCtrlItemHandler1 = null;
                 blnDisposed = true;

@@ -119,6 +119,8 @@ namespace Tests
             Control objSecond = objFrame.OpenFunction("Calibration");
             objFrame.Manager.Put("&&private&&PreparetoRelease", true, 0);
             Assert.True(objSecond.IsDisposed);
+            // The closed screens leave no language change handler with the hub.
+            Assert.Null(typeof(AlwaysView).GetField("customCultureChangedHandler", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objFrame.Hub));
         }
     }
 }

@@ -178,6 +178,11 @@ namespace Tests
         {
             Field<DTGButtonControl>("dtgButtonControl1").Controls.OfType<Button>().First(b => b.Visible && b.Text == "Close").PerformClick();
             Assert.True(objScreen.IsDisposed);
+            // A language change after the release passes the closed screen by and reaches the others.
+            int intCalls = 0;
+            ((IAlwaysView)objFrame.Hub).CultureChangedEventHandler += (s, e) => intCalls++;
+            objFrame.Manager.Put("&&private&&CountryCode", 1031, 0);
+            Assert.Equal(1, intCalls);
 
             Control objSecond = objFrame.OpenFunction("Operate");
             objFrame.Manager.Put("&&private&&PreparetoRelease", true, 0);

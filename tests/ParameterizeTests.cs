@@ -199,6 +199,8 @@ namespace Tests
             User.Type(PageField<DTGLabelTextUnit>("prm_Logging1", "txtSampleRate"), "00:00:09");
             Press("Cancel");
             Assert.True(objScreen.IsDisposed);
+            // The closed screens leave no language change handler with the hub.
+            Assert.Null(typeof(AlwaysView).GetField("customCultureChangedHandler", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objFrame.Hub));
             Assert.Equal("00:00:03", objFrame.Manager.GetValue("SAMPLE_RATE_DISP", false));
             Assert.Equal(3000, Device("SAMPLE_RATE"));
         }
